@@ -1,4 +1,4 @@
-public class MipsVM
+public partial class MipsVM
 {
     /// <summary>
     /// Runs one translated block chosen by bx and returns the next block number for the dispatcher;

@@ -1,6 +1,6 @@
 using System;
 
-public class MipsVM {
+public partial class MipsVM {
     /// <summary>
     /// Runs one translated block of this group and returns the number of the next block to run.
     /// Calls leave the group by setting ra to a return address and returning the callee's block

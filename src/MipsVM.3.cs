@@ -1,5 +1,4 @@
 using System;
-using MipsInterperter;
 
 public partial class MipsVM
 {

@@ -1,7 +1,5 @@
 using System;
 
-namespace BouncyBallGame
-{
     public partial class MipsVM
     {
         /// <summary>
@@ -1872,4 +1870,3 @@ namespace BouncyBallGame
             return 49342;
         }
     }
-}

@@ -1,7 +1,5 @@
 using System;
 
-namespace MipsVM
-{
     public partial class MipsVM
     {
         /// <summary>
@@ -2228,4 +2226,3 @@ namespace MipsVM
             return 35162;
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace Virtual_Machine
-{
     using System;
 
     public partial class MipsVM
@@ -2716,4 +2714,3 @@ namespace Virtual_Machine
             return 19032;
         }
     }
-}
