@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
 using Xunit;
 
 // The host functions as Run calls them, with their records and out-parameters in the VM's stack
@@ -101,6 +103,23 @@ public class CoercriCallbacksTests
             cb.f_48(vm, 0, 0, 0, 0);
             cb.f_4c(vm, buffer, buffer + 4, buffer + 8, buffer + 12);
             Assert.Equal(new[] { 0, 0, 320, 240 }, new[] { vm.ReadWord(buffer), vm.ReadWord(buffer + 4), vm.ReadWord(buffer + 8), vm.ReadWord(buffer + 12) });
+        });
+    }
+
+    [Fact]
+    public void DisplayModesAreWidthAndHeightRecords()
+    {
+        GameHost.Run(() =>
+        {
+            var adapter = GameHost.game.GraphicsDevice.Adapter;
+            var modes = new List<DisplayMode>(adapter.SupportedDisplayModes);
+            Assert.Equal(modes.Count, cb.f_20(vm, 0, 0, 0, 0));
+            cb.f_24(vm, buffer, buffer + 8 * modes.Count, 0, 0);
+            for (int i = 0; i < modes.Count; i++)
+                Assert.Equal(new[] { modes[i].Width, modes[i].Height }, new[] { vm.ReadWord(buffer + 8 * i), vm.ReadWord(buffer + 8 * i + 4) });
+
+            cb.f_28(vm, buffer, 0, 0, 0);
+            Assert.Equal(new[] { adapter.CurrentDisplayMode.Width, adapter.CurrentDisplayMode.Height }, new[] { vm.ReadWord(buffer), vm.ReadWord(buffer + 4) });
         });
     }
 
