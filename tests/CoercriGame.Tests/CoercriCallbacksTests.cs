@@ -21,6 +21,14 @@ public class CoercriCallbacksTests
             vm.WriteWord(addr + 4 * i, words[i]);
     }
 
+    static int[] ReadWords(int addr, int count)
+    {
+        int[] words = new int[count];
+        for (int i = 0; i < count; i++)
+            words[i] = vm.ReadWord(addr + 4 * i);
+        return words;
+    }
+
     static int CreateGraphic(int width, int height, int hotspot_x, int hotspot_y, params int[] colours)
     {
         WriteWords(pixels, colours);
@@ -99,10 +107,10 @@ public class CoercriCallbacksTests
 
             cb.f_44(vm, 5, 6, 7, 8);
             cb.f_4c(vm, buffer, buffer + 4, buffer + 8, buffer + 12);
-            Assert.Equal(new[] { 5, 6, 7, 8 }, new[] { vm.ReadWord(buffer), vm.ReadWord(buffer + 4), vm.ReadWord(buffer + 8), vm.ReadWord(buffer + 12) });
+            Assert.Equal(new[] { 5, 6, 7, 8 }, ReadWords(buffer, 4));
             cb.f_48(vm, 0, 0, 0, 0);
             cb.f_4c(vm, buffer, buffer + 4, buffer + 8, buffer + 12);
-            Assert.Equal(new[] { 0, 0, 320, 240 }, new[] { vm.ReadWord(buffer), vm.ReadWord(buffer + 4), vm.ReadWord(buffer + 8), vm.ReadWord(buffer + 12) });
+            Assert.Equal(new[] { 0, 0, 320, 240 }, ReadWords(buffer, 4));
         });
     }
 
@@ -116,10 +124,10 @@ public class CoercriCallbacksTests
             Assert.Equal(modes.Count, cb.f_20(vm, 0, 0, 0, 0));
             cb.f_24(vm, buffer, buffer + 8 * modes.Count, 0, 0);
             for (int i = 0; i < modes.Count; i++)
-                Assert.Equal(new[] { modes[i].Width, modes[i].Height }, new[] { vm.ReadWord(buffer + 8 * i), vm.ReadWord(buffer + 8 * i + 4) });
+                Assert.Equal(new[] { modes[i].Width, modes[i].Height }, ReadWords(buffer + 8 * i, 2));
 
             cb.f_28(vm, buffer, 0, 0, 0);
-            Assert.Equal(new[] { adapter.CurrentDisplayMode.Width, adapter.CurrentDisplayMode.Height }, new[] { vm.ReadWord(buffer), vm.ReadWord(buffer + 4) });
+            Assert.Equal(new[] { adapter.CurrentDisplayMode.Width, adapter.CurrentDisplayMode.Height }, ReadWords(buffer, 2));
         });
     }
 
