@@ -296,7 +296,7 @@ public partial class MipsVM {
     e = ReadWord(144 + s8) + ReadWord(-12 + ReadWord(ReadWord(144 + s8)));
     WriteWord(36 + s8, 4);
     a0 = e;
-    a1 = 4;
+    a1 = 1;
     ra = 4472164;
     return 18743;
     case_6:;
