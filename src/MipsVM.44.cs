@@ -566,6 +566,7 @@ public partial class MipsVM
                     block = 52;
                     break;
                 case 77:
+                    a0 = v0;
                     a1 = ReadWord(36 + s8);
                     a2 = ReadWord(40 + s8);
                     ra = 4737752;
