@@ -534,6 +534,7 @@ public partial class MipsVM
 		case 0xcc:
 			s8 = ReadWord(0x20 + sp);
 			s1 = s3 + ReadWord(0x450 + sp);
+			a0 = s7;
 			a1 = s1;
 			ra = 0x4c4dbc;
 			a2 = s8;
