@@ -804,7 +804,8 @@ public partial class MipsVM {
         WriteWord(sp + 364, t1);
         L0: ;
         v0 = ReadWord(sp + 40);
-        WriteWord(sp + 396, t1);
+        WriteWord(sp + 372, t1);
+        WriteWord(sp + 396, 0);
         WriteWord(sp + 408, 0);
         return 48253;
         L1: ;
