@@ -2136,6 +2136,7 @@ public partial class MipsVM {
                 block = 249;
                 continue;
             case 249:
+                a0 = ReadWord(32 + s8);
                 a1 = ReadWord(36 + s8);
                 a2 = ReadWord(16 + s8);
                 ra = 4735700;
