@@ -1010,12 +1010,12 @@ public partial class MipsVM
         WriteWord(16 + s8, (-1) + ReadWord(16 + s8));
         // Unsigned remainder, so a word with the top bit set is printed as a large positive number
         // rather than a negative one; for example 1234 gives 4 first, then 3, 2 and 1.
-        hi = ((int)((uint)((ReadWord(52 + s8))) % ((uint)10)));
+        hi = (int)((uint)ReadWord(52 + s8) % 10u);
     L1:
         WriteByte(ReadWord(16 + s8), ReadByte(4 + ReadWord(56 + s8) + hi));
         temp = ReadWord(52 + s8);
-        hi = ((int)((uint)((temp)) % ((uint)10)));
-        lo = ((int)((uint)((temp)) / ((uint)10)));
+        hi = (int)((uint)temp % 10u);
+        lo = (int)((uint)temp / 10u);
     // The quotient is stored back and the loop runs again while it is nonzero, so a value of zero
     // writes no digits here.
     L2:

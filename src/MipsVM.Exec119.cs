@@ -22,7 +22,7 @@ public partial class MipsVM
 		case 1:
 			a0 = ReadWord (0x7c + s8);
 			a1 = 0x4d1ce4;
-			ra = (int) 0x463470;
+			ra = 0x463470;
 			return 0xa9f8;
 		case 2:
 			if (v0 == 0)
@@ -33,23 +33,23 @@ public partial class MipsVM
 			a0 = 0x10 + s8;
 			a1 = ReadWord (0x7c + s8);
 			a2 = 0x0;
-			ra = (int) 0x463498;
+			ra = 0x463498;
 			return 0x88f6;
 		case 4:
 			a0 = ReadWord (0x78 + s8);
 			a1 = ReadWord (0x10 + s8);
-			ra = (int) 0x4634b0;
+			ra = 0x4634b0;
 			return 0x878c;
 		case 5:
 			a0 = 0x10 + s8;
-			ra = (int) 0x4634c0;
+			ra = 0x4634c0;
 			return 0x88fa;
 		case 6:
 		case 9:
 		case 10:
 		case 11:
 			a0 = 0x18 + s8;
-			ra = (int) 0x463524;
+			ra = 0x463524;
 			return 0xc0bf;
 		case 7:
 			s8 = -0x10 + s8;
@@ -59,14 +59,14 @@ public partial class MipsVM
 			e = ReadWord (0x78 + s8);
 			WriteWord (0x1c + s8, 0x0);
 			a0 = e;
-			ra = (int) 0x4634ec;
+			ra = 0x4634ec;
 			return 0x879b;
 		case 8:
 			e = ReadWord (0x4c + s8);
 			// The word at 0x1c is set to -1 before this call, after block 7 cleared it to 0.
 			WriteWord (0x1c + s8, -0x1);
 			a0 = e;
-			ra = (int) 0x463504;
+			ra = 0x463504;
 			return 0xc0db;
 		case 12:
 			// Undoes the 0x78 frame: each saved register is reloaded from its slot before sp is
@@ -94,14 +94,14 @@ public partial class MipsVM
 			// to block 0x879b.
 			WriteWord (ReadWord (0x18 + s8), 0x4d21c8);
 			a0 = ReadWord (0x18 + s8);
-			ra = (int) 0x463594;
+			ra = 0x463594;
 			return 0x879b;
 		case 14:
 			v0 = 0x0;
 			goto case 16;
 		case 15:
 			a0 = ReadWord (0x18 + s8);
-			ra = (int) 0x4635b4;
+			ra = 0x4635b4;
 			return 0x8ac2;
 		case 16:
 			e = s8;
@@ -116,11 +116,11 @@ public partial class MipsVM
 			s8 = sp;
 			WriteWord (0x18 + s8, a0);
 			a0 = ReadWord (0x18 + s8);
-			ra = (int) 0x4635ec;
+			ra = 0x4635ec;
 			goto case 13;
 		case 18:
 			a0 = ReadWord (0x18 + s8);
-			ra = (int) 0x4635f8;
+			ra = 0x4635f8;
 			return 0x8ac2;
 		case 19:
 			e = s8;
@@ -137,7 +137,7 @@ public partial class MipsVM
 			WriteWord (0x1c + s8, a1);
 			a0 = ReadWord (0x18 + s8);
 			a1 = ReadWord (0x1c + s8);
-			ra = (int) 0x463640;
+			ra = 0x463640;
 			return 0x5549;
 		case 21:
 			v0 = ReadWord (0x18 + s8);
@@ -175,7 +175,7 @@ public partial class MipsVM
 			a1 = ReadWord (0x3c + s8);
 			a2 = ReadWord (0x40 + s8);
 			a3 = ReadWord (0x44 + s8);
-			ra = (int) 0x4636f0;
+			ra = 0x4636f0;
 			// This is an indirect call: the next block comes from case_table using the loaded
 			// pointer, and ra leads back to the following block, which returns s0 in v0.
 			return case_table [v0];
@@ -209,7 +209,7 @@ public partial class MipsVM
 			a1 = ReadWord (0x3c + s8);
 			a2 = ReadWord (0x40 + s8);
 			a3 = ReadWord (0x44 + s8);
-			ra = (int) 0x463798;
+			ra = 0x463798;
 			return case_table [v0];
 		case 25:
 			v0 = s0;
@@ -241,7 +241,7 @@ public partial class MipsVM
 			a1 = ReadWord (0x3c + s8);
 			a2 = ReadWord (0x40 + s8);
 			a3 = ReadWord (0x44 + s8);
-			ra = (int) 0x463840;
+			ra = 0x463840;
 			return case_table [v0];
 		case 27:
 			v0 = s0;
@@ -273,7 +273,7 @@ public partial class MipsVM
 			a1 = ReadWord (0x3c + s8);
 			a2 = ReadWord (0x40 + s8);
 			a3 = ReadWord (0x44 + s8);
-			ra = (int) 0x4638e8;
+			ra = 0x4638e8;
 			return case_table [v0];
 		case 29:
 			v0 = s0;
@@ -305,7 +305,7 @@ public partial class MipsVM
 			a1 = ReadWord (0x3c + s8);
 			a2 = ReadWord (0x40 + s8);
 			a3 = ReadWord (0x44 + s8);
-			ra = (int) 0x463990;
+			ra = 0x463990;
 			return case_table [v0];
 		case 31:
 			v0 = s0;
@@ -337,7 +337,7 @@ public partial class MipsVM
 			a1 = ReadWord (0x3c + s8);
 			a2 = ReadWord (0x40 + s8);
 			a3 = ReadWord (0x44 + s8);
-			ra = (int) 0x463a38;
+			ra = 0x463a38;
 			return case_table [v0];
 		case 33:
 			v0 = s0;
@@ -369,7 +369,7 @@ public partial class MipsVM
 			a1 = ReadWord (0x3c + s8);
 			a2 = ReadWord (0x40 + s8);
 			a3 = ReadWord (0x44 + s8);
-			ra = (int) 0x463ae0;
+			ra = 0x463ae0;
 			return case_table [v0];
 		case 35:
 			v0 = s0;
@@ -401,7 +401,7 @@ public partial class MipsVM
 			a1 = ReadWord (0x3c + s8);
 			a2 = ReadWord (0x40 + s8);
 			a3 = ReadWord (0x44 + s8);
-			ra = (int) 0x463b88;
+			ra = 0x463b88;
 			return case_table [v0];
 		case 37:
 			v0 = s0;
@@ -433,7 +433,7 @@ public partial class MipsVM
 			a1 = ReadWord (0x3c + s8);
 			a2 = ReadWord (0x40 + s8);
 			a3 = ReadWord (0x44 + s8);
-			ra = (int) 0x463c30;
+			ra = 0x463c30;
 			return case_table [v0];
 		case 39:
 			v0 = s0;
@@ -465,7 +465,7 @@ public partial class MipsVM
 			a1 = ReadWord (0x3c + s8);
 			a2 = ReadWord (0x40 + s8);
 			a3 = ReadWord (0x44 + s8);
-			ra = (int) 0x463cd8;
+			ra = 0x463cd8;
 			return case_table [v0];
 		case 41:
 			v0 = s0;
@@ -497,7 +497,7 @@ public partial class MipsVM
 			a1 = ReadWord (0x3c + s8);
 			a2 = ReadWord (0x40 + s8);
 			a3 = ReadWord (0x44 + s8);
-			ra = (int) 0x463d80;
+			ra = 0x463d80;
 			return case_table [v0];
 		case 43:
 			v0 = s0;
@@ -516,14 +516,14 @@ public partial class MipsVM
 			// Stores 0x4d2188 as the first word of the object before block 0x8eb1 runs on it.
 			WriteWord (ReadWord (0x18 + s8), 0x4d2188);
 			a0 = ReadWord (0x18 + s8);
-			ra = (int) 0x463dd8;
+			ra = 0x463dd8;
 			return 0x8eb1;
 		case 45:
 			v0 = 0x0;
 			goto case 47;
 		case 46:
 			a0 = ReadWord (0x18 + s8);
-			ra = (int) 0x463df8;
+			ra = 0x463df8;
 			return 0x8ac2;
 		case 47:
 			e = s8;
@@ -538,11 +538,11 @@ public partial class MipsVM
 			s8 = sp;
 			WriteWord (0x18 + s8, a0);
 			a0 = ReadWord (0x18 + s8);
-			ra = (int) 0x463e30;
+			ra = 0x463e30;
 			goto case 44;
 		case 49:
 			a0 = ReadWord (0x18 + s8);
-			ra = (int) 0x463e3c;
+			ra = 0x463e3c;
 			return 0x8ac2;
 		case 50:
 			e = s8;
@@ -575,21 +575,21 @@ public partial class MipsVM
 			// 211, and sp; block 0xc0be receives a0 = 0x50 + s8.
 			e = 0x70 + s8;
 			WriteWord (e, 0x10 + s8);
-			WriteWord (0x4 + e, (int) 0x464c0c);
+			WriteWord (0x4 + e, 0x464c0c);
 			WriteWord (0x8 + e, sp);
 			a0 = 0x50 + s8;
-			ra = (int) 0x463ed8;
+			ra = 0x463ed8;
 			return 0xc0be;
 		case 52:
 			a0 = ReadWord (0xc8 + s8);
-			ra = (int) 0x463ee4;
+			ra = 0x463ee4;
 			return 0x554e;
 		case 53:
 			WriteWord (0x1c + s8, v0);
 			WriteWord (0x54 + s8, -0x1);
 			a0 = 0x40 + s8;
 			a1 = ReadWord (0x1c + s8);
-			ra = (int) 0x463f04;
+			ra = 0x463f04;
 			return 0x8112;
 		case 54:
 			WriteWord (0x20 + s8, v0);
@@ -600,7 +600,7 @@ public partial class MipsVM
 			v1 = 0xb8 + s8;
 			a0 = v1;
 			a1 = 0xc0 + s8;
-			ra = (int) 0x463f34;
+			ra = 0x463f34;
 			return 0x80fa;
 		case 55:
 			WriteByte (0x10 + s8, v0);
@@ -611,7 +611,7 @@ public partial class MipsVM
 			goto case 56;
 		case 56:
 			a0 = 0xb8 + s8;
-			ra = (int) 0x463f60;
+			ra = 0x463f60;
 			return 0x80f0;
 		case 57:
 			WriteWord (0x44 + s8, v0);
@@ -657,17 +657,17 @@ public partial class MipsVM
 			WriteWord (0x54 + s8, -0x1);
 			a0 = ReadWord (0xd0 + s8);
 			a1 = v0;
-			ra = (int) 0x464044;
+			ra = 0x464044;
 			return 0x6e91;
 		case 66:
 			a0 = 0xb8 + s8;
-			ra = (int) 0x464054;
+			ra = 0x464054;
 			return 0x80f5;
 		case 67:
 			v1 = v0;
 			a0 = v1;
 			a1 = 0xc0 + s8;
-			ra = (int) 0x46406c;
+			ra = 0x46406c;
 			return 0x80f3;
 		case 68:
 			if (v0 == 0)
@@ -675,7 +675,7 @@ public partial class MipsVM
 			goto case 69;
 		case 69:
 			a0 = 0xb8 + s8;
-			ra = (int) 0x464084;
+			ra = 0x464084;
 			return 0x80f0;
 		case 70:
 			WriteWord (0x44 + s8, v0);
@@ -714,7 +714,7 @@ public partial class MipsVM
 			WriteWord (0x54 + s8, -0x1);
 			a0 = ReadWord (0xd0 + s8);
 			a1 = 0x30;
-			ra = (int) 0x464148;
+			ra = 0x464148;
 			return 0x6e91;
 		case 79:
 			WriteByte (0x11 + s8, 0x1);
@@ -725,13 +725,13 @@ public partial class MipsVM
 			v1 = -0x1;
 			WriteWord (0x54 + s8, -0x1);
 			a0 = 0xb8 + s8;
-			ra = (int) 0x464178;
+			ra = 0x464178;
 			return 0x80f5;
 		case 81:
 			v1 = v0;
 			a0 = v1;
 			a1 = 0xc0 + s8;
-			ra = (int) 0x464190;
+			ra = 0x464190;
 			return 0x80f3;
 		case 82:
 			if (v0 == 0)
@@ -739,7 +739,7 @@ public partial class MipsVM
 			goto case 83;
 		case 83:
 			a0 = 0xb8 + s8;
-			ra = (int) 0x4641a8;
+			ra = 0x4641a8;
 			return 0x80f0;
 		case 84:
 			WriteWord (0x44 + s8, v0);
@@ -763,7 +763,7 @@ public partial class MipsVM
 			WriteByte (0x19 + s8, 0x0);
 			WriteWord (0x54 + s8, -0x1);
 			a0 = 0x48 + s8;
-			ra = (int) 0x464218;
+			ra = 0x464218;
 			return 0x6db1;
 		case 92:
 			if (ReadByteU (0x10 + ReadWord (0x20 + s8)) == 0)
@@ -773,7 +773,7 @@ public partial class MipsVM
 			WriteWord (0x54 + s8, 0x1);
 			a0 = 0x48 + s8;
 			a1 = 0x20;
-			ra = (int) 0x46424c;
+			ra = 0x46424c;
 			return 0x6e5f;
 		case 94:
 			WriteWord (0x2c + s8, 0x10 + ReadWord (0x24 + s8));
@@ -794,7 +794,7 @@ public partial class MipsVM
 			a1 = ReadWord (0x2c + s8);
 			a2 = 0xa;
 			a3 = ReadWord (0x44 + s8);
-			ra = (int) 0x4642a0;
+			ra = 0x4642a0;
 			return 0x8124;
 		case 97:
 			WriteWord (0x30 + s8, v0);
@@ -811,7 +811,7 @@ public partial class MipsVM
 			WriteWord (0x54 + s8, 0x1);
 			a0 = ReadWord (0xd0 + s8);
 			a1 = e;
-			ra = (int) 0x4642e8;
+			ra = 0x4642e8;
 			return 0x6e91;
 		case 99:
 			WriteByte (0x11 + s8, 0x1);
@@ -833,7 +833,7 @@ public partial class MipsVM
 			WriteWord (0x54 + s8, 0x1);
 			a0 = ReadWord (0xd0 + s8);
 			a1 = 0x2e;
-			ra = (int) 0x46435c;
+			ra = 0x46435c;
 			return 0x6e91;
 		case 104:
 			WriteByte (0x18 + s8, 0x1);
@@ -862,18 +862,18 @@ public partial class MipsVM
 			WriteWord (0x54 + s8, 0x1);
 			a0 = ReadWord (0xd0 + s8);
 			a1 = 0x65;
-			ra = (int) 0x4643ec;
+			ra = 0x4643ec;
 			return 0x6e91;
 		case 110:
 			WriteByte (0x19 + s8, 0x1);
 			a0 = 0xb8 + s8;
-			ra = (int) 0x464404;
+			ra = 0x464404;
 			return 0x80f5;
 		case 111:
 			v1 = v0;
 			a0 = v1;
 			a1 = 0xc0 + s8;
-			ra = (int) 0x46441c;
+			ra = 0x46441c;
 			return 0x80f3;
 		case 112:
 			if (v0 == 0)
@@ -881,7 +881,7 @@ public partial class MipsVM
 			goto case 113;
 		case 113:
 			a0 = 0xb8 + s8;
-			ra = (int) 0x464434;
+			ra = 0x464434;
 			return 0x80f0;
 		case 114:
 			WriteWord (0x44 + s8, v0);
@@ -911,14 +911,14 @@ public partial class MipsVM
 			WriteWord (0x54 + s8, 0x1);
 			a0 = ReadWord (0xd0 + s8);
 			a1 = v0;
-			ra = (int) 0x4644c0;
+			ra = 0x4644c0;
 			return 0x6e91;
 		case 120:
 		case 122:
 			v1 = 0x1;
 			WriteWord (0x54 + s8, 0x1);
 			a0 = 0xb8 + s8;
-			ra = (int) 0x4644f0;
+			ra = 0x4644f0;
 			return 0x80f5;
 		case 121:
 			WriteByte (0x10 + s8, 0x1);
@@ -927,7 +927,7 @@ public partial class MipsVM
 			v1 = v0;
 			a0 = v1;
 			a1 = 0xc0 + s8;
-			ra = (int) 0x464508;
+			ra = 0x464508;
 			return 0x80f3;
 		case 124:
 			if (v0 == 0)
@@ -935,7 +935,7 @@ public partial class MipsVM
 			goto case 125;
 		case 125:
 			a0 = 0xb8 + s8;
-			ra = (int) 0x464520;
+			ra = 0x464520;
 			return 0x80f0;
 		case 126:
 			WriteWord (0x44 + s8, v0);
@@ -960,7 +960,7 @@ public partial class MipsVM
 			v1 = 0x1;
 			WriteWord (0x54 + s8, 0x1);
 			a0 = 0x48 + s8;
-			ra = (int) 0x464adc;
+			ra = 0x464adc;
 			return 0x6e49;
 		case 131:
 			if (ReadByteU (0x10 + ReadWord (0x20 + s8)) == 0)
@@ -993,7 +993,7 @@ public partial class MipsVM
 			WriteWord (0x54 + s8, 0x1);
 			a0 = v1;
 			a1 = e;
-			ra = (int) 0x464600;
+			ra = 0x464600;
 			return 0x6e91;
 		case 137:
 			WriteWord (0x14 + s8, 0x0);
@@ -1001,7 +1001,7 @@ public partial class MipsVM
 		case 138:
 			WriteWord (0x54 + s8, 0x1);
 			a0 = ReadWord (0xd0 + s8);
-			ra = (int) 0x464620;
+			ra = 0x464620;
 			return 0x6e7a;
 		case 140:
 			v1 = ReadWord (0x24 + ReadWord (0x20 + s8));
@@ -1020,7 +1020,7 @@ public partial class MipsVM
 			v1 = 0x1;
 			WriteWord (0x54 + s8, 0x1);
 			a0 = 0x48 + s8;
-			ra = (int) 0x46468c;
+			ra = 0x46468c;
 			return 0x6e49;
 		case 144:
 			// Tests whether v0 is nonzero as an unsigned value; only then does the low byte of the
@@ -1032,13 +1032,13 @@ public partial class MipsVM
 			v1 = 0x48 + s8;
 			a0 = v1;
 			a1 = ReadWord (0x14 + s8) << 0x18 >> 0x18;
-			ra = (int) 0x4646c0;
+			ra = 0x4646c0;
 			return 0x6e91;
 		case 146:
 			WriteWord (0x54 + s8, 0x1);
 			a0 = ReadWord (0xd0 + s8);
 			a1 = 0x2e;
-			ra = (int) 0x4646d8;
+			ra = 0x4646d8;
 			return 0x6e91;
 		case 147:
 			WriteByte (0x18 + s8, 0x1);
@@ -1047,7 +1047,7 @@ public partial class MipsVM
 			a0 = ReadWord (0x2c + s8);
 			a1 = 0xa;
 			a2 = 0x44 + s8;
-			ra = (int) 0x464700;
+			ra = 0x464700;
 			return 0x52ef;
 		case 149:
 			WriteWord (0x38 + s8, v0);
@@ -1064,7 +1064,7 @@ public partial class MipsVM
 			WriteWord (0x54 + s8, 0x1);
 			a0 = ReadWord (0xd0 + s8);
 			a1 = e;
-			ra = (int) 0x464754;
+			ra = 0x464754;
 			return 0x6e91;
 		case 151:
 			WriteByte (0x11 + s8, 0x1);
@@ -1090,7 +1090,7 @@ public partial class MipsVM
 			v1 = 0x1;
 			WriteWord (0x54 + s8, 0x1);
 			a0 = 0x48 + s8;
-			ra = (int) 0x4647f4;
+			ra = 0x4647f4;
 			return 0x6e49;
 		case 157:
 			if (v0 == 0)
@@ -1116,24 +1116,24 @@ public partial class MipsVM
 			WriteWord (0x54 + s8, 0x1);
 			a0 = v1;
 			a1 = e;
-			ra = (int) 0x464858;
+			ra = 0x464858;
 			return 0x6e91;
 		case 163:
 			WriteWord (0x54 + s8, 0x1);
 			a0 = ReadWord (0xd0 + s8);
 			a1 = 0x65;
-			ra = (int) 0x464870;
+			ra = 0x464870;
 			return 0x6e91;
 		case 164:
 			WriteByte (0x19 + s8, 0x1);
 			a0 = 0xb8 + s8;
-			ra = (int) 0x464888;
+			ra = 0x464888;
 			return 0x80f5;
 		case 165:
 			v1 = v0;
 			a0 = v1;
 			a1 = 0xc0 + s8;
-			ra = (int) 0x4648a0;
+			ra = 0x4648a0;
 			return 0x80f3;
 		case 166:
 			if (v0 == 0)
@@ -1141,7 +1141,7 @@ public partial class MipsVM
 			goto case 167;
 		case 167:
 			a0 = 0xb8 + s8;
-			ra = (int) 0x4648b8;
+			ra = 0x4648b8;
 			return 0x80f0;
 		case 168:
 			WriteWord (0x44 + s8, v0);
@@ -1180,14 +1180,14 @@ public partial class MipsVM
 			WriteWord (0x54 + s8, 0x1);
 			a0 = ReadWord (0xd0 + s8);
 			a1 = v0;
-			ra = (int) 0x46499c;
+			ra = 0x46499c;
 			return 0x6e91;
 		case 177:
 		case 179:
 			v1 = 0x1;
 			WriteWord (0x54 + s8, 0x1);
 			a0 = 0xb8 + s8;
-			ra = (int) 0x4649cc;
+			ra = 0x4649cc;
 			return 0x80f5;
 		case 178:
 			WriteByte (0x10 + s8, 0x1);
@@ -1196,7 +1196,7 @@ public partial class MipsVM
 			v1 = v0;
 			a0 = v1;
 			a1 = 0xc0 + s8;
-			ra = (int) 0x4649e4;
+			ra = 0x4649e4;
 			return 0x80f3;
 		case 181:
 			if (v0 == 0)
@@ -1204,7 +1204,7 @@ public partial class MipsVM
 			goto case 182;
 		case 182:
 			a0 = 0xb8 + s8;
-			ra = (int) 0x4649fc;
+			ra = 0x4649fc;
 			return 0x80f0;
 		case 183:
 			WriteWord (0x44 + s8, v0);
@@ -1236,13 +1236,13 @@ public partial class MipsVM
 			v1 = 0x48 + s8;
 			a0 = v1;
 			a1 = ReadWord (0x14 + s8) << 0x18 >> 0x18;
-			ra = (int) 0x464b40;
+			ra = 0x464b40;
 			return 0x6e91;
 		case 205:
 			a0 = ReadWord (0x8 + ReadWord (0x20 + s8));
 			a1 = ReadWord (0xc + ReadWord (0x20 + s8));
 			a2 = 0x48 + s8;
-			ra = (int) 0x464b6c;
+			ra = 0x464b6c;
 			return 0x9109;
 		case 206:
 			if ((0xff & (1 ^ v0)) == 0)
@@ -1260,11 +1260,11 @@ public partial class MipsVM
 			WriteWord (0x4 + ReadWord (0xb0 + s8), e);
 			WriteWord (0x54 + s8, -0x1);
 			a0 = 0x48 + s8;
-			ra = (int) 0x464bc0;
+			ra = 0x464bc0;
 			return 0x6e0e;
 		case 209:
 			a0 = 0x50 + s8;
-			ra = (int) 0x464bd0;
+			ra = 0x464bd0;
 			return 0xc0bf;
 		case 210:
 			v0 = ReadWord (0xb0 + s8);
@@ -1288,7 +1288,7 @@ public partial class MipsVM
 			WriteWord (0x84 + s8, ReadWord (0x58 + s8));
 			WriteWord (0x54 + s8, 0x0);
 			a0 = 0x48 + s8;
-			ra = (int) 0x464c30;
+			ra = 0x464c30;
 			return 0x6e0e;
 		case 212:
 			e = ReadWord (0x84 + s8);
@@ -1296,7 +1296,7 @@ public partial class MipsVM
 			// before the calls they make.
 			WriteWord (0x54 + s8, -0x1);
 			a0 = e;
-			ra = (int) 0x464c48;
+			ra = 0x464c48;
 			return 0xc0db;
 		case 213:
 			sp = -0x60 + sp;
@@ -1309,12 +1309,12 @@ public partial class MipsVM
 			WriteWord (0x68 + s8, a2);
 			WriteWord (0x6c + s8, a3);
 			a0 = ReadWord (0x78 + s8);
-			ra = (int) 0x464c78;
+			ra = 0x464c78;
 			return 0x490e;
 		case 214:
 			a0 = v0;
 			a1 = 0x1;
-			ra = (int) 0x464c88;
+			ra = 0x464c88;
 			return 0x4a58;
 		case 215:
 			// Takes block 216 only when the result of block 0x4a58 is zero.
@@ -1333,7 +1333,7 @@ public partial class MipsVM
 			a1 = ReadWord (0x64 + s8);
 			a2 = ReadWord (0x68 + s8);
 			a3 = ReadWord (0x6c + s8);
-			ra = (int) 0x464cec;
+			ra = 0x464cec;
 			return 0x78c1;
 		case 217:
 			e = ReadWord (0x4c + s8);
@@ -1357,7 +1357,7 @@ public partial class MipsVM
 			v1 = 0x68 + s8;
 			a0 = v1;
 			a1 = 0x70 + s8;
-			ra = (int) 0x464d70;
+			ra = 0x464d70;
 			return 0x80fa;
 		case 221:
 			if (v0 != 0)
@@ -1366,19 +1366,19 @@ public partial class MipsVM
 		case 222:
 			a0 = ReadWord (0x7c + s8);
 			a1 = 0x2;
-			ra = (int) 0x464d88;
+			ra = 0x464d88;
 			return 0x4909;
 		case 223:
 			return 0x7819;
 		case 224:
 			a0 = ReadWord (0x78 + s8);
-			ra = (int) 0x464d9c;
+			ra = 0x464d9c;
 			return 0x554e;
 		case 225:
 			WriteWord (0x34 + s8, v0);
 			a0 = 0x44 + s8;
 			a1 = ReadWord (0x34 + s8);
-			ra = (int) 0x464db4;
+			ra = 0x464db4;
 			return 0x8112;
 		case 226:
 			WriteWord (0x38 + s8, v0);
@@ -1395,7 +1395,7 @@ public partial class MipsVM
 			v1 = 0x68 + s8;
 			a0 = v1;
 			a1 = 0x70 + s8;
-			ra = (int) 0x464e20;
+			ra = 0x464e20;
 			return 0x80fa;
 		case 228:
 			if (v0 == 0)
@@ -1406,7 +1406,7 @@ public partial class MipsVM
 			return 0x7804;
 		case 230:
 			a0 = 0x68 + s8;
-			ra = (int) 0x464e48;
+			ra = 0x464e48;
 			return 0x80f0;
 		case 231:
 			WriteWord (0x3c + s8, v0);
@@ -1454,7 +1454,7 @@ public partial class MipsVM
 		case 241:
 			WriteWord (0x30 + s8, 0x1 + ReadWord (0x30 + s8));
 			a0 = 0x68 + s8;
-			ra = (int) 0x464f84;
+			ra = 0x464f84;
 			return 0x80f5;
 		case 242:
 			if ((0xff & (1 ^ ReadByteU (0x28 + s8))) != 0)

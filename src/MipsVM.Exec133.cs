@@ -425,7 +425,7 @@ public partial class MipsVM
          WriteWord(72 + s8, 4751424); WriteWord(76 + s8, 5084600); e = 80 + s8; WriteWord(e, 16 + s8); WriteWord(4 + e, 4712344); WriteWord(8 + e, sp);
          a0 = 48 + s8; ra = 4711808; return 49342;
     // A requested count of 268435455 or more goes to the error call at L75 instead of being sized.
-    L74: if ((uint)ReadWord(152 + s8) < (uint)268435455) goto L76;
+    L74: if ((uint)ReadWord(152 + s8) < 268435455u) goto L76;
     L75: WriteWord(52 + s8, -1); a0 = 5056816; ra = 4711856; return 18008;
     L76: WriteWord(20 + s8, 4096); WriteWord(24 + s8, 16); v1 = ReadWord(152 + s8);
          // Growth is considered only when the request exceeds the old capacity at 156+s8.
@@ -441,7 +441,7 @@ public partial class MipsVM
          WriteWord(28 + s8, 16 + ReadWord(16 + s8));
          // With 16 more bytes, totals up to 4096 keep their exact size. For example, 96+16=112 is
          // not rounded.
-         if ((uint)ReadWord(28 + s8) < (uint)4097) goto L84;
+         if ((uint)ReadWord(28 + s8) < 4097u) goto L84;
     L80: v1 = ReadWord(152 + s8);
          if ((uint)ReadWord(156 + s8) >= (uint)v1) goto L84;
     // Larger growing buffers are padded up to a multiple of 4096. For example, a total of 5000 has
@@ -452,7 +452,7 @@ public partial class MipsVM
          v1 = ReadWord(152 + s8);
          // After padding, the count is clamped to 268435454 to stay below the limit checked at
          // L74.
-         if ((uint)v1 < (uint)268435455) goto L83;
+         if ((uint)v1 < 268435455u) goto L83;
     L82: WriteWord(152 + s8, 268435454);
     // The byte size is recomputed because the count has changed.
     L83: WriteWord(16 + s8, 4 + ReadWord(152 + s8) << 2);

@@ -35,7 +35,7 @@ public partial class MipsVM {
 				this.s1 = this.ReadWord((84 + e));
 				this.s0 = this.ReadWord((80 + e));
 				this.sp = (120 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 3:
 				break;
 			case 4:
@@ -120,7 +120,7 @@ public partial class MipsVM {
 				this.s1 = this.ReadWord((84 + e));
 				this.s0 = this.ReadWord((80 + e));
 				this.sp = (120 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 23:
 			
 				// The same adjustment as above: a0 moves by the signed offset found 12 bytes below
@@ -141,7 +141,7 @@ public partial class MipsVM {
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 27:
 			
 				this.a0 = (this.a0 + this.ReadWord((-12 + this.ReadWord(this.a0))));
@@ -152,14 +152,14 @@ public partial class MipsVM {
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 29:
 			
 				e = this.s8;
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 30:
 			
 				// Saves s0 because it is reused to hold the first argument plus 4 across the next
@@ -201,7 +201,7 @@ public partial class MipsVM {
 				this.s8 = this.ReadWord((24 + e));
 				this.s0 = this.ReadWord((20 + e));
 				this.sp = (32 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 37:
 			
 				this.sp = (-32 + this.sp);
@@ -241,7 +241,7 @@ public partial class MipsVM {
 				this.s8 = this.ReadWord((24 + e));
 				this.s0 = this.ReadWord((20 + e));
 				this.sp = (32 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 44:
 				goto L14;
 			case 45:
@@ -324,7 +324,7 @@ public partial class MipsVM {
 				this.s1 = this.ReadWord((84 + e));
 				this.s0 = this.ReadWord((80 + e));
 				this.sp = (120 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 63:
 			
 				e = (132 + this.ReadWord((120 + this.s8)));
@@ -414,7 +414,7 @@ public partial class MipsVM {
 				this.s1 = this.ReadWord((84 + e));
 				this.s0 = this.ReadWord((80 + e));
 				this.sp = (120 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 82:
 			
 				e = this.ReadWord((120 + this.s8));
@@ -498,7 +498,7 @@ public partial class MipsVM {
 				this.s1 = this.ReadWord((84 + e));
 				this.s0 = this.ReadWord((80 + e));
 				this.sp = (120 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 99:
 			
 				e = (132 + this.ReadWord((120 + this.s8)));
@@ -594,7 +594,7 @@ public partial class MipsVM {
 				this.s1 = this.ReadWord((84 + e));
 				this.s0 = this.ReadWord((80 + e));
 				this.sp = (120 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 119:
 			
 				e = this.ReadWord((120 + this.s8));
@@ -675,7 +675,7 @@ public partial class MipsVM {
 				this.s1 = this.ReadWord((84 + e));
 				this.s0 = this.ReadWord((80 + e));
 				this.sp = (120 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 136:
 			
 				e = (132 + this.ReadWord((120 + this.s8)));
@@ -771,7 +771,7 @@ public partial class MipsVM {
 				this.s1 = this.ReadWord((84 + e));
 				this.s0 = this.ReadWord((80 + e));
 				this.sp = (120 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 156:
 			
 				this.WriteWord(this.ReadWord((120 + this.s8)), this.ReadWord(this.ReadWord((124 + this.s8))));
@@ -851,7 +851,7 @@ public partial class MipsVM {
 				this.s1 = this.ReadWord((84 + e));
 				this.s0 = this.ReadWord((80 + e));
 				this.sp = (120 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 175:
 				goto L74;
 			case 176:
@@ -932,7 +932,7 @@ public partial class MipsVM {
 				this.s1 = this.ReadWord((84 + e));
 				this.s0 = this.ReadWord((80 + e));
 				this.sp = (120 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 195:
 			
 				this.a0 = (this.a0 + this.ReadWord((-12 + this.ReadWord(this.a0))));
@@ -956,7 +956,7 @@ public partial class MipsVM {
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 200:
 			
 				this.a0 = (this.a0 + this.ReadWord((-12 + this.ReadWord(this.a0))));
@@ -971,14 +971,14 @@ public partial class MipsVM {
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 203:
 			
 				e = this.s8;
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 204:
 				goto L82;
 			case 205:
@@ -994,7 +994,7 @@ public partial class MipsVM {
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 210:
 				goto L86;
 			case 211:
@@ -1010,7 +1010,7 @@ public partial class MipsVM {
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 216:
 				goto L90;
 			case 217:
@@ -1028,7 +1028,7 @@ public partial class MipsVM {
 				this.WriteWord(this.v0, this.v1);
 				this.s8 = this.ReadWord((4 + e));
 				this.sp = (8 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 220:
 			
 				this.sp = (-24 + this.sp);
@@ -1040,7 +1040,7 @@ public partial class MipsVM {
 				// the argument's first word points to, before the call. The sibling block at 246
 				// does the same but clears byte 96, so the offsets differ between the two.
 				this.WriteWord((44 + this.ReadWord(this.ReadWord((24 + this.s8)))), 0);
-				this.WriteByte((92 + this.ReadWord(this.ReadWord((24 + this.s8)))), ((byte) 0));
+				this.WriteByte((92 + this.ReadWord(this.ReadWord((24 + this.s8)))), 0);
 				this.a0 = this.ReadWord(this.ReadWord((24 + this.s8)));
 				this.ra = 4867440;
 				return 37275;
@@ -1048,8 +1048,8 @@ public partial class MipsVM {
 			
 				// Bytes 81 and 82 of the same object are cleared after the first call returns and
 				// before the second. a1 = -1 is passed with it.
-				this.WriteByte((81 + this.ReadWord(this.ReadWord((24 + this.s8)))), ((byte) 0));
-				this.WriteByte((82 + this.ReadWord(this.ReadWord((24 + this.s8)))), ((byte) 0));
+				this.WriteByte((81 + this.ReadWord(this.ReadWord((24 + this.s8)))), 0);
+				this.WriteByte((82 + this.ReadWord(this.ReadWord((24 + this.s8)))), 0);
 				this.a0 = this.ReadWord(this.ReadWord((24 + this.s8)));
 				this.a1 = -1;
 				this.ra = 4867512;
@@ -1075,7 +1075,7 @@ public partial class MipsVM {
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 223:
 				goto L93;
 			case 224:
@@ -1094,14 +1094,14 @@ public partial class MipsVM {
 				this.v0 = this.ReadWord((20 + this.ReadWord(this.ReadWord((24 + this.s8)))));
 				this.a0 = this.ReadWord((24 + this.s8));
 				this.ra = 4867756;
-				return ((int) case_table[this.v0]);
+				return case_table[this.v0];
 			case 227:
 			
 				e = this.s8;
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 228:
 			
 				this.sp = (-24 + this.sp);
@@ -1113,14 +1113,14 @@ public partial class MipsVM {
 				this.v0 = this.ReadWord((32 + this.ReadWord(this.ReadWord((24 + this.s8)))));
 				this.a0 = this.ReadWord((24 + this.s8));
 				this.ra = 4867836;
-				return ((int) case_table[this.v0]);
+				return case_table[this.v0];
 			case 229:
 			
 				e = this.s8;
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 230:
 			
 				this.sp = (-24 + this.sp);
@@ -1132,14 +1132,14 @@ public partial class MipsVM {
 				this.v0 = this.ReadWord((24 + this.ReadWord(this.ReadWord((24 + this.s8)))));
 				this.a0 = this.ReadWord((24 + this.s8));
 				this.ra = 4867916;
-				return ((int) case_table[this.v0]);
+				return case_table[this.v0];
 			case 231:
 			
 				e = this.s8;
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 232:
 			
 				// A 40-byte frame for an indirect call with more than four arguments. The first
@@ -1168,14 +1168,14 @@ public partial class MipsVM {
 				this.a2 = this.ReadWord((48 + this.s8));
 				this.a3 = this.ReadWord((52 + this.s8));
 				this.ra = 4868068;
-				return ((int) case_table[this.v0]);
+				return case_table[this.v0];
 			case 233:
 			
 				e = this.s8;
 				this.ra = this.ReadWord((36 + e));
 				this.s8 = this.ReadWord((32 + e));
 				this.sp = (40 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 234:
 			
 				this.sp = (-40 + this.sp);
@@ -1216,7 +1216,7 @@ public partial class MipsVM {
 				this.s1 = this.ReadWord((20 + e));
 				this.s0 = this.ReadWord((16 + e));
 				this.sp = (40 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 237:
 			
 				this.sp = (-40 + this.sp);
@@ -1238,14 +1238,14 @@ public partial class MipsVM {
 				this.a2 = this.ReadWord((48 + this.s8));
 				this.a3 = this.ReadWord((52 + this.s8));
 				this.ra = 4868352;
-				return ((int) case_table[this.v0]);
+				return case_table[this.v0];
 			case 238:
 			
 				e = this.s8;
 				this.ra = this.ReadWord((36 + e));
 				this.s8 = this.ReadWord((32 + e));
 				this.sp = (40 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 239:
 			
 				// The same indirect pattern with a 32-byte frame and one extra argument: the fifth
@@ -1266,14 +1266,14 @@ public partial class MipsVM {
 				this.a2 = this.ReadWord((40 + this.s8));
 				this.a3 = this.ReadWord((44 + this.s8));
 				this.ra = 4868468;
-				return ((int) case_table[this.v0]);
+				return case_table[this.v0];
 			case 240:
 			
 				e = this.s8;
 				this.ra = this.ReadWord((28 + e));
 				this.s8 = this.ReadWord((24 + e));
 				this.sp = (32 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 241:
 			
 				e = (-8 + this.sp);
@@ -1289,7 +1289,7 @@ public partial class MipsVM {
 				this.WriteWord((4 + this.v0), this.v1);
 				this.s8 = this.ReadWord((4 + e));
 				this.sp = (8 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 242:
 			
 				e = (-8 + this.sp);
@@ -1306,7 +1306,7 @@ public partial class MipsVM {
 				this.WriteWord((12 + this.v0), this.v1);
 				this.s8 = this.ReadWord((4 + e));
 				this.sp = (8 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 243:
 			
 				this.sp = (-32 + this.sp);
@@ -1325,14 +1325,14 @@ public partial class MipsVM {
 				this.a2 = this.ReadWord((40 + this.s8));
 				this.a3 = this.ReadWord((44 + this.s8));
 				this.ra = 4868712;
-				return ((int) case_table[this.v0]);
+				return case_table[this.v0];
 			case 244:
 			
 				e = this.s8;
 				this.ra = this.ReadWord((28 + e));
 				this.s8 = this.ReadWord((24 + e));
 				this.sp = (32 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 245:
 			
 				e = (-8 + this.sp);
@@ -1344,7 +1344,7 @@ public partial class MipsVM {
 				this.WriteWord(this.v0, this.v1);
 				this.s8 = this.ReadWord((4 + e));
 				this.sp = (8 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 246:
 			
 				this.sp = (-24 + this.sp);
@@ -1353,14 +1353,14 @@ public partial class MipsVM {
 				this.s8 = this.sp;
 				this.WriteWord((24 + this.s8), this.a0);
 				this.WriteWord((44 + this.ReadWord(this.ReadWord((24 + this.s8)))), 0);
-				this.WriteByte((96 + this.ReadWord(this.ReadWord((24 + this.s8)))), ((byte) 0));
+				this.WriteByte((96 + this.ReadWord(this.ReadWord((24 + this.s8)))), 0);
 				this.a0 = this.ReadWord(this.ReadWord((24 + this.s8)));
 				this.ra = 4868880;
 				return 38390;
 			case 247:
 			
-				this.WriteByte((81 + this.ReadWord(this.ReadWord((24 + this.s8)))), ((byte) 0));
-				this.WriteByte((82 + this.ReadWord(this.ReadWord((24 + this.s8)))), ((byte) 0));
+				this.WriteByte((81 + this.ReadWord(this.ReadWord((24 + this.s8)))), 0);
+				this.WriteByte((82 + this.ReadWord(this.ReadWord((24 + this.s8)))), 0);
 				this.a0 = this.ReadWord(this.ReadWord((24 + this.s8)));
 				this.a1 = -1;
 				this.ra = 4868952;
@@ -1383,7 +1383,7 @@ public partial class MipsVM {
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 249:
 				goto L96;
 			case 250:
@@ -1400,14 +1400,14 @@ public partial class MipsVM {
 				this.v0 = this.ReadWord((20 + this.ReadWord(this.ReadWord((24 + this.s8)))));
 				this.a0 = this.ReadWord((24 + this.s8));
 				this.ra = 4869196;
-				return ((int) case_table[this.v0]);
+				return case_table[this.v0];
 			case 253:
 			
 				e = this.s8;
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			case 254:
 			
 				this.sp = (-24 + this.sp);
@@ -1418,14 +1418,14 @@ public partial class MipsVM {
 				this.v0 = this.ReadWord((32 + this.ReadWord(this.ReadWord((24 + this.s8)))));
 				this.a0 = this.ReadWord((24 + this.s8));
 				this.ra = 4869276;
-				return ((int) case_table[this.v0]);
+				return case_table[this.v0];
 			case 255:
 			
 				e = this.s8;
 				this.ra = this.ReadWord((20 + e));
 				this.s8 = this.ReadWord((16 + e));
 				this.sp = (24 + e);
-				return ((int) case_table[this.ra]);
+				return case_table[this.ra];
 			default:
 				throw new System.ApplicationException("Invalid block number");
 		}
@@ -1566,7 +1566,7 @@ public partial class MipsVM {
 		this.ra = this.ReadWord((20 + e));
 		this.s8 = this.ReadWord((16 + e));
 		this.sp = (24 + e);
-		return ((int) case_table[this.ra]);
+		return case_table[this.ra];
 		L17: ;
 		this.WriteWord((72 + this.s8), this.v0);
 		e = (12 + this.ReadWord((120 + this.s8)));
@@ -1984,7 +1984,7 @@ public partial class MipsVM {
 		this.ra = this.ReadWord((20 + e));
 		this.s8 = this.ReadWord((16 + e));
 		this.sp = (24 + e);
-		return ((int) case_table[this.ra]);
+		return case_table[this.ra];
 		L93: ;
 		this.sp = (-24 + this.sp);
 		this.WriteWord((20 + this.sp), this.ra);
@@ -2005,7 +2005,7 @@ public partial class MipsVM {
 		this.ra = this.ReadWord((20 + e));
 		this.s8 = this.ReadWord((16 + e));
 		this.sp = (24 + e);
-		return ((int) case_table[this.ra]);
+		return case_table[this.ra];
 		L96: ;
 		this.sp = (-24 + this.sp);
 		this.WriteWord((20 + this.sp), this.ra);
@@ -2025,6 +2025,6 @@ public partial class MipsVM {
 		this.ra = this.ReadWord((20 + e));
 		this.s8 = this.ReadWord((16 + e));
 		this.sp = (24 + e);
-		return ((int) case_table[this.ra]);
+		return case_table[this.ra];
 	}
 }

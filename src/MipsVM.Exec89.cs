@@ -1338,7 +1338,7 @@ public partial class MipsVM
 		v0 = 0;
 		
 		L19:
-		WriteByte(76 + s8, (byte)v0);
+		WriteByte(76 + s8, v0);
 		WriteWord(44 + s8, 0);
 		goto L32;
 		
@@ -1430,7 +1430,7 @@ public partial class MipsVM
 		WriteWord(44 + s8, 1 + ReadWord(44 + s8));
 		// The loop runs exactly four times, for counter values 0 to 3.
 		L32:
-		if (((byte)(ReadWord(44 + s8) < 4 ? (byte)1: (byte)0)) != 0)
+		if ((ReadWord(44 + s8) < 4 ? 1 : 0) != 0)
 		{
 			goto L20;
 		}
@@ -1719,7 +1719,7 @@ public partial class MipsVM
 		v0 = 0;
 		
 		L79:
-		WriteByte(76 + s8, (byte)v0);
+		WriteByte(76 + s8, v0);
 		WriteWord(44 + s8, 0);
 		goto L92;
 		
@@ -1806,7 +1806,7 @@ public partial class MipsVM
 		L91:
 		WriteWord(44 + s8, 1 + ReadWord(44 + s8));
 		L92:
-		if (((byte)(ReadWord(44 + s8) < 4 ? (byte)1: (byte)0)) != 0)
+		if ((ReadWord(44 + s8) < 4 ? 1 : 0) != 0)
 		{
 			goto L80;
 		}
