@@ -12,8 +12,7 @@ public partial class MipsVM
         int loopCond;
         int loopMask2;
         int loopCond2;
-        int blockno = bx;
-        switch (blockno)
+        switch (bx)
         {
             case 0:
                 break;

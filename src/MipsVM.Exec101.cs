@@ -12,8 +12,7 @@ public partial class MipsVM
     Exec101(int bx)
     {
         int _temp;
-        var ip = bx;
-        switch (ip)
+        switch (bx)
         {
         case 0:
         case 1:

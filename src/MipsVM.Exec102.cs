@@ -10,12 +10,11 @@ public partial class MipsVM {
   /// </summary>
   private int Exec102(int bx) {
     int e, f, g;
-    int h = bx;
     // Several block numbers share a target (27 and 43, 62 and 76, 96 and 115, 137 to 139, 149 and
     // 168, 177 and 196, 199 and 201, 205 and 208), so two entry points continue at the same code.
     // Any number not listed here throws, which keeps a bad return address from running an
     // arbitrary block.
-    switch (h) {
+    switch (bx) {
       case 0: goto block_0;
       case 1: goto block_1;
       case 2: goto case_2;

@@ -9,8 +9,7 @@ public partial class MipsVM {
     /// </summary>
     private int Exec103(int bx) {
         int e;
-        int f = bx;
-        switch (f) {
+        switch (bx) {
         // Epilogue of a 24-byte frame whose result is at 24+s8. Blocks 3, 6 to 8 and 18 to 20 are
         // identical. Blocks 4 and 5 do the same without setting v0.
         case 0:

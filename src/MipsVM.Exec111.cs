@@ -7,8 +7,8 @@ public partial class MipsVM {
     /// resume address, mapped back to a block through case_table when the callee returns.
     /// </summary>
     private int Exec111(int bx) {
-        int e, f = bx;
-    switch( f ) {
+        int e;
+    switch( bx ) {
       // Block 0 has no code of its own and falls through to the comparison after the switch.
       case 0:
         break;

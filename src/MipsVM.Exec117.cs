@@ -12,10 +12,9 @@ public partial class MipsVM
         int e;
         int f;
         int g;
-        int h = bx;
         // Cases whose body is a bare goto are resume points after a call. The shared value left in
         // v0 is then tested at the label.
-        switch (h)
+        switch (bx)
         {
             case 0:
                 WriteWord(76 + s8, ReadWord(32 + ReadWord(56 + s8)));

@@ -12,8 +12,7 @@ public partial class MipsVM
 		int e;
 
 		{
-		int b=bx;
-		switch (b)
+		switch (bx)
 		{
 		case 0:
 			if (v0 == 0)

@@ -7,8 +7,7 @@ public partial class MipsVM {
     /// </summary>
     private int Exec122(int bx) {
         int e, f;
-        int g = bx;
-        switch (g) {
+        switch (bx) {
         case 0:
             // A flag at byte 20 of the frame marks the end of input. While it is clear, this block
             // hands off to 31208.

@@ -11,8 +11,7 @@ public partial class MipsVM
     {
         int tmp_v0;
         int tmp_v1;
-        int pc = bx;
-        switch(pc) {
+        switch (bx) {
             case 0:
                 a0 = v0;
                 v1 = a0;

@@ -10,8 +10,7 @@ public partial class MipsVM {
             // e is scratch only. It is recomputed before each use and carries nothing from one
             // block to the next; all lasting state lives in the registers and in memory.
             int e;
-            int f = bx;
-            switch (f) {
+            switch (bx) {
                 case 0:
                     // A zero result from the previous call skips the constructor step and goes
                     // straight to removing the handler record.

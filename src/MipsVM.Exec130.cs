@@ -10,10 +10,9 @@ public partial class MipsVM
 	private int Exec130(int bx)
 	{
 		int tempvar;
-		int lookUpSwitchTemp1 = bx;
 		// Each case is one block. Cases that goto another case with ra set are calls to a block of
 		// this same group, made without returning to the dispatcher.
-		switch (lookUpSwitchTemp1)
+		switch (bx)
 		{
 			case 0:
 				this.a0 = ReadWord(32 + this.s8);

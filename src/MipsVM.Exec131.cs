@@ -8,12 +8,11 @@ public partial class MipsVM {
     /// </summary>
     private int Exec131(int bx) {
         int e;
-        int f = bx;
         int label;
         // The first switch maps an entry block number either to code that runs at once or to an
         // internal label. Labels are handled by the loop below, which lets blocks fall through to
         // each other without going back to the caller.
-        switch (f) {
+        switch (bx) {
         case 0:
             label = 3;
             break;

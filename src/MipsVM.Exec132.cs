@@ -8,11 +8,10 @@ public partial class MipsVM
     private int Exec132(int bx)
     {
         int e;
-        int f = bx;
         // Every block ends by returning a block number or jumping to a label below. Returning a
         // number hands control back to the dispatcher; a goto continues inside this method without
         // a round trip.
-        switch (f)
+        switch (bx)
         {
             case 0:
                 {

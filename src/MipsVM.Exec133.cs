@@ -10,10 +10,9 @@ public partial class MipsVM
     private int Exec133(int bx)
     {
         int e, f;
-        int g = bx;
         // Any block number not listed below throws, so case_table must map every stored ra to a
         // block that some dispatcher actually handles.
-        switch (g)
+        switch (bx)
         {
             case 0: break;
             // The element address is the base in v1 plus the index at 32+s8 times 4. For example,

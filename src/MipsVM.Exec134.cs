@@ -10,8 +10,7 @@ public partial class MipsVM {
     /// </summary>
     private int Exec134(int bx) {
       int e, f;
-      int g = bx;
-      switch (g) {
+      switch (bx) {
       case 0:
         a0 = v0;
         ra = 4715568;

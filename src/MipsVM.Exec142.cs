@@ -11,10 +11,8 @@ using System;
         private System.Int32 Exec142(int bx)
         {
             System.Int32 e; System.Int32 f;
-            int g;
-            g = bx;
 
-            switch (g)
+            switch (bx)
             {
             case 0:
                 a0 = ReadWord(20 + ReadWord(152 + s8));

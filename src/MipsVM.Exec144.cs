@@ -13,11 +13,10 @@
         private int Exec144(int bx)
         {
             int e;
-            int local0 = bx;
             // Each case is an entry point that a return address or jump lands on. Many of them
             // only jump to a label further down, so the shared straight-line code after the switch
             // can be entered part way through.
-            switch (local0)
+            switch (bx)
             {
                 case 0:
                     {

@@ -12,8 +12,7 @@ public partial class MipsVM
         int g;
         // Any value outside the listed cases throws. A block number that is not in this range must
         // not be dispatched here.
-        int h = bx;
-        switch (h)
+        switch (bx)
         {
             case 0:
                 // ASCII 69 is 'E'. The shared tail at L0 appends it to the output, then

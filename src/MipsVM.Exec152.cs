@@ -11,8 +11,7 @@ public partial class MipsVM
         int e, f;
         // Each case either finishes its block and returns the next block number, or jumps to a
         // shared label so that blocks with the same tail use one copy of it.
-        int g = bx;
-        switch (g)
+        switch (bx)
         {
             case 0:
                 // Copies the value kept at s8 + 72 into s8 + 68 before going on to L1, which is

@@ -11,8 +11,7 @@ public partial class MipsVM {
 		
 		int e;
 		int f;
-		int g = bx;
-		switch (g) {
+		switch (bx) {
 			case 0:
 			case 1:
 			

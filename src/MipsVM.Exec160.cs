@@ -9,7 +9,7 @@ public partial class MipsVM {
 int e;
 // Each copy setup loads s2 as the source start, s5 as one past its end, s4 as the 255 cap and s6
 // as the buffer start, then enters the loop at its read step.
-int f=bx; switch (f) { case 0: s2=(5067660); v0=ReadWord(260+s0); s5=(5067676); s4=(255); s6=(4+s0);goto L2;
+switch (bx) { case 0: s2=(5067660); v0=ReadWord(260+s0); s5=(5067676); s4=(255); s6=(4+s0);goto L2;
 case 1: break;
 case 2: goto L1;
 case 3: goto L2;

@@ -1,8 +1,7 @@
 public partial class MipsVM {
     private int Exec171(int bx) {
         int e;
-        int f = bx;
-        switch (f) {
+        switch (bx) {
         case 0:
             // Reads the next format byte and advances s1. A NUL ends the output at block 43653.
             e = ReadByte(s1);

@@ -10,9 +10,8 @@ public partial class MipsVM
     private int Exec172(int bx)
     {
         int e, f;
-        int g = bx;
         int step;
-        switch (g)
+        switch (bx)
         {
             case 0: step = -1; break;
             case 1: step = 0; break;

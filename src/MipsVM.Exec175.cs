@@ -7,8 +7,7 @@ public partial class MipsVM {
     /// </summary>
     private int Exec175(int bx) {
         int e;
-        int f = bx;
-        switch (f) {
+        switch (bx) {
         case 0:
             break;
         case 1:

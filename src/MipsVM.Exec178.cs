@@ -9,8 +9,7 @@ public partial class MipsVM
     {
         int cA;
         int cB;
-        int cC = bx;
-        switch (cC)
+        switch (bx)
         {
             case 0:
                 a0 = ReadWord(1368 + sp);

@@ -5,8 +5,7 @@ public partial class MipsVM {
     /// </summary>
     private int Exec189(int bx) {
         int e, f, g;
-        int h = bx;
-        switch (h) {
+        switch (bx) {
         case 0:
             break;
         case 1:

@@ -11,8 +11,7 @@ public partial class MipsVM
     private int Exec64(int bx)
     {
         int e, f, g;
-        int h = bx;
-        switch (h)
+        switch (bx)
         {
             case 0: break;
             case 1: goto L0;

@@ -12,8 +12,7 @@ public partial class MipsVM
 	/// </summary>
 	private int Exec69(int bx) {
 		int e,f;
-		var g = bx;
-		int block = g;
+		int block = bx;
 		for (;;) {
 		switch (block) {
 		case 0: {

@@ -10,9 +10,8 @@ public partial class MipsVM
 	private int Exec77(int bx)
 	{
 		int e, f;
-		int g = bx;
 		
-		switch (g)
+		switch (bx)
 		{
 			case 0:
 			{

@@ -9,9 +9,7 @@ public partial class MipsVM{
     private int Exec82(int bx){
         int t9;
         int fp;
-        int bp;
-        bp = bx;
-        switch (bp) {
+        switch (bx) {
         case 0:
 WriteWord (s8 + 76, 0);
 // The object's first word points to a table. The word 12 bytes before that table is an offset

@@ -14,8 +14,7 @@ public partial class MipsVM
         // These are only scratch values. e holds the old frame pointer while saved registers are
         // reloaded, because s8 is overwritten partway through. f holds a bit shift.
         int e,f;
-        int g=bx;
-        switch(g)
+        switch (bx)
         {
         case 0:
         {

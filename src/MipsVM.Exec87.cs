@@ -12,8 +12,7 @@ public partial class MipsVM {
         int e;
         // The block number picks the entry point; an unknown number throws rather than falling
         // through to another block.
-        int f = bx;
-        switch (f) {
+        switch (bx) {
             case 0: {
                 a0 = ReadWord(24+s8);
                 ra = 0x428228;

@@ -7,8 +7,7 @@ public partial class MipsVM
 	private int Exec89(int bx)
 	{
 		int tmp, tmp2, tmp3;
-		int state = bx;
-		switch (state)
+		switch (bx)
 		{
 			case 0: break;
 			case 1: goto L1;

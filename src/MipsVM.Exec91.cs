@@ -7,8 +7,7 @@ public partial class MipsVM {
     int Exec91(int bx) {
         int e, f;
         // Cases 0 through 11 share one entry point. Any of those numbers starts the same block.
-        int g = bx;
-        switch (g) {
+        switch (bx) {
         case 0:
         case 1:
         case 2:

@@ -9,8 +9,7 @@ public partial class MipsVM
     private int Exec95(int blockIdx)
     {
         int scratch, scratch2, scratch3, scratch4;
-        int nextBlock = blockIdx;
-        switch (nextBlock)
+        switch (blockIdx)
         {
             // Block 0 has no label case; it is reached by leaving the switch, which falls onto
             // block_0_instructions.

@@ -6,8 +6,7 @@ public partial class MipsVM
   {
     int tmp;
 
-    int block = bx;
-    switch (block)
+    switch (bx)
     {
       case 1:
         {
