@@ -11,16 +11,16 @@ public partial class MipsVM
     private int
     Exec101(int bx)
     {
-        int _temp;
+        int temp;
         switch (bx)
         {
         case 0:
         case 1:
             v0= ReadWord(16+s8);
-            _temp= s8;
-            ra= ReadWord(36+_temp);
-            s8= ReadWord(32+_temp);
-            sp= 40+_temp;
+            temp= s8;
+            ra= ReadWord(36+temp);
+            s8= ReadWord(32+temp);
+            sp= 40+temp;
             // ra was read from the frame, so this lookup maps the saved return address back to a
             // block number. An address missing from case_table would fail here, not in the callee.
             return this.case_table[ra];
@@ -39,11 +39,11 @@ public partial class MipsVM
             return 26389;
 
         case 4:
-            _temp= s8;
-            ra= ReadWord(28+_temp);
-            s8= ReadWord(24+_temp);
-            s0= ReadWord(20+_temp);
-            sp= 32+_temp;
+            temp= s8;
+            ra= ReadWord(28+temp);
+            s8= ReadWord(24+temp);
+            s0= ReadWord(20+temp);
+            sp= 32+temp;
             return this.case_table[ra];
 
         case 5:
@@ -54,10 +54,10 @@ public partial class MipsVM
             return 21533;
 
         case 6:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 7:
@@ -151,10 +151,10 @@ public partial class MipsVM
 
         case 19:
             WriteWord(52+s8,v0);
-            _temp= ReadWord(696+s8)+ReadWord(-12+ReadWord(ReadWord(696+s8)));
+            temp= ReadWord(696+s8)+ReadWord(-12+ReadWord(ReadWord(696+s8)));
             v1= 1;
             WriteWord(580+s8,1);
-            a0= _temp;
+            a0= temp;
             ra= 4464508;
             return 18924;
 
@@ -201,10 +201,10 @@ public partial class MipsVM
             WriteWord(60+s8+(ReadWord(20+s8)<<2),v0);
             WriteWord(20+s8,1+ReadWord(20+s8));
             WriteWord(16+s8,1+ReadWord(16+s8));
-            _temp= ReadWord(696+s8)+ReadWord(-12+ReadWord(ReadWord(696+s8)));
+            temp= ReadWord(696+s8)+ReadWord(-12+ReadWord(ReadWord(696+s8)));
             v1= 1;
             WriteWord(580+s8,1);
-            a0= _temp;
+            a0= temp;
             ra= 4464716;
             return 18924;
 
@@ -332,10 +332,10 @@ public partial class MipsVM
 
         case 46:
             v1= ReadWord(696+s8)+ReadWord(-12+ReadWord(ReadWord(696+s8)));
-            _temp= ReadWord(44+s8);
+            temp= ReadWord(44+s8);
             WriteWord(580+s8,-1);
             a0= v1;
-            a1= _temp;
+            a1= temp;
             ra= 4465144;
             return 18885;
 
@@ -349,18 +349,18 @@ public partial class MipsVM
 
         case 48:
             v0= ReadWord(632+s8);
-            _temp= s8;
-            ra= ReadWord(692+_temp);
-            s8= ReadWord(688+_temp);
-            s7= ReadWord(684+_temp);
-            s6= ReadWord(680+_temp);
-            s5= ReadWord(676+_temp);
-            s4= ReadWord(672+_temp);
-            s3= ReadWord(668+_temp);
-            s2= ReadWord(664+_temp);
-            s1= ReadWord(660+_temp);
-            s0= ReadWord(656+_temp);
-            sp= 696+_temp;
+            temp= s8;
+            ra= ReadWord(692+temp);
+            s8= ReadWord(688+temp);
+            s7= ReadWord(684+temp);
+            s6= ReadWord(680+temp);
+            s5= ReadWord(676+temp);
+            s4= ReadWord(672+temp);
+            s3= ReadWord(668+temp);
+            s2= ReadWord(664+temp);
+            s1= ReadWord(660+temp);
+            s0= ReadWord(656+temp);
+            sp= 696+temp;
             return this.case_table[ra];
 
         case 49:
@@ -381,9 +381,9 @@ public partial class MipsVM
             return 35177;
 
         case 52:
-            _temp= ReadWord(644+s8);
+            temp= ReadWord(644+s8);
             WriteWord(580+s8,-1);
-            a0= _temp;
+            a0= temp;
             ra= 4465308;
             return 49371;
 
@@ -394,9 +394,9 @@ public partial class MipsVM
             return 35177;
 
         case 54:
-            _temp= ReadWord(648+s8);
+            temp= ReadWord(648+s8);
             WriteWord(580+s8,-1);
-            a0= _temp;
+            a0= temp;
             ra= 4465348;
             return 49371;
 
@@ -447,11 +447,11 @@ public partial class MipsVM
             goto case 62;
 
         case 62:
-            _temp= v1;
+            temp= v1;
             v1= 1;
             // A v1 of 1 takes the path that goes on to the sub-object call with state 3. Any other
             // value takes the path that uses state 4 in block 67.
-            if (_temp!=1)
+            if (temp!=1)
                 goto case 66;
             goto case 63;
 
@@ -462,9 +462,9 @@ public partial class MipsVM
 
         case 64:
             WriteWord(36+s8,v0);
-            _temp= ReadWord(696+s8)+ReadWord(-12+ReadWord(ReadWord(696+s8)));
+            temp= ReadWord(696+s8)+ReadWord(-12+ReadWord(ReadWord(696+s8)));
             WriteWord(580+s8,3);
-            a0= _temp;
+            a0= temp;
             a1= 1;
             ra= 4465524;
             return 18889;
@@ -479,9 +479,9 @@ public partial class MipsVM
             return 35162;
 
         case 67:
-            _temp= ReadWord(696+s8)+ReadWord(-12+ReadWord(ReadWord(696+s8)));
+            temp= ReadWord(696+s8)+ReadWord(-12+ReadWord(ReadWord(696+s8)));
             WriteWord(580+s8,4);
-            a0= _temp;
+            a0= temp;
             a1= 1;
             ra= 4465604;
             return 18889;
@@ -505,11 +505,11 @@ public partial class MipsVM
             return 27122;
 
         case 72:
-            _temp= s8;
-            ra= ReadWord(28+_temp);
-            s8= ReadWord(24+_temp);
-            s0= ReadWord(20+_temp);
-            sp= 32+_temp;
+            temp= s8;
+            ra= ReadWord(28+temp);
+            s8= ReadWord(24+temp);
+            s0= ReadWord(20+temp);
+            sp= 32+temp;
             return this.case_table[ra];
 
         case 73:
@@ -520,10 +520,10 @@ public partial class MipsVM
             return 21748;
 
         case 74:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 75:
@@ -553,10 +553,10 @@ public partial class MipsVM
             // Word 36 of the object receives the value from block 19027 only after words 0 and 32
             // are in place.
             WriteWord(36+v0,v1);
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 78:
@@ -577,10 +577,10 @@ public partial class MipsVM
             return 25813;
 
         case 80:
-            _temp= s8;
-            ra= ReadWord(28+_temp);
-            s8= ReadWord(24+_temp);
-            sp= 32+_temp;
+            temp= s8;
+            ra= ReadWord(28+temp);
+            s8= ReadWord(24+temp);
+            sp= 32+temp;
             return this.case_table[ra];
 
         case 81:
@@ -597,10 +597,10 @@ public partial class MipsVM
             v1= v0;
             WriteWord(36+ReadWord(24+s8),v1);
             v0= ReadWord(36+ReadWord(24+s8));
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 83:
@@ -668,10 +668,10 @@ public partial class MipsVM
             // branch produced the result at 16+s8.
             WriteWord(36+ReadWord(32+s8),v1);
             v0= ReadWord(16+s8);
-            _temp= s8;
-            ra= ReadWord(28+_temp);
-            s8= ReadWord(24+_temp);
-            sp= 32+_temp;
+            temp= s8;
+            ra= ReadWord(28+temp);
+            s8= ReadWord(24+temp);
+            sp= 32+temp;
             return this.case_table[ra];
 
         case 94:
@@ -737,10 +737,10 @@ public partial class MipsVM
 
         case 105:
             v0= ReadWord(16+s8);
-            _temp= s8;
-            ra= ReadWord(28+_temp);
-            s8= ReadWord(24+_temp);
-            sp= 32+_temp;
+            temp= s8;
+            ra= ReadWord(28+temp);
+            s8= ReadWord(24+temp);
+            sp= 32+temp;
             return this.case_table[ra];
 
         case 106:
@@ -755,10 +755,10 @@ public partial class MipsVM
             return 42397;
 
         case 107:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 108:
@@ -841,24 +841,24 @@ public partial class MipsVM
             a1= ReadWord(24+s8);
             a0= ReadWord(28+s8);
             v1= ReadWord(32+s8);
-            _temp= ReadWord(36+s8);
+            temp= ReadWord(36+s8);
             // Copies the four-word value built at 24+s8 into the caller's result buffer at s0. s0
             // is also returned in v0.
             WriteWord(s0,a1);
             WriteWord(4+s0,a0);
             WriteWord(8+s0,v1);
-            WriteWord(12+s0,_temp);
+            WriteWord(12+s0,temp);
             goto case 119;
 
         case 119:
             v0= s0;
-            _temp= s8;
-            ra= ReadWord(76+_temp);
-            s8= ReadWord(72+_temp);
-            s3= ReadWord(68+_temp);
-            s2= ReadWord(64+_temp);
-            s0= ReadWord(60+_temp);
-            sp= 80+_temp;
+            temp= s8;
+            ra= ReadWord(76+temp);
+            s8= ReadWord(72+temp);
+            s3= ReadWord(68+temp);
+            s2= ReadWord(64+temp);
+            s0= ReadWord(60+temp);
+            sp= 80+temp;
             return this.case_table[ra];
 
         case 120:
@@ -898,12 +898,12 @@ public partial class MipsVM
 
         case 123:
             v0= s0;
-            _temp= s8;
-            ra= ReadWord(36+_temp);
-            s8= ReadWord(32+_temp);
-            s1= ReadWord(28+_temp);
-            s0= ReadWord(24+_temp);
-            sp= 40+_temp;
+            temp= s8;
+            ra= ReadWord(36+temp);
+            s8= ReadWord(32+temp);
+            s1= ReadWord(28+temp);
+            s0= ReadWord(24+temp);
+            sp= 40+temp;
             return this.case_table[ra];
 
         case 124:
@@ -928,10 +928,10 @@ public partial class MipsVM
             v1= v0;
             v0= ReadWord(24+s8);
             WriteWord(36+v0,v1);
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 127:
@@ -952,10 +952,10 @@ public partial class MipsVM
             return 25828;
 
         case 129:
-            _temp= s8;
-            ra= ReadWord(28+_temp);
-            s8= ReadWord(24+_temp);
-            sp= 32+_temp;
+            temp= s8;
+            ra= ReadWord(28+temp);
+            s8= ReadWord(24+temp);
+            sp= 32+temp;
             return this.case_table[ra];
 
         case 130:
@@ -972,10 +972,10 @@ public partial class MipsVM
             v1= v0;
             WriteWord(36+ReadWord(24+s8),v1);
             v0= ReadWord(36+ReadWord(24+s8));
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 132:
@@ -1039,10 +1039,10 @@ public partial class MipsVM
             v1= ReadWord(20+s8);
             WriteWord(36+ReadWord(32+s8),v1);
             v0= ReadWord(16+s8);
-            _temp= s8;
-            ra= ReadWord(28+_temp);
-            s8= ReadWord(24+_temp);
-            sp= 32+_temp;
+            temp= s8;
+            ra= ReadWord(28+temp);
+            s8= ReadWord(24+temp);
+            sp= 32+temp;
             return this.case_table[ra];
 
         case 143:
@@ -1107,10 +1107,10 @@ public partial class MipsVM
 
         case 154:
             v0= ReadWord(16+s8);
-            _temp= s8;
-            ra= ReadWord(28+_temp);
-            s8= ReadWord(24+_temp);
-            sp= 32+_temp;
+            temp= s8;
+            ra= ReadWord(28+temp);
+            s8= ReadWord(24+temp);
+            sp= 32+temp;
             return this.case_table[ra];
 
         case 155:
@@ -1125,10 +1125,10 @@ public partial class MipsVM
             return 42397;
 
         case 156:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 157:
@@ -1201,22 +1201,22 @@ public partial class MipsVM
             a1= ReadWord(24+s8);
             a0= ReadWord(28+s8);
             v1= ReadWord(32+s8);
-            _temp= ReadWord(36+s8);
+            temp= ReadWord(36+s8);
             WriteWord(s0,a1);
             WriteWord(4+s0,a0);
             WriteWord(8+s0,v1);
-            WriteWord(12+s0,_temp);
+            WriteWord(12+s0,temp);
             goto case 168;
 
         case 168:
             v0= s0;
-            _temp= s8;
-            ra= ReadWord(76+_temp);
-            s8= ReadWord(72+_temp);
-            s3= ReadWord(68+_temp);
-            s2= ReadWord(64+_temp);
-            s0= ReadWord(60+_temp);
-            sp= 80+_temp;
+            temp= s8;
+            ra= ReadWord(76+temp);
+            s8= ReadWord(72+temp);
+            s3= ReadWord(68+temp);
+            s2= ReadWord(64+temp);
+            s0= ReadWord(60+temp);
+            sp= 80+temp;
             return this.case_table[ra];
 
         case 169:
@@ -1250,12 +1250,12 @@ public partial class MipsVM
 
         case 172:
             v0= s0;
-            _temp= s8;
-            ra= ReadWord(36+_temp);
-            s8= ReadWord(32+_temp);
-            s1= ReadWord(28+_temp);
-            s0= ReadWord(24+_temp);
-            sp= 40+_temp;
+            temp= s8;
+            ra= ReadWord(36+temp);
+            s8= ReadWord(32+temp);
+            s1= ReadWord(28+temp);
+            s0= ReadWord(24+temp);
+            sp= 40+temp;
             return this.case_table[ra];
 
         case 173:
@@ -1269,10 +1269,10 @@ public partial class MipsVM
             return 46061;
 
         case 174:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 175:
@@ -1297,10 +1297,10 @@ public partial class MipsVM
             // must stay matched.
             WriteWord(40+s8,4751424);
             WriteWord(44+s8,5082840);
-            _temp= 48+s8;
-            WriteWord(_temp,16+s8);
-            WriteWord(4+_temp,4468932);
-            WriteWord(8+_temp,sp);
+            temp= 48+s8;
+            WriteWord(temp,16+s8);
+            WriteWord(4+temp,4468932);
+            WriteWord(8+temp,sp);
             a0= 16+s8;
             ra= 4468772;
             return 49342;
@@ -1310,11 +1310,11 @@ public partial class MipsVM
             // The second word of the table argument is written into the sub-object located through
             // the offset just stored. The first word must be written before this offset is read.
             WriteWord(ReadWord(112+s8)+ReadWord(-12+ReadWord(ReadWord(112+s8))),ReadWord(4+ReadWord(116+s8)));
-            _temp= ReadWord(112+s8)+ReadWord(-12+ReadWord(ReadWord(112+s8)));
+            temp= ReadWord(112+s8)+ReadWord(-12+ReadWord(ReadWord(112+s8)));
             // Marker 1 at 20+s8 tells the landing block 178 which step was in progress. -1 is set
             // there before the rethrow call.
             WriteWord(20+s8,1);
-            a0= _temp;
+            a0= temp;
             a1= ReadWord(120+s8);
             ra= 4468924;
             return 18846;
@@ -1323,9 +1323,9 @@ public partial class MipsVM
             // Landing block: it rebases s8 by 16 like block 55, then passes the saved exception
             // word on to block 49371.
             s8= -16+s8;
-            _temp= ReadWord(24+s8);
+            temp= ReadWord(24+s8);
             WriteWord(20+s8,-1);
-            a0= _temp;
+            a0= temp;
             ra= 4468960;
             return 49371;
 
@@ -1336,18 +1336,18 @@ public partial class MipsVM
             return 49343;
 
         case 180:
-            _temp= s8;
-            ra= ReadWord(108+_temp);
-            s8= ReadWord(104+_temp);
-            s7= ReadWord(100+_temp);
-            s6= ReadWord(96+_temp);
-            s5= ReadWord(92+_temp);
-            s4= ReadWord(88+_temp);
-            s3= ReadWord(84+_temp);
-            s2= ReadWord(80+_temp);
-            s1= ReadWord(76+_temp);
-            s0= ReadWord(72+_temp);
-            sp= 112+_temp;
+            temp= s8;
+            ra= ReadWord(108+temp);
+            s8= ReadWord(104+temp);
+            s7= ReadWord(100+temp);
+            s6= ReadWord(96+temp);
+            s5= ReadWord(92+temp);
+            s4= ReadWord(88+temp);
+            s3= ReadWord(84+temp);
+            s2= ReadWord(80+temp);
+            s1= ReadWord(76+temp);
+            s0= ReadWord(72+temp);
+            sp= 112+temp;
             return this.case_table[ra];
 
         case 181:
@@ -1367,18 +1367,18 @@ public partial class MipsVM
             WriteWord(116+s8,a1);
             WriteWord(40+s8,4751424);
             WriteWord(44+s8,5082846);
-            _temp= 48+s8;
-            WriteWord(_temp,16+s8);
-            WriteWord(4+_temp,4469276);
-            WriteWord(8+_temp,sp);
+            temp= 48+s8;
+            WriteWord(temp,16+s8);
+            WriteWord(4+temp,4469276);
+            WriteWord(8+temp,sp);
             a0= 16+s8;
             ra= 4469156;
             return 49342;
 
         case 182:
-            _temp= 4+ReadWord(112+s8);
+            temp= 4+ReadWord(112+s8);
             WriteWord(20+s8,-1);
-            a0= _temp;
+            a0= temp;
             ra= 4469188;
             return 18844;
 
@@ -1387,9 +1387,9 @@ public partial class MipsVM
             // therefore runs block 185, which undoes the sub-object at 4 of the object.
             WriteWord(ReadWord(112+s8),5052948);
             WriteWord(4+ReadWord(112+s8),5052968);
-            _temp= 4+ReadWord(112+s8);
+            temp= 4+ReadWord(112+s8);
             WriteWord(20+s8,1);
-            a0= _temp;
+            a0= temp;
             a1= ReadWord(116+s8);
             ra= 4469268;
             return 18846;
@@ -1399,16 +1399,16 @@ public partial class MipsVM
             // The exception word is saved before the sub-object teardown call, which can overwrite
             // the value it came from.
             WriteWord(68+s8,ReadWord(24+s8));
-            _temp= 4+ReadWord(112+s8);
+            temp= 4+ReadWord(112+s8);
             WriteWord(20+s8,0);
-            a0= _temp;
+            a0= temp;
             ra= 4469320;
             return 18769;
 
         case 186:
-            _temp= ReadWord(68+s8);
+            temp= ReadWord(68+s8);
             WriteWord(20+s8,-1);
-            a0= _temp;
+            a0= temp;
             ra= 4469344;
             return 49371;
 
@@ -1419,25 +1419,25 @@ public partial class MipsVM
             return 49343;
 
         case 188:
-            _temp= s8;
-            ra= ReadWord(108+_temp);
-            s8= ReadWord(104+_temp);
-            s7= ReadWord(100+_temp);
-            s6= ReadWord(96+_temp);
-            s5= ReadWord(92+_temp);
-            s4= ReadWord(88+_temp);
-            s3= ReadWord(84+_temp);
-            s2= ReadWord(80+_temp);
-            s1= ReadWord(76+_temp);
-            s0= ReadWord(72+_temp);
-            sp= 112+_temp;
+            temp= s8;
+            ra= ReadWord(108+temp);
+            s8= ReadWord(104+temp);
+            s7= ReadWord(100+temp);
+            s6= ReadWord(96+temp);
+            s5= ReadWord(92+temp);
+            s4= ReadWord(88+temp);
+            s3= ReadWord(84+temp);
+            s2= ReadWord(80+temp);
+            s1= ReadWord(76+temp);
+            s0= ReadWord(72+temp);
+            sp= 112+temp;
             return this.case_table[ra];
 
         case 189:
-            _temp= -24+sp;
-            WriteWord(20+_temp,ra);
-            WriteWord(16+_temp,s8);
-            s8= _temp;
+            temp= -24+sp;
+            WriteWord(20+temp,ra);
+            WriteWord(16+temp,s8);
+            s8= temp;
             WriteWord(24+s8,a0);
             WriteWord(28+s8,a1);
             // The first word comes from the first table entry, and the sub-object word comes from
@@ -1462,10 +1462,10 @@ public partial class MipsVM
             return 35522;
 
         case 193:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 194:
@@ -1493,10 +1493,10 @@ public partial class MipsVM
             return 35522;
 
         case 198:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 199:
@@ -1524,10 +1524,10 @@ public partial class MipsVM
             return 35522;
 
         case 202:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 203:
@@ -1535,47 +1535,47 @@ public partial class MipsVM
             goto case 200;
 
         case 204:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 205:
             v0= ReadWord(24+s8);
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 206:
             v0= ReadWord(24+s8);
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 207:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 208:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 209:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 210:
@@ -1614,17 +1614,17 @@ public partial class MipsVM
 
         case 214:
         case 216:
-            _temp= s8;
-            ra= ReadWord(28+_temp);
-            s8= ReadWord(24+_temp);
-            sp= 32+_temp;
+            temp= s8;
+            ra= ReadWord(28+temp);
+            s8= ReadWord(24+temp);
+            sp= 32+temp;
             return this.case_table[ra];
 
         case 217:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 218:
@@ -1658,38 +1658,38 @@ public partial class MipsVM
 
         case 222:
         case 224:
-            _temp= s8;
-            ra= ReadWord(28+_temp);
-            s8= ReadWord(24+_temp);
-            sp= 32+_temp;
+            temp= s8;
+            ra= ReadWord(28+temp);
+            s8= ReadWord(24+temp);
+            sp= 32+temp;
             return this.case_table[ra];
 
         case 225:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 226:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 227:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 228:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 229:
@@ -1700,24 +1700,24 @@ public partial class MipsVM
             return 26621;
 
         case 230:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 231:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 232:
-            _temp= s8;
-            ra= ReadWord(20+_temp);
-            s8= ReadWord(16+_temp);
-            sp= 24+_temp;
+            temp= s8;
+            ra= ReadWord(20+temp);
+            s8= ReadWord(16+temp);
+            sp= 24+temp;
             return this.case_table[ra];
 
         case 233:
@@ -1761,10 +1761,10 @@ public partial class MipsVM
             goto case 240;
 
         case 240:
-            _temp= ReadWord(144+s8)+ReadWord(-12+ReadWord(ReadWord(144+s8)));
+            temp= ReadWord(144+s8)+ReadWord(-12+ReadWord(ReadWord(144+s8)));
             v1= 2;
             WriteWord(36+s8,2);
-            a0= _temp;
+            a0= temp;
             ra= 4471616;
             return 18778;
 
@@ -1807,12 +1807,12 @@ public partial class MipsVM
 
         case 248:
             v1= ReadWord(144+s8)+ReadWord(-12+ReadWord(ReadWord(144+s8)));
-            _temp= ReadWord(20+s8);
+            temp= ReadWord(20+s8);
             // State 1 is recorded so an unwind from applying the flags lands in the matching
             // cleanup.
             WriteWord(36+s8,1);
             a0= v1;
-            a1= _temp;
+            a1= temp;
             ra= 4471792;
             return 18739;
 
@@ -1833,18 +1833,18 @@ public partial class MipsVM
 
         case 251:
             v0= ReadWord(88+s8);
-            _temp= s8;
-            ra= ReadWord(140+_temp);
-            s8= ReadWord(136+_temp);
-            s7= ReadWord(132+_temp);
-            s6= ReadWord(128+_temp);
-            s5= ReadWord(124+_temp);
-            s4= ReadWord(120+_temp);
-            s3= ReadWord(116+_temp);
-            s2= ReadWord(112+_temp);
-            s1= ReadWord(108+_temp);
-            s0= ReadWord(104+_temp);
-            sp= 144+_temp;
+            temp= s8;
+            ra= ReadWord(140+temp);
+            s8= ReadWord(136+temp);
+            s7= ReadWord(132+temp);
+            s6= ReadWord(128+temp);
+            s5= ReadWord(124+temp);
+            s4= ReadWord(120+temp);
+            s3= ReadWord(116+temp);
+            s2= ReadWord(112+temp);
+            s1= ReadWord(108+temp);
+            s0= ReadWord(104+temp);
+            sp= 144+temp;
             return this.case_table[ra];
 
         case 252:

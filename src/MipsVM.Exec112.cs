@@ -16,7 +16,7 @@ public partial class MipsVM
     private int Exec112(int bx)
     {
         #region basic block
-        int sw_var;
+        int temp;
         // Each case is one entry point. A case that returns a block number ends this step, while a
         // goto continues within the same step along a shared tail below the switch.
         switch (bx)
@@ -44,16 +44,16 @@ public partial class MipsVM
                 ra = 4548720;
                 return 28961;
             case 4:
-                // Epilogue: sw_var keeps the frame base because s8 is overwritten before the later
+                // Epilogue: temp keeps the frame base because s8 is overwritten before the later
                 // loads. The saved values must be read at the offsets where the prologue stored
                 // them (ra at 36, s8 at 32, s1 at 28, s0 at 24), and sp goes back up by the same
                 // 40 bytes.
-                sw_var = s8;
-                ra = ReadWord(36 + sw_var);
-                s8 = ReadWord(32 + sw_var);
-                s1 = ReadWord(28 + sw_var);
-                s0 = ReadWord(24 + sw_var);
-                sp = 40 + sw_var;
+                temp = s8;
+                ra = ReadWord(36 + temp);
+                s8 = ReadWord(32 + temp);
+                s1 = ReadWord(28 + temp);
+                s0 = ReadWord(24 + temp);
+                sp = 40 + temp;
                 // A return goes through case_table, which turns the saved return address into a
                 // block number. An address missing from the table would not return to its caller.
                 return this.case_table[ra];
@@ -120,10 +120,10 @@ public partial class MipsVM
                 // 49342 through a0 = s8+64, and case 62 releases it again through 49343.
                 WriteWord(88 + s8, 4751424);
                 WriteWord(92 + s8, 5083906);
-                sw_var = 96 + s8;
-                WriteWord(sw_var, 16 + s8);
-                WriteWord(4 + sw_var, 4549744);
-                WriteWord(8 + sw_var, sp);
+                temp = 96 + s8;
+                WriteWord(temp, 16 + s8);
+                WriteWord(4 + temp, 4549744);
+                WriteWord(8 + temp, sp);
                 a0 = 64 + s8;
                 ra = 4549048;
                 return 49342;
@@ -309,9 +309,9 @@ public partial class MipsVM
                 ra = 4549812;
                 return 18576;
             case 50:
-                sw_var = ReadWord(120 + s8);
+                temp = ReadWord(120 + s8);
                 WriteWord(68 + s8, -1);
-                a0 = sw_var;
+                a0 = temp;
                 ra = 4549836;
                 return 49371;
             case 51:
@@ -348,9 +348,9 @@ public partial class MipsVM
             case 60:
                 goto Label_16;
             case 61:
-                sw_var = ReadWord(132 + s8);
+                temp = ReadWord(132 + s8);
                 WriteWord(68 + s8, -1);
-                a0 = sw_var;
+                a0 = temp;
                 ra = 4550024;
                 return 49371;
             // Blocks 32, 47 and 62 all end up here and call 49343 on the same record at s8+64 that
@@ -364,18 +364,18 @@ public partial class MipsVM
             // This epilogue must match case 11 exactly: the same 184-byte frame and the same slot
             // offsets for the ten saved registers.
             case 63:
-                sw_var = s8;
-                ra = ReadWord(180 + sw_var);
-                s8 = ReadWord(176 + sw_var);
-                s7 = ReadWord(172 + sw_var);
-                s6 = ReadWord(168 + sw_var);
-                s5 = ReadWord(164 + sw_var);
-                s4 = ReadWord(160 + sw_var);
-                s3 = ReadWord(156 + sw_var);
-                s2 = ReadWord(152 + sw_var);
-                s1 = ReadWord(148 + sw_var);
-                s0 = ReadWord(144 + sw_var);
-                sp = 184 + sw_var;
+                temp = s8;
+                ra = ReadWord(180 + temp);
+                s8 = ReadWord(176 + temp);
+                s7 = ReadWord(172 + temp);
+                s6 = ReadWord(168 + temp);
+                s5 = ReadWord(164 + temp);
+                s4 = ReadWord(160 + temp);
+                s3 = ReadWord(156 + temp);
+                s2 = ReadWord(152 + temp);
+                s1 = ReadWord(148 + temp);
+                s0 = ReadWord(144 + temp);
+                sp = 184 + temp;
                 return this.case_table[ra];
             case 64:
                 sp = -24 + sp;
@@ -387,10 +387,10 @@ public partial class MipsVM
                 ra = 4550128;
                 return 27959;
             case 65:
-                sw_var = s8;
-                ra = ReadWord(20 + sw_var);
-                s8 = ReadWord(16 + sw_var);
-                sp = 24 + sw_var;
+                temp = s8;
+                ra = ReadWord(20 + temp);
+                s8 = ReadWord(16 + temp);
+                sp = 24 + temp;
                 return this.case_table[ra];
             case 66:
                 goto Label_17;
@@ -398,11 +398,11 @@ public partial class MipsVM
                 // The return value is taken from s0 before s0 itself is restored from the frame.
                 // Reversing these two steps would return the caller's s0 instead.
                 v0 = s0;
-                sw_var = s8;
-                ra = ReadWord(28 + sw_var);
-                s8 = ReadWord(24 + sw_var);
-                s0 = ReadWord(20 + sw_var);
-                sp = 32 + sw_var;
+                temp = s8;
+                ra = ReadWord(28 + temp);
+                s8 = ReadWord(24 + temp);
+                s0 = ReadWord(20 + temp);
+                sp = 32 + temp;
                 return this.case_table[ra];
             case 68:
                 goto Label_18;
@@ -466,11 +466,11 @@ public partial class MipsVM
                 // call.
                 goto Label_18;
             case 91:
-                sw_var = s8;
-                ra = ReadWord(28 + sw_var);
-                s8 = ReadWord(24 + sw_var);
-                s0 = ReadWord(20 + sw_var);
-                sp = 32 + sw_var;
+                temp = s8;
+                ra = ReadWord(28 + temp);
+                s8 = ReadWord(24 + temp);
+                s0 = ReadWord(20 + temp);
+                sp = 32 + temp;
                 return this.case_table[ra];
             case 92:
                 a0 = ReadWord(24 + s8);
@@ -480,10 +480,10 @@ public partial class MipsVM
                 ra = 4550812;
                 goto Label_18;
             case 93:
-                sw_var = s8;
-                ra = ReadWord(20 + sw_var);
-                s8 = ReadWord(16 + sw_var);
-                sp = 24 + sw_var;
+                temp = s8;
+                ra = ReadWord(20 + temp);
+                s8 = ReadWord(16 + temp);
+                sp = 24 + temp;
                 return this.case_table[ra];
             case 94:
                 sp = -48 + sp;
@@ -533,11 +533,11 @@ public partial class MipsVM
                 ra = 4551144;
                 goto Label_41;
             case 103:
-                sw_var = s8;
-                ra = ReadWord(28 + sw_var);
-                s8 = ReadWord(24 + sw_var);
-                s0 = ReadWord(20 + sw_var);
-                sp = 32 + sw_var;
+                temp = s8;
+                ra = ReadWord(28 + temp);
+                s8 = ReadWord(24 + temp);
+                s0 = ReadWord(20 + temp);
+                sp = 32 + temp;
                 return this.case_table[ra];
             case 104:
                 goto Label_41;
@@ -574,10 +574,10 @@ public partial class MipsVM
                 ra = 4551504;
                 goto Label_41;
             case 116:
-                sw_var = s8;
-                ra = ReadWord(20 + sw_var);
-                s8 = ReadWord(16 + sw_var);
-                sp = 24 + sw_var;
+                temp = s8;
+                ra = ReadWord(20 + temp);
+                s8 = ReadWord(16 + temp);
+                sp = 24 + temp;
                 return this.case_table[ra];
             case 117:
                 sp = -32 + sp;
@@ -628,11 +628,11 @@ public partial class MipsVM
                 ra = 4551892;
                 goto Label_61;
             case 131:
-                sw_var = s8;
-                ra = ReadWord(28 + sw_var);
-                s8 = ReadWord(24 + sw_var);
-                s0 = ReadWord(20 + sw_var);
-                sp = 32 + sw_var;
+                temp = s8;
+                ra = ReadWord(28 + temp);
+                s8 = ReadWord(24 + temp);
+                s0 = ReadWord(20 + temp);
+                sp = 32 + temp;
                 return this.case_table[ra];
             case 132:
                 goto Label_61;
@@ -674,16 +674,16 @@ public partial class MipsVM
                 ra = 4552224;
                 goto Label_61;
             case 147:
-                sw_var = s8;
-                ra = ReadWord(20 + sw_var);
-                s8 = ReadWord(16 + sw_var);
-                sp = 24 + sw_var;
+                temp = s8;
+                ra = ReadWord(20 + temp);
+                s8 = ReadWord(16 + temp);
+                sp = 24 + temp;
                 return this.case_table[ra];
             case 148:
-                sw_var = s8;
-                ra = ReadWord(20 + sw_var);
-                s8 = ReadWord(16 + sw_var);
-                sp = 24 + sw_var;
+                temp = s8;
+                ra = ReadWord(20 + temp);
+                s8 = ReadWord(16 + temp);
+                sp = 24 + temp;
                 return this.case_table[ra];
             case 149:
                 s0 = v0;
@@ -698,11 +698,11 @@ public partial class MipsVM
                 ra = 4552412;
                 goto Label_74;
             case 151:
-                sw_var = s8;
-                ra = ReadWord(28 + sw_var);
-                s8 = ReadWord(24 + sw_var);
-                s0 = ReadWord(20 + sw_var);
-                sp = 32 + sw_var;
+                temp = s8;
+                ra = ReadWord(28 + temp);
+                s8 = ReadWord(24 + temp);
+                s0 = ReadWord(20 + temp);
+                sp = 32 + temp;
                 return this.case_table[ra];
             case 152:
                 goto Label_74;
@@ -740,16 +740,16 @@ public partial class MipsVM
                 ra = 4552784;
                 goto Label_74;
             case 165:
-                sw_var = s8;
-                ra = ReadWord(20 + sw_var);
-                s8 = ReadWord(16 + sw_var);
-                sp = 24 + sw_var;
+                temp = s8;
+                ra = ReadWord(20 + temp);
+                s8 = ReadWord(16 + temp);
+                sp = 24 + temp;
                 return this.case_table[ra];
             case 166:
-                sw_var = s8;
-                ra = ReadWord(20 + sw_var);
-                s8 = ReadWord(16 + sw_var);
-                sp = 24 + sw_var;
+                temp = s8;
+                ra = ReadWord(20 + temp);
+                s8 = ReadWord(16 + temp);
+                sp = 24 + temp;
                 return this.case_table[ra];
             case 167:
                 s0 = v0;
@@ -764,11 +764,11 @@ public partial class MipsVM
                 ra = 4552972;
                 goto Label_85;
             case 169:
-                sw_var = s8;
-                ra = ReadWord(28 + sw_var);
-                s8 = ReadWord(24 + sw_var);
-                s0 = ReadWord(20 + sw_var);
-                sp = 32 + sw_var;
+                temp = s8;
+                ra = ReadWord(28 + temp);
+                s8 = ReadWord(24 + temp);
+                s0 = ReadWord(20 + temp);
+                sp = 32 + temp;
                 return this.case_table[ra];
             case 170:
                 goto Label_85;
@@ -802,10 +802,10 @@ public partial class MipsVM
                 ra = 4553264;
                 goto Label_85;
             case 181:
-                sw_var = s8;
-                ra = ReadWord(20 + sw_var);
-                s8 = ReadWord(16 + sw_var);
-                sp = 24 + sw_var;
+                temp = s8;
+                ra = ReadWord(20 + temp);
+                s8 = ReadWord(16 + temp);
+                sp = 24 + temp;
                 return this.case_table[ra];
             case 182:
                 sp = -24 + sp;
@@ -851,11 +851,11 @@ public partial class MipsVM
                 ra = 4553572;
                 goto Label_102;
             case 194:
-                sw_var = s8;
-                ra = ReadWord(28 + sw_var);
-                s8 = ReadWord(24 + sw_var);
-                s0 = ReadWord(20 + sw_var);
-                sp = 32 + sw_var;
+                temp = s8;
+                ra = ReadWord(28 + temp);
+                s8 = ReadWord(24 + temp);
+                s0 = ReadWord(20 + temp);
+                sp = 32 + temp;
                 return this.case_table[ra];
             case 195:
                 goto Label_102;
@@ -891,10 +891,10 @@ public partial class MipsVM
                 ra = 4553928;
                 goto Label_102;
             case 207:
-                sw_var = s8;
-                ra = ReadWord(20 + sw_var);
-                s8 = ReadWord(16 + sw_var);
-                sp = 24 + sw_var;
+                temp = s8;
+                ra = ReadWord(20 + temp);
+                s8 = ReadWord(16 + temp);
+                sp = 24 + temp;
                 return this.case_table[ra];
             case 208:
                 goto Label_112;
@@ -928,12 +928,12 @@ public partial class MipsVM
                 return 28118;
             case 219:
                 v0 = s0;
-                sw_var = s8;
-                ra = ReadWord(28 + sw_var);
-                s8 = ReadWord(24 + sw_var);
-                s1 = ReadWord(20 + sw_var);
-                s0 = ReadWord(16 + sw_var);
-                sp = 32 + sw_var;
+                temp = s8;
+                ra = ReadWord(28 + temp);
+                s8 = ReadWord(24 + temp);
+                s1 = ReadWord(20 + temp);
+                s0 = ReadWord(16 + temp);
+                sp = 32 + temp;
                 return this.case_table[ra];
             case 220:
                 WriteWord(24 + s8, v0);
@@ -1120,10 +1120,10 @@ public partial class MipsVM
         return 27959;
         Label_1:;
         v0 = ReadWord(32 + s8);
-        sw_var = s8;
-        ra = ReadWord(20 + sw_var);
-        s8 = ReadWord(16 + sw_var);
-        sp = 24 + sw_var;
+        temp = s8;
+        ra = ReadWord(20 + temp);
+        s8 = ReadWord(16 + temp);
+        sp = 24 + temp;
         return this.case_table[ra];
         Label_2:;
         if (v0 == 0)
@@ -1293,10 +1293,10 @@ public partial class MipsVM
         Label_34:;
         v0 = -1;
         Label_35:;
-        sw_var = s8;
-        ra = ReadWord(28 + sw_var);
-        s8 = ReadWord(24 + sw_var);
-        sp = 32 + sw_var;
+        temp = s8;
+        ra = ReadWord(28 + temp);
+        s8 = ReadWord(24 + temp);
+        sp = 32 + temp;
         return this.case_table[ra];
         Label_36:;
         WriteWord(20 + s8, v0);
@@ -1324,10 +1324,10 @@ public partial class MipsVM
         WriteWord(16 + s8, v1 - ReadWord(24 + s8));
         Label_40:;
         v0 = ReadWord(16 + s8);
-        sw_var = s8;
-        ra = ReadWord(44 + sw_var);
-        s8 = ReadWord(40 + sw_var);
-        sp = 48 + sw_var;
+        temp = s8;
+        ra = ReadWord(44 + temp);
+        s8 = ReadWord(40 + temp);
+        sp = 48 + temp;
         return this.case_table[ra];
         Label_41:;
         sp = -40 + sp;
@@ -1373,11 +1373,11 @@ public partial class MipsVM
         v0 = ReadWord(48 + s8);
         goto Label_50;
         Label_48:;
-        sw_var = ReadWord(48 + s8);
-        v1 = 255 & (0u < (uint)sw_var ? 1 : 0);
+        temp = ReadWord(48 + s8);
+        v1 = 255 & (0u < (uint)temp ? 1 : 0);
         // The position is decremented after it is tested against zero, so position 0 is tried
         // before the loop stops. Unsigned wraparound never gets compared again.
-        WriteWord(48 + s8, -1 + sw_var);
+        WriteWord(48 + s8, -1 + temp);
         if (v1 != 0)
         {
             goto Label_45;
@@ -1385,10 +1385,10 @@ public partial class MipsVM
         Label_49:;
         v0 = -1;
         Label_50:;
-        sw_var = s8;
-        ra = ReadWord(36 + sw_var);
-        s8 = ReadWord(32 + sw_var);
-        sp = 40 + sw_var;
+        temp = s8;
+        ra = ReadWord(36 + temp);
+        s8 = ReadWord(32 + temp);
+        sp = 40 + temp;
         return this.case_table[ra];
         Label_51:;
         WriteWord(16 + s8, v0);
@@ -1424,20 +1424,20 @@ public partial class MipsVM
         v0 = ReadWord(16 + s8);
         goto Label_60;
         Label_58:;
-        sw_var = 255 & (0u < (uint)ReadWord(16 + s8) ? 1 : 0);
+        temp = 255 & (0u < (uint)ReadWord(16 + s8) ? 1 : 0);
         v1 = -1 + ReadWord(16 + s8);
         WriteWord(16 + s8, v1);
-        if (sw_var != 0)
+        if (temp != 0)
         {
             goto Label_55;
         }
         Label_59:;
         v0 = -1;
         Label_60:;
-        sw_var = s8;
-        ra = ReadWord(28 + sw_var);
-        s8 = ReadWord(24 + sw_var);
-        sp = 32 + sw_var;
+        temp = s8;
+        ra = ReadWord(28 + temp);
+        s8 = ReadWord(24 + temp);
+        sp = 32 + temp;
         return this.case_table[ra];
         Label_61:;
         sp = -32 + sp;
@@ -1495,10 +1495,10 @@ public partial class MipsVM
         Label_72:;
         v0 = -1;
         Label_73:;
-        sw_var = s8;
-        ra = ReadWord(28 + sw_var);
-        s8 = ReadWord(24 + sw_var);
-        sp = 32 + sw_var;
+        temp = s8;
+        ra = ReadWord(28 + temp);
+        s8 = ReadWord(24 + temp);
+        sp = 32 + temp;
         return this.case_table[ra];
         Label_74:;
         sp = -32 + sp;
@@ -1548,20 +1548,20 @@ public partial class MipsVM
         v0 = ReadWord(16 + s8);
         goto Label_84;
         Label_82:;
-        sw_var = 255 & (0u < (uint)ReadWord(16 + s8) ? 1 : 0);
+        temp = 255 & (0u < (uint)ReadWord(16 + s8) ? 1 : 0);
         v1 = -1 + ReadWord(16 + s8);
         WriteWord(16 + s8, v1);
-        if (sw_var != 0)
+        if (temp != 0)
         {
             goto Label_79;
         }
         Label_83:;
         v0 = -1;
         Label_84:;
-        sw_var = s8;
-        ra = ReadWord(28 + sw_var);
-        s8 = ReadWord(24 + sw_var);
-        sp = 32 + sw_var;
+        temp = s8;
+        ra = ReadWord(28 + temp);
+        s8 = ReadWord(24 + temp);
+        sp = 32 + temp;
         return this.case_table[ra];
         Label_85:;
         sp = -24 + sp;
@@ -1600,10 +1600,10 @@ public partial class MipsVM
         Label_92:;
         v0 = -1;
         Label_93:;
-        sw_var = s8;
-        ra = ReadWord(20 + sw_var);
-        s8 = ReadWord(16 + sw_var);
-        sp = 24 + sw_var;
+        temp = s8;
+        ra = ReadWord(20 + temp);
+        s8 = ReadWord(16 + temp);
+        sp = 24 + temp;
         return this.case_table[ra];
         Label_94:;
         a0 = ReadWord(24 + s8);
@@ -1634,10 +1634,10 @@ public partial class MipsVM
         Label_100:;
         v0 = -1;
         Label_101:;
-        sw_var = s8;
-        ra = ReadWord(20 + sw_var);
-        s8 = ReadWord(16 + sw_var);
-        sp = 24 + sw_var;
+        temp = s8;
+        ra = ReadWord(20 + temp);
+        s8 = ReadWord(16 + temp);
+        sp = 24 + temp;
         return this.case_table[ra];
         Label_102:;
         sp = -32 + sp;
@@ -1679,20 +1679,20 @@ public partial class MipsVM
         v0 = ReadWord(16 + s8);
         goto Label_111;
         Label_109:;
-        sw_var = 255 & (0u < (uint)ReadWord(16 + s8) ? 1 : 0);
+        temp = 255 & (0u < (uint)ReadWord(16 + s8) ? 1 : 0);
         v1 = -1 + ReadWord(16 + s8);
         WriteWord(16 + s8, v1);
-        if (sw_var != 0)
+        if (temp != 0)
         {
             goto Label_106;
         }
         Label_110:;
         v0 = -1;
         Label_111:;
-        sw_var = s8;
-        ra = ReadWord(28 + sw_var);
-        s8 = ReadWord(24 + sw_var);
-        sp = 32 + sw_var;
+        temp = s8;
+        ra = ReadWord(28 + temp);
+        s8 = ReadWord(24 + temp);
+        sp = 32 + temp;
         return this.case_table[ra];
         Label_112:;
         WriteWord(16 + s8, v0);
@@ -1722,20 +1722,20 @@ public partial class MipsVM
         v0 = ReadWord(16 + s8);
         goto Label_120;
         Label_118:;
-        sw_var = 255 & (0u < (uint)ReadWord(16 + s8) ? 1 : 0);
+        temp = 255 & (0u < (uint)ReadWord(16 + s8) ? 1 : 0);
         v1 = -1 + ReadWord(16 + s8);
         WriteWord(16 + s8, v1);
-        if (sw_var != 0)
+        if (temp != 0)
         {
             goto Label_115;
         }
         Label_119:;
         v0 = -1;
         Label_120:;
-        sw_var = s8;
-        ra = ReadWord(28 + sw_var);
-        s8 = ReadWord(24 + sw_var);
-        sp = 32 + sw_var;
+        temp = s8;
+        ra = ReadWord(28 + temp);
+        s8 = ReadWord(24 + temp);
+        sp = 32 + temp;
         return this.case_table[ra];
         Label_121:;
         WriteWord(16 + s8, v0);
@@ -1754,11 +1754,11 @@ public partial class MipsVM
         WriteWord(16 + s8, v0);
         Label_124:;
         v0 = ReadWord(16 + s8);
-        sw_var = s8;
-        ra = ReadWord(44 + sw_var);
-        s8 = ReadWord(40 + sw_var);
-        s0 = ReadWord(36 + sw_var);
-        sp = 48 + sw_var;
+        temp = s8;
+        ra = ReadWord(44 + temp);
+        s8 = ReadWord(40 + temp);
+        s0 = ReadWord(36 + temp);
+        sp = 48 + temp;
         return this.case_table[ra];
         Label_125:;
         WriteWord(16 + s8, v0);
@@ -1775,11 +1775,11 @@ public partial class MipsVM
         WriteWord(16 + s8, v0);
         Label_128:;
         v0 = ReadWord(16 + s8);
-        sw_var = s8;
-        ra = ReadWord(44 + sw_var);
-        s8 = ReadWord(40 + sw_var);
-        s0 = ReadWord(36 + sw_var);
-        sp = 48 + sw_var;
+        temp = s8;
+        ra = ReadWord(44 + temp);
+        s8 = ReadWord(40 + temp);
+        s0 = ReadWord(36 + temp);
+        sp = 48 + temp;
         return this.case_table[ra];
         Label_129:;
         WriteWord(16 + s8, v0);
@@ -1798,11 +1798,11 @@ public partial class MipsVM
         WriteWord(16 + s8, v0);
         Label_132:;
         v0 = ReadWord(16 + s8);
-        sw_var = s8;
-        ra = ReadWord(36 + sw_var);
-        s8 = ReadWord(32 + sw_var);
-        s0 = ReadWord(28 + sw_var);
-        sp = 40 + sw_var;
+        temp = s8;
+        ra = ReadWord(36 + temp);
+        s8 = ReadWord(32 + temp);
+        s0 = ReadWord(28 + temp);
+        sp = 40 + temp;
         return this.case_table[ra];
         #endregion
     }

@@ -13,7 +13,7 @@ public partial class MipsVM
     /// </summary>
     private int Exec143(int bx)
     {
-        int ax, cx;
+        int temp, temp2;
         for (;;) {
             switch (bx) {
             case 0:
@@ -40,12 +40,12 @@ public partial class MipsVM
                 // count of 14, so each new array is 56 bytes.
                 WriteWord(40 + s8, 4 + ReadWord(36 + s8));
                 WriteWord(44 + s8, ReadWord(4 + ReadWord(168 + s8)));
-                ax = ReadWord(40 + s8) << 2;
+                temp = ReadWord(40 + s8) << 2;
                 // The word at 76+s8 records which step is in progress. Block 35 reads it to pick a
                 // cleanup path: 0 goes to 38, 1 goes to 33, and anything else returns 0. It is set
                 // again before every call that may leave early.
                 WriteWord(76 + s8, -1);
-                a0 = ax;
+                a0 = temp;
                 ra = 4786800;
                 return 35533;
             case 4:
@@ -83,9 +83,9 @@ public partial class MipsVM
                 // The old second array is saved at 52+s8 before it is replaced. Block 20 needs it
                 // there, after the new array is already installed.
                 WriteWord(52 + s8, ReadWord(12 + ReadWord(168 + s8)));
-                ax = ReadWord(40 + s8) << 2;
+                temp = ReadWord(40 + s8) << 2;
                 WriteWord(76 + s8, 1);
-                a0 = ax;
+                a0 = temp;
                 ra = 4787084;
                 return 35533;
             case 11:
@@ -201,9 +201,9 @@ public partial class MipsVM
                 ra = 4787768;
                 return 35177;
             case 34:
-                ax = ReadWord(124 + s8);
+                temp = ReadWord(124 + s8);
                 WriteWord(76 + s8, -1);
-                a0 = ax;
+                a0 = temp;
                 ra = 4787792;
                 return 49371;
             case 35:
@@ -237,18 +237,18 @@ public partial class MipsVM
                 ra = 4787888;
                 return 35908;
             case 44:
-                ax = s8;
-                ra = ReadWord(164 + ax);
-                s8 = ReadWord(160 + ax);
-                s7 = ReadWord(156 + ax);
-                s6 = ReadWord(152 + ax);
-                s5 = ReadWord(148 + ax);
-                s4 = ReadWord(144 + ax);
-                s3 = ReadWord(140 + ax);
-                s2 = ReadWord(136 + ax);
-                s1 = ReadWord(132 + ax);
-                s0 = ReadWord(128 + ax);
-                sp = 168 + ax;
+                temp = s8;
+                ra = ReadWord(164 + temp);
+                s8 = ReadWord(160 + temp);
+                s7 = ReadWord(156 + temp);
+                s6 = ReadWord(152 + temp);
+                s5 = ReadWord(148 + temp);
+                s4 = ReadWord(144 + temp);
+                s3 = ReadWord(140 + temp);
+                s2 = ReadWord(136 + temp);
+                s1 = ReadWord(132 + temp);
+                s0 = ReadWord(128 + temp);
+                sp = 168 + temp;
                 // This epilogue restores the same ten registers the matching prologue saved. It
                 // reads the saved ra at 164 and releases a 168-byte frame.
                 return case_table[ra];
@@ -277,10 +277,10 @@ public partial class MipsVM
                 // address to 49343 before the frame is left.
                 WriteWord(48 + s8, 4751424);
                 WriteWord(52 + s8, 5085236);
-                ax = 56 + s8;
-                WriteWord(ax, 16 + s8);
-                WriteWord(4 + ax, 4788372);
-                WriteWord(8 + ax, sp);
+                temp = 56 + s8;
+                WriteWord(temp, 16 + s8);
+                WriteWord(4 + temp, 4788372);
+                WriteWord(8 + temp, sp);
                 a0 = 24 + s8;
                 ra = 4788092;
                 return 49342;
@@ -332,18 +332,18 @@ public partial class MipsVM
                 ra = 4788316;
                 return 49343;
             case 56:
-                ax = s8;
-                ra = ReadWord(116 + ax);
-                s8 = ReadWord(112 + ax);
-                s7 = ReadWord(108 + ax);
-                s6 = ReadWord(104 + ax);
-                s5 = ReadWord(100 + ax);
-                s4 = ReadWord(96 + ax);
-                s3 = ReadWord(92 + ax);
-                s2 = ReadWord(88 + ax);
-                s1 = ReadWord(84 + ax);
-                s0 = ReadWord(80 + ax);
-                sp = 120 + ax;
+                temp = s8;
+                ra = ReadWord(116 + temp);
+                s8 = ReadWord(112 + temp);
+                s7 = ReadWord(108 + temp);
+                s6 = ReadWord(104 + temp);
+                s5 = ReadWord(100 + temp);
+                s4 = ReadWord(96 + temp);
+                s3 = ReadWord(92 + temp);
+                s2 = ReadWord(88 + temp);
+                s1 = ReadWord(84 + temp);
+                s0 = ReadWord(80 + temp);
+                sp = 120 + temp;
                 return case_table[ra];
             case 57:
                 s8 = -16 + s8;
@@ -352,9 +352,9 @@ public partial class MipsVM
                 ra = 4788404;
                 return 35766;
             case 58:
-                ax = ReadWord(76 + s8);
+                temp = ReadWord(76 + s8);
                 WriteWord(28 + s8, -1);
-                a0 = ax;
+                a0 = temp;
                 ra = 4788428;
                 return 49371;
             case 59:
@@ -383,10 +383,10 @@ public partial class MipsVM
                 continue;
             case 62:
                 v0 = -1 + ReadWord(ReadWord(24 + s8));
-                ax = s8;
-                ra = ReadWord(20 + ax);
-                s8 = ReadWord(16 + ax);
-                sp = 24 + ax;
+                temp = s8;
+                ra = ReadWord(20 + temp);
+                s8 = ReadWord(16 + temp);
+                sp = 24 + temp;
                 return case_table[ra];
             case 63:
                 sp = -32 + sp;
@@ -445,42 +445,42 @@ public partial class MipsVM
                 bx = 73;
                 continue;
             case 73:
-                ax = s8;
-                ra = ReadWord(28 + ax);
-                s8 = ReadWord(24 + ax);
-                s1 = ReadWord(20 + ax);
-                s0 = ReadWord(16 + ax);
-                sp = 32 + ax;
+                temp = s8;
+                ra = ReadWord(28 + temp);
+                s8 = ReadWord(24 + temp);
+                s1 = ReadWord(20 + temp);
+                s0 = ReadWord(16 + temp);
+                sp = 32 + temp;
                 return case_table[ra];
             case 74:
                 // This leaf block keeps no frame and returns a1 in v0, leaving a0 unused. Callers
                 // that pass a size and an address therefore get the address back.
-                ax = -8 + sp;
-                WriteWord(4 + ax, s8);
-                WriteWord(8 + ax, a0);
-                WriteWord(12 + ax, a1);
-                v0 = ReadWord(12 + ax);
-                s8 = ReadWord(4 + ax);
-                sp = 8 + ax;
+                temp = -8 + sp;
+                WriteWord(4 + temp, s8);
+                WriteWord(8 + temp, a0);
+                WriteWord(12 + temp, a1);
+                v0 = ReadWord(12 + temp);
+                s8 = ReadWord(4 + temp);
+                sp = 8 + temp;
                 return case_table[ra];
             case 75:
-                ax = -8 + sp;
-                WriteWord(4 + ax, s8);
-                WriteWord(8 + ax, a0);
-                WriteWord(12 + ax, a1);
+                temp = -8 + sp;
+                WriteWord(4 + temp, s8);
+                WriteWord(8 + temp, a0);
+                WriteWord(12 + temp, a1);
                 // This leaf block adds a1 to the word at a0, stores the sum back at a0, and
                 // returns a0.
-                v1 = ReadWord(ReadWord(8 + ax)) + ReadWord(12 + ax);
-                v0 = ReadWord(8 + ax);
+                v1 = ReadWord(ReadWord(8 + temp)) + ReadWord(12 + temp);
+                v0 = ReadWord(8 + temp);
                 WriteWord(v0, v1);
-                s8 = ReadWord(4 + ax);
-                sp = 8 + ax;
+                s8 = ReadWord(4 + temp);
+                sp = 8 + temp;
                 return case_table[ra];
             case 76:
-                ax = s8;
-                ra = ReadWord(20 + ax);
-                s8 = ReadWord(16 + ax);
-                sp = 24 + ax;
+                temp = s8;
+                ra = ReadWord(20 + temp);
+                s8 = ReadWord(16 + temp);
+                sp = 24 + temp;
                 return case_table[ra];
             case 77:
                 sp = -24 + sp;
@@ -511,10 +511,10 @@ public partial class MipsVM
                 return 35842;
             case 82:
                 v0 = -30532 + gp;
-                ax = s8;
-                ra = ReadWord(20 + ax);
-                s8 = ReadWord(16 + ax);
-                sp = 24 + ax;
+                temp = s8;
+                ra = ReadWord(20 + temp);
+                s8 = ReadWord(16 + temp);
+                sp = 24 + temp;
                 return case_table[ra];
             case 83:
                 sp = -32 + sp;
@@ -541,10 +541,10 @@ public partial class MipsVM
                 return 36423;
             case 86:
             case 91:
-                ax = s8;
-                ra = ReadWord(28 + ax);
-                s8 = ReadWord(24 + ax);
-                sp = 32 + ax;
+                temp = s8;
+                ra = ReadWord(28 + temp);
+                s8 = ReadWord(24 + temp);
+                sp = 32 + temp;
                 return case_table[ra];
             case 87:
                 ra = 4789208;
@@ -629,18 +629,18 @@ public partial class MipsVM
                 return 49343;
             case 105:
                 v0 = ReadWord(136 + s8);
-                ax = s8;
-                ra = ReadWord(132 + ax);
-                s8 = ReadWord(128 + ax);
-                s7 = ReadWord(124 + ax);
-                s6 = ReadWord(120 + ax);
-                s5 = ReadWord(116 + ax);
-                s4 = ReadWord(112 + ax);
-                s3 = ReadWord(108 + ax);
-                s2 = ReadWord(104 + ax);
-                s1 = ReadWord(100 + ax);
-                s0 = ReadWord(96 + ax);
-                sp = 136 + ax;
+                temp = s8;
+                ra = ReadWord(132 + temp);
+                s8 = ReadWord(128 + temp);
+                s7 = ReadWord(124 + temp);
+                s6 = ReadWord(120 + temp);
+                s5 = ReadWord(116 + temp);
+                s4 = ReadWord(112 + temp);
+                s3 = ReadWord(108 + temp);
+                s2 = ReadWord(104 + temp);
+                s1 = ReadWord(100 + temp);
+                s0 = ReadWord(96 + temp);
+                sp = 136 + temp;
                 return case_table[ra];
             case 106:
                 WriteWord(88 + s8, v0);
@@ -672,9 +672,9 @@ public partial class MipsVM
                 ra = 4789872;
                 return 35766;
             case 113:
-                ax = ReadWord(84 + s8);
+                temp = ReadWord(84 + s8);
                 WriteWord(36 + s8, -1);
-                a0 = ax;
+                a0 = temp;
                 ra = 4789896;
                 return 49371;
             case 114:
@@ -707,11 +707,11 @@ public partial class MipsVM
                 bx = 120;
                 continue;
             case 120:
-                ax = s8;
-                ra = ReadWord(28 + ax);
-                s8 = ReadWord(24 + ax);
-                s0 = ReadWord(20 + ax);
-                sp = 32 + ax;
+                temp = s8;
+                ra = ReadWord(28 + temp);
+                s8 = ReadWord(24 + temp);
+                s0 = ReadWord(20 + temp);
+                sp = 32 + temp;
                 return case_table[ra];
             case 121:
                 sp = -32 + sp;
@@ -745,11 +745,11 @@ public partial class MipsVM
                 WriteWord(-30664 + gp, v0);
                 v0 = ReadWord(-30664 + gp);
                 WriteWord(-30660 + gp, v0);
-                ax = s8;
-                ra = ReadWord(28 + ax);
-                s8 = ReadWord(24 + ax);
-                s0 = ReadWord(20 + ax);
-                sp = 32 + ax;
+                temp = s8;
+                ra = ReadWord(28 + temp);
+                s8 = ReadWord(24 + temp);
+                s0 = ReadWord(20 + temp);
+                sp = 32 + temp;
                 return case_table[ra];
             case 127:
                 sp = -24 + sp;
@@ -766,10 +766,10 @@ public partial class MipsVM
                 bx = 121;
                 continue;
             case 129:
-                ax = s8;
-                ra = ReadWord(20 + ax);
-                s8 = ReadWord(16 + ax);
-                sp = 24 + ax;
+                temp = s8;
+                ra = ReadWord(20 + temp);
+                s8 = ReadWord(16 + temp);
+                sp = 24 + temp;
                 return case_table[ra];
             case 130:
                 // This frame is 768 bytes. The object pointer is kept at 768+s8 and its second
@@ -791,10 +791,10 @@ public partial class MipsVM
                 WriteWord(772 + s8, a1);
                 WriteWord(80 + s8, 4751424);
                 WriteWord(84 + s8, 5085252);
-                ax = 88 + s8;
-                WriteWord(ax, 16 + s8);
-                WriteWord(4 + ax, 4795508);
-                WriteWord(8 + ax, sp);
+                temp = 88 + s8;
+                WriteWord(temp, 16 + s8);
+                WriteWord(4 + temp, 4795508);
+                WriteWord(8 + temp, sp);
                 a0 = 56 + s8;
                 ra = 4790356;
                 return 49342;
@@ -830,12 +830,12 @@ public partial class MipsVM
                 bx = 135;
                 continue;
             case 134:
-                ax = ReadWord(4 + ReadWord(768 + s8)) + (ReadWord(16 + s8) << 2);
-                cx = ReadWord(12 + ReadWord(768 + s8)) + (ReadWord(16 + s8) << 2);
+                temp = ReadWord(4 + ReadWord(768 + s8)) + (ReadWord(16 + s8) << 2);
+                temp2 = ReadWord(12 + ReadWord(768 + s8)) + (ReadWord(16 + s8) << 2);
                 // The second-array entry is zeroed first, and that zero is then copied into the
                 // first array. Both arrays end up all zero.
-                WriteWord(cx, 0);
-                WriteWord(ax, ReadWord(cx));
+                WriteWord(temp2, 0);
+                WriteWord(temp, ReadWord(temp2));
                 WriteWord(16 + s8, 1 + ReadWord(16 + s8));
                 bx = 135;
                 continue;
@@ -902,11 +902,11 @@ public partial class MipsVM
                 bx = ReadWord(120 + s8) == 0 ? 147 : 145;
                 continue;
             case 145:
-                cx = ReadWord(120 + s8);
+                temp2 = ReadWord(120 + s8);
                 // The marker tells the cleanup path which object was being constructed when a call
                 // left early. Each later block uses its own number from 3 to 21.
                 WriteWord(60 + s8, 1);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 0;
                 a2 = 0;
                 a3 = 1;
@@ -935,9 +935,9 @@ public partial class MipsVM
                 bx = ReadWord(128 + s8) == 0 ? 153 : 151;
                 continue;
             case 151:
-                cx = ReadWord(128 + s8);
+                temp2 = ReadWord(128 + s8);
                 WriteWord(60 + s8, 3);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 1;
                 ra = 4791116;
                 return 35944;
@@ -963,9 +963,9 @@ public partial class MipsVM
                 bx = ReadWord(136 + s8) == 0 ? 159 : 157;
                 continue;
             case 157:
-                cx = ReadWord(136 + s8);
+                temp2 = ReadWord(136 + s8);
                 WriteWord(60 + s8, 4);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 2;
                 ra = 4791232;
                 return 23027;
@@ -988,9 +988,9 @@ public partial class MipsVM
                 bx = ReadWord(144 + s8) == 0 ? 164 : 162;
                 continue;
             case 162:
-                cx = ReadWord(144 + s8);
+                temp2 = ReadWord(144 + s8);
                 WriteWord(60 + s8, 5);
-                a0 = cx;
+                a0 = temp2;
                 a1 = ReadWord(24 + s8);
                 a2 = 1;
                 ra = 4791336;
@@ -1017,9 +1017,9 @@ public partial class MipsVM
                 bx = ReadWord(152 + s8) == 0 ? 170 : 168;
                 continue;
             case 168:
-                cx = ReadWord(152 + s8);
+                temp2 = ReadWord(152 + s8);
                 WriteWord(60 + s8, 6);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 1;
                 ra = 4791448;
                 return 23127;
@@ -1046,9 +1046,9 @@ public partial class MipsVM
                 bx = ReadWord(160 + s8) == 0 ? 176 : 174;
                 continue;
             case 174:
-                cx = ReadWord(160 + s8);
+                temp2 = ReadWord(160 + s8);
                 WriteWord(60 + s8, 7);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 1;
                 ra = 4791560;
                 return 23454;
@@ -1074,9 +1074,9 @@ public partial class MipsVM
                 bx = ReadWord(168 + s8) == 0 ? 182 : 180;
                 continue;
             case 180:
-                cx = ReadWord(168 + s8);
+                temp2 = ReadWord(168 + s8);
                 WriteWord(60 + s8, 8);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 1;
                 ra = 4791676;
                 return 25195;
@@ -1102,9 +1102,9 @@ public partial class MipsVM
                 bx = ReadWord(176 + s8) == 0 ? 188 : 186;
                 continue;
             case 186:
-                cx = ReadWord(176 + s8);
+                temp2 = ReadWord(176 + s8);
                 WriteWord(60 + s8, 9);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 2;
                 ra = 4791792;
                 return 22020;
@@ -1126,9 +1126,9 @@ public partial class MipsVM
                 bx = ReadWord(184 + s8) == 0 ? 193 : 191;
                 continue;
             case 191:
-                cx = ReadWord(184 + s8);
+                temp2 = ReadWord(184 + s8);
                 WriteWord(60 + s8, 10);
-                a0 = cx;
+                a0 = temp2;
                 a1 = ReadWord(28 + s8);
                 a2 = 1;
                 ra = 4791896;
@@ -1155,9 +1155,9 @@ public partial class MipsVM
                 bx = ReadWord(192 + s8) == 0 ? 199 : 197;
                 continue;
             case 197:
-                cx = ReadWord(192 + s8);
+                temp2 = ReadWord(192 + s8);
                 WriteWord(60 + s8, 11);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 2;
                 ra = 4792012;
                 return 22121;
@@ -1178,9 +1178,9 @@ public partial class MipsVM
                 bx = ReadWord(200 + s8) == 0 ? 204 : 202;
                 continue;
             case 202:
-                cx = ReadWord(200 + s8);
+                temp2 = ReadWord(200 + s8);
                 WriteWord(60 + s8, 12);
-                a0 = cx;
+                a0 = temp2;
                 a1 = ReadWord(32 + s8);
                 a2 = 1;
                 ra = 4792116;
@@ -1207,9 +1207,9 @@ public partial class MipsVM
                 bx = ReadWord(208 + s8) == 0 ? 210 : 208;
                 continue;
             case 208:
-                cx = ReadWord(208 + s8);
+                temp2 = ReadWord(208 + s8);
                 WriteWord(60 + s8, 13);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 1;
                 ra = 4792228;
                 return 22266;
@@ -1236,9 +1236,9 @@ public partial class MipsVM
                 bx = ReadWord(216 + s8) == 0 ? 216 : 214;
                 continue;
             case 214:
-                cx = ReadWord(216 + s8);
+                temp2 = ReadWord(216 + s8);
                 WriteWord(60 + s8, 14);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 1;
                 ra = 4792340;
                 return 22313;
@@ -1264,9 +1264,9 @@ public partial class MipsVM
                 bx = ReadWord(224 + s8) == 0 ? 222 : 220;
                 continue;
             case 220:
-                cx = ReadWord(224 + s8);
+                temp2 = ReadWord(224 + s8);
                 WriteWord(60 + s8, 15);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 2;
                 ra = 4792456;
                 return 24696;
@@ -1287,9 +1287,9 @@ public partial class MipsVM
                 bx = ReadWord(232 + s8) == 0 ? 227 : 225;
                 continue;
             case 225:
-                cx = ReadWord(232 + s8);
+                temp2 = ReadWord(232 + s8);
                 WriteWord(60 + s8, 16);
-                a0 = cx;
+                a0 = temp2;
                 a1 = ReadWord(36 + s8);
                 a2 = 1;
                 ra = 4792560;
@@ -1316,9 +1316,9 @@ public partial class MipsVM
                 bx = ReadWord(240 + s8) == 0 ? 233 : 231;
                 continue;
             case 231:
-                cx = ReadWord(240 + s8);
+                temp2 = ReadWord(240 + s8);
                 WriteWord(60 + s8, 17);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 1;
                 ra = 4792672;
                 return 24760;
@@ -1345,9 +1345,9 @@ public partial class MipsVM
                 bx = ReadWord(248 + s8) == 0 ? 239 : 237;
                 continue;
             case 237:
-                cx = ReadWord(248 + s8);
+                temp2 = ReadWord(248 + s8);
                 WriteWord(60 + s8, 18);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 1;
                 ra = 4792784;
                 return 24705;
@@ -1373,9 +1373,9 @@ public partial class MipsVM
                 bx = ReadWord(256 + s8) == 0 ? 245 : 243;
                 continue;
             case 243:
-                cx = ReadWord(256 + s8);
+                temp2 = ReadWord(256 + s8);
                 WriteWord(60 + s8, 19);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 1;
                 ra = 4792900;
                 return 25114;
@@ -1401,9 +1401,9 @@ public partial class MipsVM
                 bx = ReadWord(264 + s8) == 0 ? 251 : 249;
                 continue;
             case 249:
-                cx = ReadWord(264 + s8);
+                temp2 = ReadWord(264 + s8);
                 WriteWord(60 + s8, 20);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 1;
                 ra = 4793016;
                 return 36229;
@@ -1434,9 +1434,9 @@ public partial class MipsVM
                 }
                 return 36865;
             case 255:
-                cx = ReadWord(272 + s8);
+                temp2 = ReadWord(272 + s8);
                 WriteWord(60 + s8, 21);
-                a0 = cx;
+                a0 = temp2;
                 a1 = 1;
                 ra = 4793132;
                 return 35975;

@@ -3,21 +3,21 @@ using System;
 public partial class MipsVM {
 	/// <summary>
 	/// Runs blocks of one translated group starting at block bx. Each pass either jumps to another
-	/// block in this group by setting h and continuing, or returns the number of the next block to
+	/// block in this group by setting block and continuing, or returns the number of the next block to
 	/// run outside this group.
 	/// </summary>
 	private int Exec151(int bx) {
 		int e, f, g;
-		int h = bx;
+		int block = bx;
 		// Only 0 to 255 are valid entry numbers; the 1000+ labels are reached only from inside the
 		// loop, never from a caller.
-		if (h < 0 || h > 255) {
+		if (block < 0 || block > 255) {
 			throw new System.ApplicationException("Invalid block number");
 		}
 		// Blocks that fall through to a block in this group loop here instead of going back to the
 		// caller, so a whole chain of local jumps runs in one call.
 		while (true) {
-			switch (h) {
+			switch (block) {
 			case 0:
 				s3 = v1;
 				s2 = v0;
@@ -42,7 +42,7 @@ public partial class MipsVM {
 				// The call target is a block of this group, so control jumps straight to its
 				// prologue at 5 instead of leaving the method; ra is still set so the matching
 				// epilogue returns through case_table.
-				h = 5;
+				block = 5;
 				continue;
 			case 2:
 				a1 = ReadWord(56 + s8);
@@ -55,7 +55,7 @@ public partial class MipsVM {
 				WriteWord(4 + s0, a0);
 				WriteWord(8 + s0, v1);
 				WriteWord(12 + s0, e);
-				h = 1002;
+				block = 1002;
 				continue;
 			case 5:
 				// Prologue of an 88-byte frame: ra, s8 and s0 are saved at the top, and s8 becomes
@@ -79,7 +79,7 @@ public partial class MipsVM {
 			case 6:
 				a0 = ReadWord(92 + s8);
 				ra = 4844524;
-				h = 1115;
+				block = 1115;
 				continue;
 			case 9:
 				a0 = 40 + s8;
@@ -200,7 +200,7 @@ public partial class MipsVM {
 				return 39402;
 			case 58:
 				WriteByte(24 + s8, v0);
-				h = 1047;
+				block = 1047;
 				continue;
 			case 60:
 				s5 = v0;
@@ -229,7 +229,7 @@ public partial class MipsVM {
 				v1 = ReadWord(4 + e);
 				WriteWord(64 + f, a0);
 				WriteWord(68 + f, v1);
-				h = 1047;
+				block = 1047;
 				continue;
 			case 80:
 				s0 = v0;
@@ -256,7 +256,7 @@ public partial class MipsVM {
 				return 27818;
 			case 107:
 				WriteWord(ReadWord(60 + s8), ReadWord(v0));
-				h = 110;
+				block = 110;
 				continue;
 			case 109:
 				a0 = ReadWord(60 + s8);
@@ -277,11 +277,11 @@ public partial class MipsVM {
 				// Offset 81 of the object holds a one-byte flag: set to 1 on this path and cleared
 				// to 0 on the other before both reach the shared exit.
 				WriteByte(81 + ReadWord(56 + s8), 1);
-				h = 1091;
+				block = 1091;
 				continue;
 			case 125:
 				WriteByte(81 + ReadWord(56 + s8), 0);
-				h = 1091;
+				block = 1091;
 				continue;
 			case 129:
 				sp = -72 + sp;
@@ -337,7 +337,7 @@ public partial class MipsVM {
 				return 34904;
 			case 156:
 				WriteWord(24 + s8, v0);
-				h = 1114;
+				block = 1114;
 				continue;
 			case 161:
 				s0 = v0;
@@ -425,11 +425,11 @@ public partial class MipsVM {
 				return 18992;
 			case 220:
 				WriteWord(68 + s8, ReadWord(72 + s8));
-				h = 1160;
+				block = 1160;
 				continue;
 			case 223:
 				v0 = ReadWord(68 + s8);
-				h = 1165;
+				block = 1165;
 				continue;
 			case 218:
 			case 229:
@@ -486,11 +486,11 @@ public partial class MipsVM {
 				return 18992;
 			case 237:
 				WriteWord(68 + s8, ReadWord(72 + s8));
-				h = 1168;
+				block = 1168;
 				continue;
 			case 240:
 				WriteWord(76 + s8, ReadWord(68 + s8));
-				h = 1174;
+				block = 1174;
 				continue;
 			case 247:
 				e = ReadWord(76 + s8);
@@ -570,7 +570,7 @@ public partial class MipsVM {
 				return case_table[ra];
 			case 7:
 			case 1003:
-				h = v0 == 0 ? 1007 : 1004;
+				block = v0 == 0 ? 1007 : 1004;
 				continue;
 			case 8:
 			case 1004:
@@ -583,7 +583,7 @@ public partial class MipsVM {
 				return 34913;
 			case 12:
 			case 1005:
-				h = v0 == 0 ? 1007 : 1006;
+				block = v0 == 0 ? 1007 : 1006;
 				continue;
 			case 13:
 			case 1006:
@@ -594,7 +594,7 @@ public partial class MipsVM {
 				a0 = ReadWord(92 + s8);
 				a1 = -1;
 				ra = 4844768;
-				h = 1148;
+				block = 1148;
 				continue;
 			case 15:
 			case 16:
@@ -611,7 +611,7 @@ public partial class MipsVM {
 			case 21:
 			case 1008:
 				// Unsigned compare, so a pointer above the sign bit is still ordered correctly.
-				h = (uint)s0 < (uint)v0 ? 1009 : 1012;
+				block = (uint)s0 < (uint)v0 ? 1009 : 1012;
 				continue;
 			case 22:
 			case 1009:
@@ -620,12 +620,12 @@ public partial class MipsVM {
 				return 19031;
 			case 26:
 			case 1010:
-				h = v0 == 0 ? 1012 : 1011;
+				block = v0 == 0 ? 1012 : 1011;
 				continue;
 			case 27:
 			case 1011:
 				WriteWord(16 + s8, -1);
-				h = 1012;
+				block = 1012;
 				continue;
 			case 28:
 			case 1012:
@@ -638,7 +638,7 @@ public partial class MipsVM {
 				return case_table[ra];
 			case 30:
 			case 1013:
-				h = v0 != 0 ? 1014 : 1016;
+				block = v0 != 0 ? 1014 : 1016;
 				continue;
 			case 31:
 			case 1014:
@@ -648,7 +648,7 @@ public partial class MipsVM {
 			case 32:
 			case 1015:
 				WriteWord(28 + s8, v0);
-				h = 1016;
+				block = 1016;
 				continue;
 			case 33:
 			case 1016:
@@ -657,17 +657,17 @@ public partial class MipsVM {
 				return 38327;
 			case 34:
 			case 1017:
-				h = v0 == 0 ? 1047 : 1018;
+				block = v0 == 0 ? 1047 : 1018;
 				continue;
 			case 35:
 			case 1018:
 				// Continues only when one of the flags at 81 or 82 is set; with both clear the
 				// result is 0.
-				h = ReadByteU(81 + ReadWord(104 + s8)) != 0 ? 1020 : 1019;
+				block = ReadByteU(81 + ReadWord(104 + s8)) != 0 ? 1020 : 1019;
 				continue;
 			case 36:
 			case 1019:
-				h = ReadByteU(82 + ReadWord(104 + s8)) == 0 ? 1023 : 1020;
+				block = ReadByteU(82 + ReadWord(104 + s8)) == 0 ? 1023 : 1020;
 				continue;
 			case 37:
 			case 1020:
@@ -679,30 +679,30 @@ public partial class MipsVM {
 				v1 = v0;
 				// A result of -1 sets v0 to 1 and so clears the success byte at 24; any other
 				// result sets v0 to 0.
-				h = v1 != -1 ? 1023 : 1022;
+				block = v1 != -1 ? 1023 : 1022;
 				continue;
 			case 40:
 			case 1022:
 				v0 = 1;
-				h = 1024;
+				block = 1024;
 				continue;
 			case 41:
 			case 1023:
 				v0 = 0;
-				h = 1024;
+				block = 1024;
 				continue;
 			case 42:
 			case 1024:
-				h = v0 == 0 ? 1026 : 1025;
+				block = v0 == 0 ? 1026 : 1025;
 				continue;
 			case 43:
 			case 1025:
 				WriteByte(24 + s8, 0);
-				h = 1047;
+				block = 1047;
 				continue;
 			case 44:
 			case 1026:
-				h = ReadByteU(81 + ReadWord(104 + s8)) == 0 ? 1040 : 1027;
+				block = ReadByteU(81 + ReadWord(104 + s8)) == 0 ? 1040 : 1027;
 				continue;
 			case 45:
 			case 1027:
@@ -711,11 +711,11 @@ public partial class MipsVM {
 				return 39417;
 			case 47:
 			case 1028:
-				h = v0 == 0 ? 1036 : 1029;
+				block = v0 == 0 ? 1036 : 1029;
 				continue;
 			case 48:
 			case 1029:
-				h = ReadWord(28 + s8) == 0 ? 1033 : 1030;
+				block = ReadWord(28 + s8) == 0 ? 1033 : 1030;
 				continue;
 			case 49:
 			case 1030:
@@ -725,21 +725,21 @@ public partial class MipsVM {
 			case 51:
 			case 1031:
 				// Tests for false: continues only when the low byte of v0 is 0.
-				h = (255 & (1 ^ v0)) == 0 ? 1033 : 1032;
+				block = (255 & (1 ^ v0)) == 0 ? 1033 : 1032;
 				continue;
 			case 52:
 			case 1032:
 				v0 = 1;
-				h = 1034;
+				block = 1034;
 				continue;
 			case 53:
 			case 1033:
 				v0 = 0;
-				h = 1034;
+				block = 1034;
 				continue;
 			case 54:
 			case 1034:
-				h = v0 == 0 ? 1047 : 1035;
+				block = v0 == 0 ? 1047 : 1035;
 				continue;
 			case 55:
 			case 1035:
@@ -773,7 +773,7 @@ public partial class MipsVM {
 				// skipped.
 				WriteWord(112 + ReadWord(104 + s8), s0 + v0);
 				WriteWord(32 + s8, ReadWord(116 + ReadWord(104 + s8)) - ReadWord(112 + ReadWord(104 + s8)));
-				h = ReadWord(32 + s8) == 0 ? 1039 : 1038;
+				block = ReadWord(32 + s8) == 0 ? 1039 : 1038;
 				continue;
 			case 63:
 			case 1038:
@@ -791,60 +791,60 @@ public partial class MipsVM {
 				a0 = ReadWord(104 + s8);
 				a1 = -1;
 				ra = 4845988;
-				h = 1148;
+				block = 1148;
 				continue;
 			case 66:
 			case 1040:
-				h = ReadByteU(82 + ReadWord(104 + s8)) == 0 ? 1044 : 1041;
+				block = ReadByteU(82 + ReadWord(104 + s8)) == 0 ? 1044 : 1041;
 				continue;
 			case 67:
 			case 1041:
 				a0 = ReadWord(104 + s8);
 				ra = 4846092;
-				h = 1115;
+				block = 1115;
 				continue;
 			case 68:
 			case 1042:
 				WriteByte(24 + s8, v0);
-				h = ReadByteU(24 + s8) == 0 ? 1044 : 1043;
+				block = ReadByteU(24 + s8) == 0 ? 1044 : 1043;
 				continue;
 			case 69:
 			case 1043:
 				v0 = 1;
-				h = 1045;
+				block = 1045;
 				continue;
 			case 70:
 			case 1044:
 				v0 = 0;
-				h = 1045;
+				block = 1045;
 				continue;
 			case 71:
 			case 1045:
-				h = v0 == 0 ? 1047 : 1046;
+				block = v0 == 0 ? 1047 : 1046;
 				continue;
 			case 72:
 			case 1046:
 				a0 = ReadWord(104 + s8);
 				a1 = -1;
 				ra = 4846152;
-				h = 1148;
+				block = 1148;
 				continue;
 			case 73:
 			case 1047:
-				h = ReadByteU(24 + s8) == 0 ? 1049 : 1048;
+				block = ReadByteU(24 + s8) == 0 ? 1049 : 1048;
 				continue;
 			case 74:
 			case 1048:
 				v0 = ReadWord(104 + s8);
 				v1 = ReadWord(28 + s8);
 				WriteWord(100 + v0, v1);
-				h = 1050;
+				block = 1050;
 				continue;
 			case 75:
 			case 1049:
 				v0 = ReadWord(104 + s8);
 				WriteWord(100 + v0, 0);
-				h = 1050;
+				block = 1050;
 				continue;
 			case 76:
 			case 1050:
@@ -872,11 +872,11 @@ public partial class MipsVM {
 				WriteWord(16 + s8, 0);
 				// Prologue of a 56-byte frame. The word at 16 counts the units handled and is what
 				// 1091 returns; the requested count at 64 goes down as work is done.
-				h = ReadByteU(96 + ReadWord(56 + s8)) == 0 ? 1061 : 1052;
+				block = ReadByteU(96 + ReadWord(56 + s8)) == 0 ? 1061 : 1052;
 				continue;
 			case 78:
 			case 1052:
-				h = ReadWord(64 + s8) <= 0 ? 1056 : 1053;
+				block = ReadWord(64 + s8) <= 0 ? 1056 : 1053;
 				continue;
 			case 79:
 			case 1053:
@@ -885,21 +885,21 @@ public partial class MipsVM {
 				return 27818;
 			case 81:
 			case 1054:
-				h = s0 != v0 ? 1056 : 1055;
+				block = s0 != v0 ? 1056 : 1055;
 				continue;
 			case 82:
 			case 1055:
 				v0 = 1;
-				h = 1057;
+				block = 1057;
 				continue;
 			case 83:
 			case 1056:
 				v0 = 0;
-				h = 1057;
+				block = 1057;
 				continue;
 			case 84:
 			case 1057:
-				h = v0 == 0 ? 1060 : 1058;
+				block = v0 == 0 ? 1060 : 1058;
 				continue;
 			case 85:
 			case 1058:
@@ -912,7 +912,7 @@ public partial class MipsVM {
 				// One unit is taken on this path, so the count goes up by one and the remaining
 				// request goes down by one.
 				WriteWord(64 + s8, -1 + ReadWord(64 + s8));
-				h = 1060;
+				block = 1060;
 				continue;
 			case 88:
 			case 1060:
@@ -930,17 +930,17 @@ public partial class MipsVM {
 				WriteByte(20 + s8, v0 != 0 ? 1 : 0);
 				// Unsigned compare, so values 0 and 1 both give 1; otherwise the value minus one
 				// is used, for example 5 gives 4.
-				h = (uint)ReadWord(76 + ReadWord(56 + s8)) < 2u ? 1064 : 1063;
+				block = (uint)ReadWord(76 + ReadWord(56 + s8)) < 2u ? 1064 : 1063;
 				continue;
 			case 91:
 			case 1063:
 				v0 = -1 + ReadWord(76 + ReadWord(56 + s8));
-				h = 1065;
+				block = 1065;
 				continue;
 			case 92:
 			case 1064:
 				v0 = 1;
-				h = 1065;
+				block = 1065;
 				continue;
 			case 93:
 			case 1065:
@@ -948,7 +948,7 @@ public partial class MipsVM {
 				v1 = ReadWord(64 + s8);
 				// When the threshold at 24 is not below the requested count the direct path is
 				// skipped and the buffered path at 1089 is taken.
-				h = ReadWord(24 + s8) >= v1 ? 1071 : 1066;
+				block = ReadWord(24 + s8) >= v1 ? 1071 : 1066;
 				continue;
 			case 94:
 			case 1066:
@@ -957,29 +957,29 @@ public partial class MipsVM {
 				return 39417;
 			case 96:
 			case 1067:
-				h = v0 == 0 ? 1071 : 1068;
+				block = v0 == 0 ? 1071 : 1068;
 				continue;
 			case 97:
 			case 1068:
-				h = ReadByteU(20 + s8) == 0 ? 1071 : 1069;
+				block = ReadByteU(20 + s8) == 0 ? 1071 : 1069;
 				continue;
 			case 98:
 			case 1069:
-				h = (255 & (1 ^ ReadByteU(82 + ReadWord(56 + s8)))) == 0 ? 1071 : 1070;
+				block = (255 & (1 ^ ReadByteU(82 + ReadWord(56 + s8)))) == 0 ? 1071 : 1070;
 				continue;
 			case 99:
 			case 1070:
 				v0 = 1;
-				h = 1072;
+				block = 1072;
 				continue;
 			case 100:
 			case 1071:
 				v0 = 0;
-				h = 1072;
+				block = 1072;
 				continue;
 			case 101:
 			case 1072:
-				h = v0 == 0 ? 1089 : 1073;
+				block = v0 == 0 ? 1089 : 1073;
 				continue;
 			case 102:
 			case 1073:
@@ -991,12 +991,12 @@ public partial class MipsVM {
 				// Counts the 4-byte elements still available between two pointers; zero skips the
 				// copy, one takes the single-element path.
 				WriteWord(28 + s8, s0 - v0 >> 2);
-				h = ReadWord(28 + s8) == 0 ? 1079 : 1075;
+				block = ReadWord(28 + s8) == 0 ? 1079 : 1075;
 				continue;
 			case 105:
 			case 1075:
 				v1 = ReadWord(28 + s8);
-				h = v1 != 1 ? 1077 : 1076;
+				block = v1 != 1 ? 1077 : 1076;
 				continue;
 			case 106:
 			case 1076:
@@ -1012,7 +1012,7 @@ public partial class MipsVM {
 			case 1078:
 				WriteWord(16 + s8, ReadWord(16 + s8) + ReadWord(28 + s8));
 				WriteWord(64 + s8, ReadWord(64 + s8) - ReadWord(28 + s8));
-				h = 1079;
+				block = 1079;
 				continue;
 			case 112:
 			case 1079:
@@ -1026,7 +1026,7 @@ public partial class MipsVM {
 				WriteWord(32 + s8, v0);
 				v1 = ReadWord(32 + s8);
 				// A result of -1 is handed to the error block with a fixed message address.
-				h = v1 != -1 ? 1082 : 1081;
+				block = v1 != -1 ? 1082 : 1081;
 				continue;
 			case 114:
 			case 1081:
@@ -1035,7 +1035,7 @@ public partial class MipsVM {
 				return 18135;
 			case 115:
 			case 1082:
-				h = ReadWord(32 + s8) == 0 ? 1085 : 1083;
+				block = ReadWord(32 + s8) == 0 ? 1085 : 1083;
 				continue;
 			case 116:
 			case 1083:
@@ -1045,12 +1045,12 @@ public partial class MipsVM {
 				WriteWord(64 + s8, ReadWord(64 + s8) - ReadWord(32 + s8));
 				v1 = ReadWord(16 + s8);
 				WriteWord(16 + s8, v1 + ReadWord(32 + s8));
-				h = ReadWord(64 + s8) == 0 ? 1085 : 1084;
+				block = ReadWord(64 + s8) == 0 ? 1085 : 1084;
 				continue;
 			case 117:
 			case 1084:
 				WriteWord(60 + s8, ReadWord(60 + s8) + (ReadWord(32 + s8) << 2));
-				h = 1079;
+				block = 1079;
 				continue;
 			case 118:
 			case 119:
@@ -1058,25 +1058,25 @@ public partial class MipsVM {
 			case 1085:
 				// With nothing left the object's state is reset with a1 = 0; when the last step
 				// moved nothing it is reset with a1 = -1 instead.
-				h = ReadWord(64 + s8) != 0 ? 1087 : 1086;
+				block = ReadWord(64 + s8) != 0 ? 1087 : 1086;
 				continue;
 			case 121:
 			case 1086:
 				a0 = ReadWord(56 + s8);
 				a1 = 0;
 				ra = 4847264;
-				h = 1148;
+				block = 1148;
 				continue;
 			case 123:
 			case 1087:
-				h = ReadWord(32 + s8) != 0 ? 1091 : 1088;
+				block = ReadWord(32 + s8) != 0 ? 1091 : 1088;
 				continue;
 			case 124:
 			case 1088:
 				a0 = ReadWord(56 + s8);
 				a1 = -1;
 				ra = 4847316;
-				h = 1148;
+				block = 1148;
 				continue;
 			case 126:
 			case 1089:
@@ -1089,7 +1089,7 @@ public partial class MipsVM {
 			case 1090:
 				v1 = ReadWord(16 + s8);
 				WriteWord(16 + s8, v1 + v0);
-				h = 1091;
+				block = 1091;
 				continue;
 			case 128:
 			case 1091:
@@ -1102,29 +1102,29 @@ public partial class MipsVM {
 				return case_table[ra];
 			case 132:
 			case 1092:
-				h = v0 == 0 ? 1096 : 1093;
+				block = v0 == 0 ? 1096 : 1093;
 				continue;
 			case 133:
 			case 1093:
-				h = ReadByteU(28 + s8) == 0 ? 1096 : 1094;
+				block = ReadByteU(28 + s8) == 0 ? 1096 : 1094;
 				continue;
 			case 134:
 			case 1094:
-				h = (255 & (1 ^ ReadByteU(81 + ReadWord(72 + s8)))) == 0 ? 1096 : 1095;
+				block = (255 & (1 ^ ReadByteU(81 + ReadWord(72 + s8)))) == 0 ? 1096 : 1095;
 				continue;
 			case 135:
 			case 1095:
 				v0 = 1;
-				h = 1097;
+				block = 1097;
 				continue;
 			case 136:
 			case 1096:
 				v0 = 0;
-				h = 1097;
+				block = 1097;
 				continue;
 			case 137:
 			case 1097:
-				h = v0 == 0 ? 1112 : 1098;
+				block = v0 == 0 ? 1112 : 1098;
 				continue;
 			case 138:
 			case 1098:
@@ -1137,16 +1137,16 @@ public partial class MipsVM {
 			case 140:
 			case 1099:
 				WriteWord(48 + s8, s0 - v0 >> 2);
-				h = (255 & (1 ^ ReadByteU(82 + ReadWord(72 + s8)))) == 0 ? 1102 : 1100;
+				block = (255 & (1 ^ ReadByteU(82 + ReadWord(72 + s8)))) == 0 ? 1102 : 1100;
 				continue;
 			case 141:
 			case 1100:
-				h = (uint)ReadWord(76 + ReadWord(72 + s8)) < 2u ? 1102 : 1101;
+				block = (uint)ReadWord(76 + ReadWord(72 + s8)) < 2u ? 1102 : 1101;
 				continue;
 			case 142:
 			case 1101:
 				WriteWord(48 + s8, -1 + ReadWord(76 + ReadWord(72 + s8)));
-				h = 1102;
+				block = 1102;
 				continue;
 			case 143:
 			case 1102:
@@ -1158,7 +1158,7 @@ public partial class MipsVM {
 			case 1103:
 				WriteWord(32 + s8, ReadWord(v0));
 				v1 = ReadWord(80 + s8);
-				h = v1 < ReadWord(32 + s8) ? 1111 : 1104;
+				block = v1 < ReadWord(32 + s8) ? 1111 : 1104;
 				continue;
 			case 145:
 			case 1104:
@@ -1170,37 +1170,37 @@ public partial class MipsVM {
 				WriteWord(24 + s8, v0);
 				// When start plus requested count is not the value returned, the reset with a1 = 0
 				// is skipped.
-				h = ReadWord(36 + s8) + ReadWord(80 + s8) != ReadWord(24 + s8) ? 1108 : 1106;
+				block = ReadWord(36 + s8) + ReadWord(80 + s8) != ReadWord(24 + s8) ? 1108 : 1106;
 				continue;
 			case 150:
 			case 1106:
 				a0 = ReadWord(72 + s8);
 				a1 = 0;
 				ra = 4848000;
-				h = 1148;
+				block = 1148;
 				continue;
 			case 151:
 			case 1107:
 				WriteByte(82 + ReadWord(72 + s8), 1);
-				h = 1108;
+				block = 1108;
 				continue;
 			case 152:
 			case 1108:
 				v1 = ReadWord(24 + s8);
 				// Subtracts the prefix length at 36, clamping to 0 when the result would be
 				// negative.
-				h = ReadWord(36 + s8) >= v1 ? 1110 : 1109;
+				block = ReadWord(36 + s8) >= v1 ? 1110 : 1109;
 				continue;
 			case 153:
 			case 1109:
 				v1 = ReadWord(24 + s8);
 				WriteWord(24 + s8, v1 - ReadWord(36 + s8));
-				h = 1114;
+				block = 1114;
 				continue;
 			case 154:
 			case 1110:
 				WriteWord(24 + s8, 0);
-				h = 1114;
+				block = 1114;
 				continue;
 			case 155:
 			case 1111:
@@ -1219,7 +1219,7 @@ public partial class MipsVM {
 			case 158:
 			case 1113:
 				WriteWord(24 + s8, v0);
-				h = 1114;
+				block = 1114;
 				continue;
 			case 159:
 			case 1114:
@@ -1246,7 +1246,7 @@ public partial class MipsVM {
 				return 27822;
 			case 162:
 			case 1116:
-				h = (uint)s0 < (uint)v0 ? 1117 : 1120;
+				block = (uint)s0 < (uint)v0 ? 1117 : 1120;
 				continue;
 			case 163:
 			case 1117:
@@ -1255,16 +1255,16 @@ public partial class MipsVM {
 				return 19031;
 			case 167:
 			case 1118:
-				h = v0 == 0 ? 1120 : 1119;
+				block = v0 == 0 ? 1120 : 1119;
 				continue;
 			case 168:
 			case 1119:
 				WriteByte(24 + s8, 0);
-				h = 1120;
+				block = 1120;
 				continue;
 			case 169:
 			case 1120:
-				h = ReadByteU(82 + ReadWord(208 + s8)) == 0 ? 1125 : 1121;
+				block = ReadByteU(82 + ReadWord(208 + s8)) == 0 ? 1125 : 1121;
 				continue;
 			case 170:
 			case 1121:
@@ -1273,25 +1273,25 @@ public partial class MipsVM {
 				return 39417;
 			case 172:
 			case 1122:
-				h = (255 & (1 ^ v0)) == 0 ? 1125 : 1123;
+				block = (255 & (1 ^ v0)) == 0 ? 1125 : 1123;
 				continue;
 			case 173:
 			case 1123:
-				h = ReadByteU(24 + s8) == 0 ? 1125 : 1124;
+				block = ReadByteU(24 + s8) == 0 ? 1125 : 1124;
 				continue;
 			case 174:
 			case 1124:
 				v0 = 1;
-				h = 1126;
+				block = 1126;
 				continue;
 			case 175:
 			case 1125:
 				v0 = 0;
-				h = 1126;
+				block = 1126;
 				continue;
 			case 176:
 			case 1126:
-				h = v0 == 0 ? 1147 : 1127;
+				block = v0 == 0 ? 1147 : 1127;
 				continue;
 			case 177:
 			case 1127:
@@ -1299,7 +1299,7 @@ public partial class MipsVM {
 				// first pass of the loop at 1128.
 				WriteWord(32 + s8, 128);
 				WriteWord(28 + s8, 0);
-				h = 1128;
+				block = 1128;
 				continue;
 			case 178:
 			case 1128:
@@ -1316,26 +1316,26 @@ public partial class MipsVM {
 			case 179:
 			case 1129:
 				WriteWord(36 + s8, v0);
-				h = ReadWord(36 + s8) != 2 ? 1131 : 1130;
+				block = ReadWord(36 + s8) != 2 ? 1131 : 1130;
 				continue;
 			case 180:
 			case 1130:
 				WriteByte(24 + s8, 0);
-				h = 1137;
+				block = 1137;
 				continue;
 			case 181:
 			case 1131:
-				h = ReadWord(36 + s8) == 0 ? 1133 : 1132;
+				block = ReadWord(36 + s8) == 0 ? 1133 : 1132;
 				continue;
 			case 182:
 			case 1132:
-				h = ReadWord(36 + s8) != 1 ? 1137 : 1133;
+				block = ReadWord(36 + s8) != 1 ? 1137 : 1133;
 				continue;
 			case 183:
 			case 1133:
 				// Bytes produced are the end pointer at 56 minus the buffer start at 64.
 				WriteWord(28 + s8, ReadWord(56 + s8) - (64 + s8));
-				h = ReadWord(28 + s8) <= 0 ? 1137 : 1134;
+				block = ReadWord(28 + s8) <= 0 ? 1137 : 1134;
 				continue;
 			case 184:
 			case 1134:
@@ -1348,43 +1348,43 @@ public partial class MipsVM {
 			case 1135:
 				WriteWord(40 + s8, v0);
 				// A write shorter than requested clears the success flag.
-				h = ReadWord(40 + s8) == ReadWord(28 + s8) ? 1137 : 1136;
+				block = ReadWord(40 + s8) == ReadWord(28 + s8) ? 1137 : 1136;
 				continue;
 			case 186:
 			case 1136:
 				WriteByte(24 + s8, 0);
-				h = 1137;
+				block = 1137;
 				continue;
 			case 187:
 			case 1137:
 				v1 = ReadWord(36 + s8);
-				h = v1 != 1 ? 1141 : 1138;
+				block = v1 != 1 ? 1141 : 1138;
 				continue;
 			case 188:
 			case 1138:
-				h = ReadWord(28 + s8) <= 0 ? 1141 : 1139;
+				block = ReadWord(28 + s8) <= 0 ? 1141 : 1139;
 				continue;
 			case 189:
 			case 1139:
-				h = ReadByteU(24 + s8) == 0 ? 1141 : 1140;
+				block = ReadByteU(24 + s8) == 0 ? 1141 : 1140;
 				continue;
 			case 190:
 			case 1140:
 				v0 = 1;
-				h = 1142;
+				block = 1142;
 				continue;
 			case 191:
 			case 1141:
 				v0 = 0;
-				h = 1142;
+				block = 1142;
 				continue;
 			case 192:
 			case 1142:
-				h = v0 != 0 ? 1128 : 1143;
+				block = v0 != 0 ? 1128 : 1143;
 				continue;
 			case 193:
 			case 1143:
-				h = ReadByteU(24 + s8) == 0 ? 1147 : 1144;
+				block = ReadByteU(24 + s8) == 0 ? 1147 : 1144;
 				continue;
 			case 194:
 			case 1144:
@@ -1393,12 +1393,12 @@ public partial class MipsVM {
 				return 19031;
 			case 198:
 			case 1145:
-				h = v0 == 0 ? 1147 : 1146;
+				block = v0 == 0 ? 1147 : 1146;
 				continue;
 			case 199:
 			case 1146:
 				WriteByte(24 + s8, 0);
-				h = 1147;
+				block = 1147;
 				continue;
 			case 200:
 			case 1147:
@@ -1426,11 +1426,11 @@ public partial class MipsVM {
 			case 203:
 			case 1149:
 				WriteByte(17 + s8, v0 != 0 ? 1 : 0);
-				h = ReadByteU(16 + s8) == 0 ? 1152 : 1150;
+				block = ReadByteU(16 + s8) == 0 ? 1152 : 1150;
 				continue;
 			case 204:
 			case 1150:
-				h = ReadWord(36 + s8) <= 0 ? 1152 : 1151;
+				block = ReadWord(36 + s8) <= 0 ? 1152 : 1151;
 				continue;
 			case 205:
 			case 1151:
@@ -1453,15 +1453,15 @@ public partial class MipsVM {
 			case 206:
 			case 208:
 			case 1153:
-				h = ReadByteU(17 + s8) == 0 ? 1157 : 1154;
+				block = ReadByteU(17 + s8) == 0 ? 1157 : 1154;
 				continue;
 			case 209:
 			case 1154:
-				h = ReadWord(36 + s8) != 0 ? 1157 : 1155;
+				block = ReadWord(36 + s8) != 0 ? 1157 : 1155;
 				continue;
 			case 210:
 			case 1155:
-				h = (uint)ReadWord(76 + ReadWord(32 + s8)) < 2u ? 1157 : 1156;
+				block = (uint)ReadWord(76 + ReadWord(32 + s8)) < 2u ? 1157 : 1156;
 				continue;
 			case 211:
 			case 1156:
@@ -1490,7 +1490,7 @@ public partial class MipsVM {
 			case 221:
 			case 1159:
 				WriteWord(68 + s8, v0);
-				h = 1160;
+				block = 1160;
 				continue;
 			case 222:
 			case 1160:
@@ -1509,15 +1509,15 @@ public partial class MipsVM {
 				s8 = -16 + s8;
 				v0 = ReadWord(24 + s8);
 				v1 = ReadWord(20 + s8);
-				h = v1 == 1 ? 1159 : 1162;
+				block = v1 == 1 ? 1159 : 1162;
 				continue;
 			case 225:
 			case 1162:
-				h = v1 == 2 ? 1158 : 1163;
+				block = v1 == 2 ? 1158 : 1163;
 				continue;
 			case 226:
 			case 1163:
-				h = v1 == 0 ? 1165 : 1164;
+				block = v1 == 0 ? 1165 : 1164;
 				continue;
 			case 227:
 			case 1164:
@@ -1539,7 +1539,7 @@ public partial class MipsVM {
 			case 238:
 			case 1167:
 				WriteWord(68 + s8, v0);
-				h = 1168;
+				block = 1168;
 				continue;
 			case 239:
 			case 1168:
@@ -1554,15 +1554,15 @@ public partial class MipsVM {
 				s8 = -16 + s8;
 				v0 = ReadWord(24 + s8);
 				v1 = ReadWord(20 + s8);
-				h = v1 == 1 ? 1167 : 1170;
+				block = v1 == 1 ? 1167 : 1170;
 				continue;
 			case 242:
 			case 1170:
-				h = v1 == 2 ? 1166 : 1171;
+				block = v1 == 2 ? 1166 : 1171;
 				continue;
 			case 243:
 			case 1171:
-				h = v1 == 0 ? 1173 : 1172;
+				block = v1 == 0 ? 1173 : 1172;
 				continue;
 			case 244:
 			case 1172:
@@ -1570,7 +1570,7 @@ public partial class MipsVM {
 			case 245:
 			case 1173:
 				WriteWord(76 + s8, v0);
-				h = 1174;
+				block = 1174;
 				continue;
 			case 246:
 			case 1174:

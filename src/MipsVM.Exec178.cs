@@ -7,8 +7,8 @@ public partial class MipsVM
     /// </summary>
     private int Exec178(int bx)
     {
-        int cA;
-        int cB;
+        int temp;
+        int temp2;
         switch (bx)
         {
             case 0:
@@ -132,23 +132,23 @@ public partial class MipsVM
             case 37:
                 goto L23;
             case 38:
-                cA = ReadWord(1380 + sp);
+                temp = ReadWord(1380 + sp);
                 a1 = ReadWord(1284 + sp);
-                cB = ReadWord(cA);
+                temp2 = ReadWord(temp);
                 // Stores the count as a 64-bit value by sign-extending the low word into the high
                 // word, for a long long target.
                 v1 = a1 >> 31;
-                a0 = 4 + cA;
-                WriteWord(4 + cB, a1);
-                WriteWord(cB, v1);
+                a0 = 4 + temp;
+                WriteWord(4 + temp2, a1);
+                WriteWord(temp2, v1);
                 WriteWord(1380 + sp, a0);
                 return 45392;
             case 39:
                 goto L24;
             case 40:
-                cA = ReadWord(1380 + sp);
-                s4 = ReadWord(cA);
-                WriteWord(1380 + sp, 4 + cA);
+                temp = ReadWord(1380 + sp);
+                s4 = ReadWord(temp);
+                WriteWord(1380 + sp, 4 + temp);
                 return 45461;
             case 41:
                 WriteByte(21 + sp, v0);
@@ -165,12 +165,12 @@ public partial class MipsVM
                 s6 = 32 | s6;
                 return 45403;
             case 44:
-                cA = ReadWord(1380 + sp);
+                temp = ReadWord(1380 + sp);
                 v1 = ReadWord(1284 + sp);
-                cB = ReadWord(cA);
-                a2 = 4 + cA;
+                temp2 = ReadWord(temp);
+                a2 = 4 + temp;
                 WriteWord(1380 + sp, a2);
-                WriteWord(cB, v1);
+                WriteWord(temp2, v1);
                 return 45392;
             case 45:
                 v1 = 8 + s0;
@@ -219,9 +219,9 @@ public partial class MipsVM
             case 57:
                 goto L31;
             case 58:
-                cA = ReadWord(1380 + sp);
-                s4 = ReadWord(cA);
-                WriteWord(1380 + sp, 4 + cA);
+                temp = ReadWord(1380 + sp);
+                s4 = ReadWord(temp);
+                WriteWord(1380 + sp, 4 + temp);
                 return 45461;
             case 59:
                 goto L32;
@@ -288,14 +288,14 @@ public partial class MipsVM
                 sp = 128 + sp;
                 return case_table[ra];
             case 79:
-                cA = a0;
-                cB = a1;
+                temp = a0;
+                temp2 = a1;
                 // Moves the arguments up one register and loads a0 from a global slot, so the
                 // shared body at L43 gets that slot as its first argument.
                 a0 = ReadWord(-31620 + gp);
                 a3 = a2;
-                a1 = cA;
-                a2 = cB;
+                a1 = temp;
+                a2 = temp2;
                 goto L43;
             case 80:
                 goto L44;
@@ -783,9 +783,9 @@ public partial class MipsVM
         return 42349;
         L3:
         ;
-        cA = v0;
+        temp = v0;
         v0 = -1;
-        if (cA != 0)
+        if (temp != 0)
         {
             goto L40;
         }
@@ -805,9 +805,9 @@ public partial class MipsVM
         return 45530;
         L6:
         ;
-        cA = v0;
+        temp = v0;
         v0 = 64 & s6;
-        if (cA != 0)
+        if (temp != 0)
         {
             goto L22;
         }
@@ -821,10 +821,10 @@ public partial class MipsVM
 
         L8:
         ;
-        cA = ReadWord(1380 + sp);
-        s4 = ReadHalf(2 + cA);
+        temp = ReadWord(1380 + sp);
+        s4 = ReadHalf(2 + temp);
         s5 = s4 >> 31;
-        WriteWord(1380 + sp, 4 + cA);
+        WriteWord(1380 + sp, 4 + temp);
         if (s5 >= 0)
         {
             return 45442;
@@ -851,9 +851,9 @@ public partial class MipsVM
 
         L12:
         ;
-        cA = ReadWord(1380 + sp);
-        s4 = ReadHalfU(2 + cA);
-        WriteWord(1380 + sp, 4 + cA);
+        temp = ReadWord(1380 + sp);
+        s4 = ReadHalfU(2 + temp);
+        WriteWord(1380 + sp, 4 + temp);
         v0 = 1;
         v1 = s4;
         WriteByte(16 + sp, 0);
@@ -881,19 +881,19 @@ public partial class MipsVM
 
         L16:
         ;
-        cA = ReadWord(1380 + sp);
-        s4 = ReadHalfU(2 + cA);
-        WriteWord(1380 + sp, 4 + cA);
+        temp = ReadWord(1380 + sp);
+        s4 = ReadHalfU(2 + temp);
+        WriteWord(1380 + sp, 4 + temp);
         v0 = 0;
         v1 = s4;
         WriteByte(16 + sp, 0);
         return 45426;
         L17:
         ;
-        cA = ReadWord(1312 + sp);
+        temp = ReadWord(1312 + sp);
         s4 = 48 + s4;
         WriteByte(75 + sp, s4);
-        WriteWord(1280 + sp, cA);
+        WriteWord(1280 + sp, temp);
         return 45433;
         L18:
         ;
@@ -918,10 +918,10 @@ public partial class MipsVM
         return 45426;
         L22:
         ;
-        cA = ReadWord(1380 + sp);
-        s4 = ReadWord(cA);
+        temp = ReadWord(1380 + sp);
+        s4 = ReadWord(temp);
         s5 = s4 >> 31;
-        WriteWord(1380 + sp, 4 + cA);
+        WriteWord(1380 + sp, 4 + temp);
         if (s5 >= 0)
         {
             return 45442;
@@ -933,18 +933,18 @@ public partial class MipsVM
         goto L21;
         L24:
         ;
-        cA = ReadWord(1380 + sp);
-        s4 = ReadWord(cA);
-        WriteWord(1380 + sp, 4 + cA);
+        temp = ReadWord(1380 + sp);
+        s4 = ReadWord(temp);
+        WriteWord(1380 + sp, 4 + temp);
         v0 = 0;
         v1 = s4;
         WriteByte(16 + sp, 0);
         return 45426;
         L25:
         ;
-        cA = ReadWord(1380 + sp);
-        s4 = ReadWord(cA);
-        WriteWord(1380 + sp, 4 + cA);
+        temp = ReadWord(1380 + sp);
+        s4 = ReadWord(temp);
+        WriteWord(1380 + sp, 4 + temp);
         v0 = 1;
         v1 = s4;
         WriteByte(16 + sp, 0);
@@ -963,10 +963,10 @@ public partial class MipsVM
         return 45368;
         L28:
         ;
-        cA = ReadWord(1380 + sp);
-        s4 = ReadWord(cA);
+        temp = ReadWord(1380 + sp);
+        s4 = ReadWord(temp);
         s5 = s4 >> 31;
-        WriteWord(1380 + sp, 4 + cA);
+        WriteWord(1380 + sp, 4 + temp);
         if (s5 >= 0)
         {
             return 45442;
@@ -978,18 +978,18 @@ public partial class MipsVM
         goto L21;
         L30:
         ;
-        cA = ReadWord(1380 + sp);
-        s4 = ReadWord(cA);
-        WriteWord(1380 + sp, 4 + cA);
+        temp = ReadWord(1380 + sp);
+        s4 = ReadWord(temp);
+        WriteWord(1380 + sp, 4 + temp);
         v1 = s4;
         v0 = 1;
         WriteByte(16 + sp, 0);
         return 45426;
         L31:
         ;
-        cA = ReadWord(1380 + sp);
-        s4 = ReadWord(cA);
-        WriteWord(1380 + sp, 4 + cA);
+        temp = ReadWord(1380 + sp);
+        s4 = ReadWord(temp);
+        WriteWord(1380 + sp, 4 + temp);
         v1 = s4;
         v0 = 0;
         WriteByte(16 + sp, 0);
@@ -1014,9 +1014,9 @@ public partial class MipsVM
         return 45408;
         L35:
         ;
-        cA = ReadWord(1280 + sp);
-        WriteWord(1276 + sp, cA);
-        if (cA >= 0)
+        temp = ReadWord(1280 + sp);
+        WriteWord(1276 + sp, temp);
+        if (temp >= 0)
         {
             goto L34;
         }
@@ -1050,9 +1050,9 @@ public partial class MipsVM
         goto L4;
         L41:
         ;
-        cA = ReadWord(1380 + sp);
-        t0 = ReadWord(cA);
-        v1 = 4 + cA;
+        temp = ReadWord(1380 + sp);
+        t0 = ReadWord(temp);
+        v1 = 4 + temp;
         if (t0 >= 0)
         {
             goto L18;
@@ -1134,9 +1134,9 @@ public partial class MipsVM
         ;
         // Bit 8192 (0x2000) is set once per stream. The first write sets it and clears the same
         // bit in the word at offset 100 through the mask -8193.
-        cA = 8192 & v0;
+        temp = 8192 & v0;
         v0 = -8193;
-        if (cA == 0)
+        if (temp == 0)
         {
             goto L54;
         }
@@ -1145,11 +1145,11 @@ public partial class MipsVM
         ;
         v0 = ReadWord(a2);
         a1 = ReadWord(20 + a2);
-        cA = v0 - a0;
-        v1 = 1 + cA;
+        temp = v0 - a0;
+        v1 = 1 + temp;
         // If the bytes already in the buffer reach the size at offset 20, the buffer is flushed
         // through 42349 before the byte is stored.
-        if (cA >= a1)
+        if (temp >= a1)
         {
             goto L64;
         }
@@ -1196,9 +1196,9 @@ public partial class MipsVM
         return case_table[ra];
         L54:
         ;
-        cA = ReadWord(100 + a2) & v0;
+        temp = ReadWord(100 + a2) & v0;
         WriteHalf(12 + a2, 8192 | v1);
-        WriteWord(100 + a2, cA);
+        WriteWord(100 + a2, temp);
         goto L49;
         L55:
         ;
@@ -1306,11 +1306,11 @@ public partial class MipsVM
         v1 = -1;
         L71:
         ;
-        cA = v1;
+        temp = v1;
         // 138 is the error code written to the caller's slot when the conversion routine returns
         // -1. The output word is cleared and -1 is returned.
         v1 = 138;
-        if (v0 != cA)
+        if (v0 != temp)
         {
             goto L73;
         }
@@ -1418,11 +1418,11 @@ public partial class MipsVM
         // Adds 1900 to a negative year field and subtracts 100 from a non-negative one before the
         // remainder test. Both offsets are whole centuries, so divisibility by 100 here, and by
         // 400 below, comes out the same as for the year field itself.
-        cA = v1 + v0;
+        temp = v1 + v0;
         // Only the remainder is used. A zero remainder means the year is a century year, which
         // moves to the divide-by-400 test.
-        hi = cA % 100;
-        lo = cA / 100;
+        hi = temp % 100;
+        lo = temp / 100;
         L86:
         ;
         v1 = 1;
@@ -1437,12 +1437,12 @@ public partial class MipsVM
         // Packs the field at offset 28 into bits 4 and up and the field at offset 24, doubled,
         // into the low bits. The comparisons that follow test this packed value, so changing
         // either shift changes every constant below.
-        cA = ReadWord(28 + a0) << 4;
+        temp = ReadWord(28 + a0) << 4;
         a0 = a1 << 1;
         // For a year not divisible by 4, or divisible by 100 but not 400, v1 is 1 from the line
         // above, so this key carries the other leap flag value than the divisible-by-400 path. The
         // constants below must agree with that encoding.
-        v0 = a0 + cA + v1;
+        v0 = a0 + temp + v1;
         v1 = v0 < 32 ? 1 : 0;
         if (v0 < 34)
         {
@@ -1454,9 +1454,9 @@ public partial class MipsVM
         v1 = v0 < 5831 ? 1 : 0;
         L89:
         ;
-        cA = v1;
+        temp = v1;
         v1 = v0 < 5826 ? 1 : 0;
-        if (cA != 0)
+        if (temp != 0)
         {
             goto L101;
         }
@@ -1471,9 +1471,9 @@ public partial class MipsVM
 
         L91:
         ;
-        cA = v1;
+        temp = v1;
         v1 = 5843;
-        if (v0 == cA)
+        if (v0 == temp)
         {
             goto L105;
         }
@@ -1504,18 +1504,18 @@ public partial class MipsVM
         v1 = -100;
         L96:
         ;
-        cA = v1 + v0;
-        hi = cA % 400;
-        lo = cA / 400;
+        temp = v1 + v0;
+        hi = temp % 400;
+        lo = temp / 400;
         L97:
         ;
         a1 = ReadWord(24 + a0);
-        cA = ReadWord(28 + a0);
+        temp = ReadWord(28 + a0);
         a0 = a1 << 1;
         // The year is a leap year here when it divides by 400 (hi is zero). That flag is added to
         // month*2 + day-of-week*16, so leap and non-leap years give different keys for the same
         // month and weekday.
-        v0 = a0 + (cA << 4) + ((uint)hi < 1u ? 1 : 0);
+        v0 = a0 + (temp << 4) + ((uint)hi < 1u ? 1 : 0);
         v1 = v0 < 5831 ? 1 : 0;
         if (v0 >= 34)
         {
@@ -1527,9 +1527,9 @@ public partial class MipsVM
         v1 = v0 < 32 ? 1 : 0;
         L99:
         ;
-        cA = v1;
+        temp = v1;
         v1 = v0 < 14 ? 1 : 0;
-        if (cA != 0)
+        if (temp != 0)
         {
             goto L106;
         }
@@ -1540,18 +1540,18 @@ public partial class MipsVM
         return case_table[ra];
         L101:
         ;
-        cA = v1;
+        temp = v1;
         v1 = 5794;
-        if (cA == 0)
+        if (temp == 0)
         {
             goto L105;
         }
 
         L102:
         ;
-        cA = v1;
+        temp = v1;
         v1 = v0 < 5794 ? 1 : 0;
-        if (v0 == cA)
+        if (v0 == temp)
         {
             goto L105;
         }
@@ -1578,9 +1578,9 @@ public partial class MipsVM
         return case_table[ra];
         L106:
         ;
-        cA = v1;
+        temp = v1;
         v1 = v0 < 10 ? 1 : 0;
-        if (cA != 0)
+        if (temp != 0)
         {
             goto L110;
         }
@@ -1698,9 +1698,9 @@ public partial class MipsVM
         v1 = 37;
         L119:
         ;
-        cA = v1;
+        temp = v1;
         v1 = -1 + s2;
-        if (v0 == cA)
+        if (v0 == temp)
         {
             goto L126;
         }
@@ -2180,8 +2180,8 @@ public partial class MipsVM
         ;
         // Computes t1*100 as (t1*4 + t1*16)*5, then adds the year within the century to rebuild
         // the full year. For example, century 20 and year 24 give 2024.
-        cA = (t1 << 2) + (t1 << 4);
-        t1 = cA + (cA << 2) + v0;
+        temp = (t1 << 2) + (t1 << 4);
+        t1 = temp + (temp << 2) + v0;
         if (t0 == 0)
         {
             return 45990;

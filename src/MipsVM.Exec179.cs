@@ -4,9 +4,9 @@ public partial class MipsVM
 {
   private int Exec179(int bx) {
     int e;
-    int local_bx = bx;
+    int block = bx;
     for (;;) {
-      switch (local_bx) {
+      switch (block) {
         case 0: {
           a1 = s8;
           // a2, a3 and t1 are spilled around the call at 48128 because it may overwrite them.
@@ -50,12 +50,12 @@ public partial class MipsVM
           a1 = s2 - s0;
           // The field at 20(s4) is stored offset by 1900. A negative value goes through 46234 with
           // the full year instead of taking % 100 directly.
-          if (v0 == 107) { local_bx = 175; continue; }
-          local_bx = 5; continue;
+          if (v0 == 107) { block = 175; continue; }
+          block = 5; continue;
         }
         case 5: {
           a2 = s6;
-          local_bx = 6; continue;
+          block = 6; continue;
         }
         case 6: {
           a3 = ReadWord((8 + s4));
@@ -64,7 +64,7 @@ public partial class MipsVM
         }
         case 7: {
           s0 = s0 + v0;
-          if (v0 < 0) { local_bx = 8; continue; }
+          if (v0 < 0) { block = 8; continue; }
           return 45794;
         }
         case 8: {
@@ -74,7 +74,7 @@ public partial class MipsVM
         case 9: {
           v0 = ReadWord((32 + s4));
           // A negative value at 32(s4) skips the zone name entirely via 45737.
-          if (v0 >= 0) { local_bx = 10; continue; }
+          if (v0 >= 0) { block = 10; continue; }
           return 45737;
         }
         case 10: {
@@ -95,8 +95,8 @@ public partial class MipsVM
           v1 = ReadWord((1208 + sp));
           // A non-positive length from 43973 copies nothing and goes straight to the call at
           // 45309.
-          if (v0 <= 0) { local_bx = 17; continue; }
-          local_bx = 13; continue;
+          if (v0 <= 0) { block = 17; continue; }
+          block = 13; continue;
         }
         case 13: {
           t0 = -1 + s2;
@@ -104,19 +104,19 @@ public partial class MipsVM
           // that bound sends control to block 187, which zeroes s0 and fails.
           a0 = ((uint)s0 < (uint)t0 ? 1 : 0);
           a1 = s0 << 2;
-          if (a0 == 0) { local_bx = 187; continue; }
-          local_bx = 14; continue;
+          if (a0 == 0) { block = 187; continue; }
+          block = 14; continue;
         }
         case 14: {
           a1 = s3 + a1;
           a0 = 0;
-          local_bx = 16; continue;
+          block = 16; continue;
         }
         case 15: {
           a2 = ((uint)s0 < (uint)t0 ? 1 : 0);
           a1 = 4 + a1;
-          if (a2 == 0) { local_bx = 187; continue; }
-          local_bx = 16; continue;
+          if (a2 == 0) { block = 187; continue; }
+          block = 16; continue;
         }
         case 16: {
           s0 = 1 + s0;
@@ -125,8 +125,8 @@ public partial class MipsVM
           a0 = 1 + a0;
           a2 = (a0 < v0 ? 1 : 0);
           WriteWord(a1, a3);
-          if (a2 != 0) { local_bx = 15; continue; }
-          local_bx = 17; continue;
+          if (a2 != 0) { block = 15; continue; }
+          block = 17; continue;
         }
         case 17: {
           ra = 4981736;
@@ -148,7 +148,7 @@ public partial class MipsVM
         case 20: {
           a3 = ReadWord((24 + sp));
           // A zero-length string from 45727 writes nothing and continues at 45765.
-          if (a3 != 0) { local_bx = 21; continue; }
+          if (a3 != 0) { block = 21; continue; }
           return 45765;
         }
         case 21: {
@@ -158,18 +158,18 @@ public partial class MipsVM
           v1 = ((uint)s0 < (uint)t0 ? 1 : 0);
           a1 = 0;
           if (v1 == 0) return 45749;
-          local_bx = 22; continue;
+          block = 22; continue;
         }
         case 22: {
           a0 = s3 + (s0 << 2);
           v1 = 0;
-          local_bx = 24; continue;
+          block = 24; continue;
         }
         case 23: {
           a2 = ((uint)s0 < (uint)t0 ? 1 : 0);
           a0 = 4 + a0;
           if (a2 == 0) return 45749;
-          local_bx = 24; continue;
+          block = 24; continue;
         }
         case 24: {
           v1 = 1 + v1;
@@ -179,8 +179,8 @@ public partial class MipsVM
           WriteWord(a0, ReadWord((v0 + (a1 << 2))));
           s0 = 1 + s0;
           a1 = v1;
-          if (a2 != 0) { local_bx = 23; continue; }
-          local_bx = 25; continue;
+          if (a2 != 0) { block = 23; continue; }
+          block = 25; continue;
         }
         case 25: {
           v0 = ReadWord(s1);
@@ -195,7 +195,7 @@ public partial class MipsVM
         }
         case 27: {
           a3 = ReadWord((24 + sp));
-          if (a3 != 0) { local_bx = 28; continue; }
+          if (a3 != 0) { block = 28; continue; }
           return 45765;
         }
         case 28: {
@@ -203,18 +203,18 @@ public partial class MipsVM
           v1 = ((uint)s0 < (uint)t0 ? 1 : 0);
           a1 = 0;
           if (v1 == 0) return 45749;
-          local_bx = 29; continue;
+          block = 29; continue;
         }
         case 29: {
           a0 = s3 + (s0 << 2);
           v1 = 0;
-          local_bx = 31; continue;
+          block = 31; continue;
         }
         case 30: {
           a2 = ((uint)s0 < (uint)t0 ? 1 : 0);
           a0 = 4 + a0;
           if (a2 == 0) return 45749;
-          local_bx = 31; continue;
+          block = 31; continue;
         }
         case 31: {
           v1 = 1 + v1;
@@ -222,8 +222,8 @@ public partial class MipsVM
           WriteWord(a0, ReadWord((v0 + (a1 << 2))));
           s0 = 1 + s0;
           a1 = v1;
-          if (a2 != 0) { local_bx = 30; continue; }
-          local_bx = 32; continue;
+          if (a2 != 0) { block = 30; continue; }
+          block = 32; continue;
         }
         case 32: {
           v0 = ReadWord(s1);
@@ -243,7 +243,7 @@ public partial class MipsVM
           v1 = ReadWord((v0));
           a2 = v0;
           // An empty sub-format (first word zero) produces nothing and returns to 45765.
-          if (v1 != 0) { local_bx = 35; continue; }
+          if (v1 != 0) { block = 35; continue; }
           return 45765;
         }
         case 35: {
@@ -257,7 +257,7 @@ public partial class MipsVM
           s0 = s0 + v0;
           // After recursive formatting of a sub-format, a zero-length result is treated as failure
           // via 45749, not as an empty success.
-          if (v0 > 0) { local_bx = 37; continue; }
+          if (v0 > 0) { block = 37; continue; }
           return 45749;
         }
         case 37: {
@@ -266,7 +266,7 @@ public partial class MipsVM
           e = ReadWord((s1));
           s1 = 4 + s1;
           if (e != 0) return 45738;
-          local_bx = 38; continue;
+          block = 38; continue;
         }
         case 38: {
           return 45739;
@@ -277,12 +277,12 @@ public partial class MipsVM
           a1 = s2 - s0;
           // v0 == 100 keeps the format in s6; any other value takes the fixed format at 5076564
           // for the same field at 12(s4).
-          if (v0 == 100) { local_bx = 176; continue; }
-          local_bx = 40; continue;
+          if (v0 == 100) { block = 176; continue; }
+          block = 40; continue;
         }
         case 40: {
           a2 = 5076564;
-          local_bx = 41; continue;
+          block = 41; continue;
         }
         case 41: {
           a3 = ReadWord((12 + s4));
@@ -291,7 +291,7 @@ public partial class MipsVM
         }
         case 42: {
           s0 = s0 + v0;
-          if (v0 < 0) { local_bx = 43; continue; }
+          if (v0 < 0) { block = 43; continue; }
           return 45794;
         }
         case 43: {
@@ -306,44 +306,44 @@ public partial class MipsVM
         case 45: {
           a0 = ReadWord((20 + s4));
           v1 = v0;
-          if (a0 < 0) { local_bx = 214; continue; }
-          local_bx = 46; continue;
+          if (a0 < 0) { block = 214; continue; }
+          block = 46; continue;
         }
         case 46: {
           hi = a0 % 100;
-          local_bx = 48; continue;
+          block = 48; continue;
         }
         case 47: {
           return 0;
         }
         case 48: {
           a3 = hi;
-          local_bx = 49; continue;
+          block = 49; continue;
         }
         case 49: {
           // v1 holds the year correction of -1, 0 or +1 returned by 45694. Near the bottom of the
           // range the correction is dropped (blocks 51, 178) so the year does not step below
           // -1900.
-          if (v1 < 0) { local_bx = 178; continue; }
-          local_bx = 50; continue;
+          if (v1 < 0) { block = 178; continue; }
+          block = 50; continue;
         }
         case 50: {
-          if (v1 == 0) { local_bx = 53; continue; }
-          local_bx = 51; continue;
+          if (v1 == 0) { block = 53; continue; }
+          block = 51; continue;
         }
         case 51: {
-          if (ReadWord((20 + s4)) >= -1900) { local_bx = 53; continue; }
-          local_bx = 52; continue;
+          if (ReadWord((20 + s4)) >= -1900) { block = 53; continue; }
+          block = 52; continue;
         }
         case 52: {
           v1 = -1;
-          local_bx = 53; continue;
+          block = 53; continue;
         }
         case 53: {
           e = v1 + a3;
           v1 = 100;
           hi = e % 100;
-          local_bx = 55; continue;
+          block = 55; continue;
         }
         case 54: {
           return 0;
@@ -356,8 +356,8 @@ public partial class MipsVM
           e = 100 + hi;
           hi = e % v1;
           lo = e / v1;
-          if (v1 != 0) { local_bx = 57; continue; }
-          local_bx = 56; continue;
+          if (v1 != 0) { block = 57; continue; }
+          block = 56; continue;
         }
         case 56: {
           return 0;
@@ -370,7 +370,7 @@ public partial class MipsVM
         }
         case 58: {
           s0 = s0 + v0;
-          if (v0 < 0) { local_bx = 59; continue; }
+          if (v0 < 0) { block = 59; continue; }
           return 45794;
         }
         case 59: {
@@ -389,7 +389,7 @@ public partial class MipsVM
         }
         case 61: {
           s0 = s0 + v0;
-          if (v0 < 0) { local_bx = 62; continue; }
+          if (v0 < 0) { block = 62; continue; }
           return 45794;
         }
         case 62: {
@@ -397,7 +397,7 @@ public partial class MipsVM
           return 45750;
         }
         case 63: {
-          if (ReadWord((32 + s4)) >= 0) { local_bx = 64; continue; }
+          if (ReadWord((32 + s4)) >= 0) { block = 64; continue; }
           return 45737;
         }
         case 64: {
@@ -427,7 +427,7 @@ public partial class MipsVM
           // Minutes come from (offset / 60) passed through 47016 and then % 60, and hours from
           // offset / 3600. An offset of 19800 gives 5 and 30.
           lo = v1 / 60;
-          local_bx = 69; continue;
+          block = 69; continue;
         }
         case 68: {
           return 0;
@@ -439,7 +439,7 @@ public partial class MipsVM
         }
         case 70: {
           hi = v0 % 60;
-          local_bx = 72; continue;
+          block = 72; continue;
         }
         case 71: {
           return 0;
@@ -451,7 +451,7 @@ public partial class MipsVM
           a2 = 5076784;
           v0 = hi;
           lo = t0 / 3600;
-          local_bx = 74; continue;
+          block = 74; continue;
         }
         case 73: {
           return 0;
@@ -464,7 +464,7 @@ public partial class MipsVM
         }
         case 75: {
           s0 = s0 + v0;
-          if (v0 < 0) { local_bx = 76; continue; }
+          if (v0 < 0) { block = 76; continue; }
           return 45794;
         }
         case 76: {
@@ -481,7 +481,7 @@ public partial class MipsVM
         }
         case 78: {
           s0 = s0 + v0;
-          if (v0 < 0) { local_bx = 79; continue; }
+          if (v0 < 0) { block = 79; continue; }
           return 45794;
         }
         case 79: {
@@ -492,7 +492,7 @@ public partial class MipsVM
           v0 = s0 << 2;
           // %n and %t paths write one word (10 or 9) only when s0 is still below s2-1. A full
           // buffer fails at 45749.
-          if ((uint)s0 < (uint)(-1 + s2)) { local_bx = 81; continue; }
+          if ((uint)s0 < (uint)(-1 + s2)) { block = 81; continue; }
           return 45749;
         }
         case 81: {
@@ -500,7 +500,7 @@ public partial class MipsVM
           WriteWord((s3 + v0), 10);
           s0 = 1 + s0;
           if (ReadWord((s1)) != 0) return 45758;
-          local_bx = 82; continue;
+          block = 82; continue;
         }
         case 82: {
           return 45739;
@@ -514,7 +514,7 @@ public partial class MipsVM
         }
         case 85: {
           v0 = s0 << 2;
-          if ((uint)s0 < (uint)(-1 + s2)) { local_bx = 86; continue; }
+          if ((uint)s0 < (uint)(-1 + s2)) { block = 86; continue; }
           return 45749;
         }
         case 86: {
@@ -522,13 +522,13 @@ public partial class MipsVM
           WriteWord((s3 + v0), 9);
           s0 = 1 + s0;
           if (ReadWord((s1)) != 0) return 45758;
-          local_bx = 87; continue;
+          block = 87; continue;
         }
         case 87: {
           return 45739;
         }
         case 88: {
-          if ((uint)s0 < (uint)(-1 + s2)) { local_bx = 89; continue; }
+          if ((uint)s0 < (uint)(-1 + s2)) { block = 89; continue; }
           return 45749;
         }
         case 89: {
@@ -536,22 +536,22 @@ public partial class MipsVM
           v1 = s0 << 2;
           // A zero value at 24(s4) prints as 55 ('7'); any other value prints as 48 plus the
           // value. So 0..6 map to 7,1..6.
-          if (v0 != 0) { local_bx = 168; continue; }
-          local_bx = 90; continue;
+          if (v0 != 0) { block = 168; continue; }
+          block = 90; continue;
         }
         case 90: {
           v1 = 55;
           WriteWord((s3 + (s0 << 2)), 55);
           s0 = 1 + s0;
           if (ReadWord((s1)) != 0) return 45758;
-          local_bx = 91; continue;
+          block = 91; continue;
         }
         case 91: {
           return 45739;
         }
         case 92: {
           v0 = s0 << 2;
-          if ((uint)s0 < (uint)(-1 + s2)) { local_bx = 93; continue; }
+          if ((uint)s0 < (uint)(-1 + s2)) { block = 93; continue; }
           return 45749;
         }
         case 93: {
@@ -561,7 +561,7 @@ public partial class MipsVM
           WriteWord((s3 + v0), v1);
           s0 = 1 + s0;
           if (ReadWord((s1)) != 0) return 45758;
-          local_bx = 94; continue;
+          block = 94; continue;
         }
         case 94: {
           return 45739;
@@ -575,13 +575,13 @@ public partial class MipsVM
         }
         case 97: {
           a0 = ReadWord((20 + s4));
-          if (a0 < 0) { local_bx = 202; continue; }
-          local_bx = 98; continue;
+          if (a0 < 0) { block = 202; continue; }
+          block = 98; continue;
         }
         case 98: {
           hi = a0 % 100;
           lo = a0 / 100;
-          local_bx = 100; continue;
+          block = 100; continue;
         }
         case 99: {
           return 0;
@@ -589,16 +589,16 @@ public partial class MipsVM
         case 100: {
           a0 = s0 << 2;
           a3 = hi;
-          local_bx = 101; continue;
+          block = 101; continue;
         }
         case 101: {
           a0 = s3 + a0;
           a1 = s2 - s0;
-          local_bx = 102; continue;
+          block = 102; continue;
         }
         case 102: {
           a2 = s6;
-          local_bx = 103; continue;
+          block = 103; continue;
         }
         case 103: {
           ra = 4982992;
@@ -606,7 +606,7 @@ public partial class MipsVM
         }
         case 104: {
           s0 = s0 + v0;
-          if (v0 < 0) { local_bx = 105; continue; }
+          if (v0 < 0) { block = 105; continue; }
           return 45794;
         }
         case 105: {
@@ -624,7 +624,7 @@ public partial class MipsVM
         }
         case 107: {
           s0 = s0 + v0;
-          if (v0 < 0) { local_bx = 108; continue; }
+          if (v0 < 0) { block = 108; continue; }
           return 45794;
         }
         case 108: {
@@ -635,7 +635,7 @@ public partial class MipsVM
           a3 = ReadWord((s4));
           a0 = s3 + (s0 << 2);
           a1 = s2 - s0;
-          local_bx = 102; continue;
+          block = 102; continue;
         }
         case 110: {
           a3 = ReadWord((8 + s4));
@@ -651,7 +651,7 @@ public partial class MipsVM
         }
         case 111: {
           s0 = s0 + v0;
-          if (v0 < 0) { local_bx = 112; continue; }
+          if (v0 < 0) { block = 112; continue; }
           return 45794;
         }
         case 112: {
@@ -662,7 +662,7 @@ public partial class MipsVM
           // Week of the year counting from the first day with value 0 at 24(s4). For 28(s4)=10 and
           // 24(s4)=3, (7+10-3)/7 = 2.
           lo = (7 + ReadWord((28 + s4)) - ReadWord((24 + s4))) / 7;
-          local_bx = 115; continue;
+          block = 115; continue;
         }
         case 114: {
           return 0;
@@ -671,7 +671,7 @@ public partial class MipsVM
           a0 = s3 + (s0 << 2);
           a3 = lo;
           a1 = s2 - s0;
-          local_bx = 102; continue;
+          block = 102; continue;
         }
         case 116: {
           ra = 4983212;
@@ -680,41 +680,41 @@ public partial class MipsVM
         }
         case 117: {
           v1 = ReadWord((24 + s4));
-          if (v1 == 0) { local_bx = 164; continue; }
-          local_bx = 118; continue;
+          if (v1 == 0) { block = 164; continue; }
+          block = 118; continue;
         }
         case 118: {
           // Shifts the day so a zero value becomes 6 and others drop by one (block 164 handles
           // zero). The week count then starts from the next day.
           v1 = -1 + v1;
-          local_bx = 119; continue;
+          block = 119; continue;
         }
         case 119: {
           a0 = ReadWord((28 + s4));
           a3 = 1;
           // A non-positive v0 from 45694 means the date falls outside the current year's week
           // numbering, so block 183 works out the week from the neighbouring year.
-          if (v0 <= 0) { local_bx = 183; continue; }
-          local_bx = 120; continue;
+          if (v0 <= 0) { block = 183; continue; }
+          block = 120; continue;
         }
         case 120: {
           a0 = s0 << 2;
-          local_bx = 101; continue;
+          block = 101; continue;
         }
         case 121: {
           v0 = ReadWord((24 + s4));
-          if (v0 == 0) { local_bx = 165; continue; }
-          local_bx = 122; continue;
+          if (v0 == 0) { block = 165; continue; }
+          block = 122; continue;
         }
         case 122: {
           v0 = -1 + v0;
-          local_bx = 123; continue;
+          block = 123; continue;
         }
         case 123: {
           v1 = 7;
           // Same week formula on the shifted day. For 28(s4)=10 and shifted day 2, (7+10-2)/7 = 2.
           lo = (7 + ReadWord((28 + s4)) - v0) / 7;
-          local_bx = 125; continue;
+          block = 125; continue;
         }
         case 124: {
           return 0;
@@ -722,7 +722,7 @@ public partial class MipsVM
         case 125: {
           a3 = lo;
           a0 = s0 << 2;
-          local_bx = 101; continue;
+          block = 101; continue;
         }
         case 126: {
           a1 = ReadWord((152 + s7));
@@ -736,8 +736,8 @@ public partial class MipsVM
           t0 = 1900 + e;
           // Full year = 20(s4) + 1900. A negative full year writes 45 ('-') into the sign slot and
           // is negated, so the digits are always formatted from a non-negative value.
-          if (e >= -1900) { local_bx = 162; continue; }
-          local_bx = 129; continue;
+          if (e >= -1900) { block = 162; continue; }
+          block = 129; continue;
         }
         case 129: {
           WriteWord((32 + sp), 45);
@@ -746,27 +746,27 @@ public partial class MipsVM
           v0 = 1;
           a1 = 36 + sp;
           a2 = 32 + sp;
-          local_bx = 130; continue;
+          block = 130; continue;
         }
         case 130: {
-          if (a3 == 0) { local_bx = 132; continue; }
-          local_bx = 131; continue;
+          if (a3 == 0) { block = 132; continue; }
+          block = 131; continue;
         }
         case 131: {
-          if (v0 != 0) { local_bx = 170; continue; }
-          local_bx = 132; continue;
+          if (v0 != 0) { block = 170; continue; }
+          block = 132; continue;
         }
         case 132: {
           // Builds the number format on the stack as words: 37 ('%'), then an optional 48 ('0')
           // flag when v1 is nonzero.
           WriteWord(a1, 37);
-          if (v1 == 0) { local_bx = 134; continue; }
-          local_bx = 133; continue;
+          if (v1 == 0) { block = 134; continue; }
+          block = 133; continue;
         }
         case 133: {
           WriteWord(a0, 48);
           a0 = 4 + a0;
-          local_bx = 134; continue;
+          block = 134; continue;
         }
         case 134: {
           a1 = s8;
@@ -788,7 +788,7 @@ public partial class MipsVM
         }
         case 136: {
           s0 = s0 + v0;
-          if (v0 < 0) { local_bx = 137; continue; }
+          if (v0 < 0) { block = 137; continue; }
           return 45794;
         }
         case 137: {
@@ -799,37 +799,37 @@ public partial class MipsVM
           a3 = ReadWord((4 + s4));
           a0 = s3 + (s0 << 2);
           a1 = s2 - s0;
-          local_bx = 102; continue;
+          block = 102; continue;
         }
         case 139: {
           v1 = ReadWord((8 + s4));
           // 12-hour clock: a3 starts at 12, so values 0 and 12 both print 12, and others print
           // their remainder. For example, 15 prints 3.
           a3 = 12;
-          if (v1 == 0) { local_bx = 144; continue; }
-          local_bx = 140; continue;
+          if (v1 == 0) { block = 144; continue; }
+          block = 140; continue;
         }
         case 140: {
           a0 = s0 << 2;
-          if (v1 == a3) { local_bx = 145; continue; }
-          local_bx = 141; continue;
+          if (v1 == a3) { block = 145; continue; }
+          block = 141; continue;
         }
         case 141: {
           hi = v1 % a3;
           lo = v1 / a3;
-          if (a3 != 0) { local_bx = 143; continue; }
-          local_bx = 142; continue;
+          if (a3 != 0) { block = 143; continue; }
+          block = 142; continue;
         }
         case 142: {
           return 0;
         }
         case 143: {
           a3 = hi;
-          local_bx = 144; continue;
+          block = 144; continue;
         }
         case 144: {
           a0 = s0 << 2;
-          local_bx = 145; continue;
+          block = 145; continue;
         }
         case 145: {
           v1 = 73;
@@ -837,13 +837,13 @@ public partial class MipsVM
           a1 = s2 - s0;
           // Character 73 keeps the format in s6. Otherwise the alternate format at 5076564 is
           // used, the same split as blocks 4 and 39.
-          if (v0 == 73) { local_bx = 102; continue; }
-          local_bx = 146; continue;
+          if (v0 == 73) { block = 102; continue; }
+          block = 146; continue;
         }
         case 146: {
           v1 = 5046272;
           a2 = 5076564;
-          local_bx = 103; continue;
+          block = 103; continue;
         }
         case 147: {
           a0 = 160 + sp;
@@ -857,26 +857,26 @@ public partial class MipsVM
         case 148: {
           t1 = ReadWord((24 + sp));
           a3 = v0;
-          if (t1 != 0) { local_bx = 149; continue; }
+          if (t1 != 0) { block = 149; continue; }
           return 45765;
         }
         case 149: {
           a2 = -1 + s2;
           a1 = s0 << 2;
           if ((uint)s0 >= (uint)a2) return 45749;
-          local_bx = 150; continue;
+          block = 150; continue;
         }
         case 150: {
           a1 = s3 + a1;
           v0 = 0;
           v1 = 0;
           t0 = 80;
-          local_bx = 154; continue;
+          block = 154; continue;
         }
         case 151: {
           v0 = ReadWord((a3 + (v0 << 2)));
           v1 = 1 + v1;
-          local_bx = 152; continue;
+          block = 152; continue;
         }
         case 152: {
           a0 = (uint)v1 < (uint)t1 ? 1 : 0;
@@ -884,19 +884,19 @@ public partial class MipsVM
           s0 = 1 + s0;
           v0 = v1;
           if (a0 == 0) return 45765;
-          local_bx = 153; continue;
+          block = 153; continue;
         }
         case 153: {
           a0 = (uint)s0 < (uint)a2 ? 1 : 0;
           a1 = 4 + a1;
           if (a0 == 0) return 45749;
-          local_bx = 154; continue;
+          block = 154; continue;
         }
         case 154: {
           // When the format character is 80, each copied character first goes through 45300. Live
           // registers are spilled because that call may overwrite them.
-          if (ReadWord((s1)) != t0) { local_bx = 151; continue; }
-          local_bx = 155; continue;
+          if (ReadWord((s1)) != t0) { block = 151; continue; }
+          block = 155; continue;
         }
         case 155: {
           a0 = ReadWord((a3 + (v0 << 2)));
@@ -915,7 +915,7 @@ public partial class MipsVM
           a3 = ReadWord((1204 + sp));
           t0 = ReadWord((1200 + sp));
           v1 = 1 + ReadWord((1208 + sp));
-          local_bx = 152; continue;
+          block = 152; continue;
         }
         case 157: {
           v0 = 23988 + v0;
@@ -926,7 +926,7 @@ public partial class MipsVM
           WriteWord((36 + sp), 43);
           a3 = 4;
           v1 = 40 + sp;
-          local_bx = 159; continue;
+          block = 159; continue;
         }
         case 159: {
           a0 = v1;
@@ -940,36 +940,36 @@ public partial class MipsVM
           v1 = ReadWord((1208 + sp));
           e = v0;
           v0 <<= 2;
-          if (e <= 0) { local_bx = 174; continue; }
-          local_bx = 161; continue;
+          if (e <= 0) { block = 174; continue; }
+          block = 161; continue;
         }
         case 161: {
           a0 = v1 + v0;
           return 45799;
         }
         case 162: {
-          if (v1 == 43) { local_bx = 190; continue; }
-          local_bx = 163; continue;
+          if (v1 == 43) { block = 190; continue; }
+          block = 163; continue;
         }
         case 163: {
           a2 = 32 + sp;
           a0 = 36 + sp;
           v0 = 0;
           a1 = a2;
-          local_bx = 130; continue;
+          block = 130; continue;
         }
         case 164: {
           v1 = 6;
-          local_bx = 119; continue;
+          block = 119; continue;
         }
         case 165: {
           v0 = 6;
-          local_bx = 123; continue;
+          block = 123; continue;
         }
         case 166: {
           v0 = (uint)t1 < 10000u ? 1 : 0;
-          if (v1 == 43) { local_bx = 192; continue; }
-          local_bx = 167; continue;
+          if (v1 == 43) { block = 192; continue; }
+          block = 167; continue;
         }
         case 167: {
           a2 = 32 + sp;
@@ -982,14 +982,14 @@ public partial class MipsVM
           WriteWord(v1, 48 + v0);
           s0 = 1 + s0;
           if (ReadWord((s1)) != 0) return 45758;
-          local_bx = 169; continue;
+          block = 169; continue;
         }
         case 169: {
           return 45739;
         }
         case 170: {
           a3 = -1 + a3;
-          local_bx = 132; continue;
+          block = 132; continue;
         }
         case 171: {
           a3 = -1 + a3;
@@ -998,7 +998,7 @@ public partial class MipsVM
         case 172: {
           e = v0;
           v0 = 5046272;
-          if (v1 == e) { local_bx = 173; continue; }
+          if (v1 == e) { block = 173; continue; }
           return 45781;
         }
         case 173: {
@@ -1012,11 +1012,11 @@ public partial class MipsVM
         }
         case 175: {
           a2 = 5076564;
-          local_bx = 6; continue;
+          block = 6; continue;
         }
         case 176: {
           a2 = s6;
-          local_bx = 41; continue;
+          block = 41; continue;
         }
         case 177: {
           t1 = -1 + t1;
@@ -1024,15 +1024,15 @@ public partial class MipsVM
           return 45817;
         }
         case 178: {
-          if (ReadWord((20 + s4)) >= -1899) { local_bx = 53; continue; }
-          local_bx = 179; continue;
+          if (ReadWord((20 + s4)) >= -1899) { block = 53; continue; }
+          block = 179; continue;
         }
         case 179: {
           v1 = 1;
-          local_bx = 53; continue;
+          block = 53; continue;
         }
         case 180: {
-          if (ReadWord((20 + s4)) < -1899) { local_bx = 181; continue; }
+          if (ReadWord((20 + s4)) < -1899) { block = 181; continue; }
           return 45815;
         }
         case 181: {
@@ -1047,14 +1047,14 @@ public partial class MipsVM
         case 183: {
           e = v0;
           v0 = 7;
-          if (e != 0) { local_bx = 218; continue; }
-          local_bx = 184; continue;
+          if (e != 0) { block = 218; continue; }
+          block = 184; continue;
         }
         case 184: {
           v1 = 10 + a0 - v1;
           lo = v1 / v0;
-          if (v0 != 0) { local_bx = 186; continue; }
-          local_bx = 185; continue;
+          if (v0 != 0) { block = 186; continue; }
+          block = 185; continue;
         }
         case 185: {
           return 0;
@@ -1062,7 +1062,7 @@ public partial class MipsVM
         case 186: {
           a3 = lo;
           a0 = s0 << 2;
-          local_bx = 101; continue;
+          block = 101; continue;
         }
         case 187: {
           ra = 4984196;
@@ -1080,8 +1080,8 @@ public partial class MipsVM
         case 190: {
           // Years of 10000 or more with a '+' request write the sign explicitly; shorter years
           // drop it.
-          if ((uint)t0 < 10000u) { local_bx = 163; continue; }
-          local_bx = 191; continue;
+          if ((uint)t0 < 10000u) { block = 163; continue; }
+          block = 191; continue;
         }
         case 191: {
           WriteWord((32 + sp), v1);
@@ -1089,11 +1089,11 @@ public partial class MipsVM
           v0 = 1;
           a1 = 36 + sp;
           a2 = 32 + sp;
-          local_bx = 130; continue;
+          block = 130; continue;
         }
         case 192: {
-          if (v0 != 0) { local_bx = 167; continue; }
-          local_bx = 193; continue;
+          if (v0 != 0) { block = 167; continue; }
+          block = 193; continue;
         }
         case 193: {
           WriteWord((32 + sp), v1);
@@ -1115,7 +1115,7 @@ public partial class MipsVM
         }
         case 195: {
           lo = v0 / 100;
-          local_bx = 197; continue;
+          block = 197; continue;
         }
         case 196: {
           return 0;
@@ -1139,7 +1139,7 @@ public partial class MipsVM
         case 199: {
           hi = v0 % 100;
           lo = v0 / 100;
-          local_bx = 201; continue;
+          block = 201; continue;
         }
         case 200: {
           return 0;
@@ -1161,7 +1161,7 @@ public partial class MipsVM
         case 203: {
           hi = v0 % 100;
           lo = v0 / 100;
-          local_bx = 205; continue;
+          block = 205; continue;
         }
         case 204: {
           return 0;
@@ -1169,7 +1169,7 @@ public partial class MipsVM
         case 205: {
           a3 = hi;
           a0 = s0 << 2;
-          local_bx = 101; continue;
+          block = 101; continue;
         }
         case 206: {
           a0 = 1900 + a2;
@@ -1183,7 +1183,7 @@ public partial class MipsVM
         case 207: {
           t2 = 100;
           lo = v0 / 100;
-          local_bx = 209; continue;
+          block = 209; continue;
         }
         case 208: {
           return 0;
@@ -1197,7 +1197,7 @@ public partial class MipsVM
           t1 = lo;
           a0 = 1900 + a2;
           if (a2 >= 0) return 45808;
-          local_bx = 210; continue;
+          block = 210; continue;
         }
         case 210: {
           WriteWord((1208 + sp), v1);
@@ -1214,8 +1214,8 @@ public partial class MipsVM
           t1 = ReadWord((1192 + sp));
           hi = v0 % t2;
           lo = v0 / t2;
-          if (t2 != 0) { local_bx = 213; continue; }
-          local_bx = 212; continue;
+          if (t2 != 0) { block = 213; continue; }
+          block = 212; continue;
         }
         case 212: {
           return 0;
@@ -1236,7 +1236,7 @@ public partial class MipsVM
         }
         case 215: {
           hi = v0 % 100;
-          local_bx = 217; continue;
+          block = 217; continue;
         }
         case 216: {
           return 0;
@@ -1244,114 +1244,114 @@ public partial class MipsVM
         case 217: {
           v1 = ReadWord((1208 + sp));
           a3 = hi;
-          local_bx = 49; continue;
+          block = 49; continue;
         }
         case 218: {
           v0 = ReadWord((20 + s4));
           v1 = v1 - a0;
-          if (v0 < 0) { local_bx = 233; continue; }
-          local_bx = 219; continue;
+          if (v0 < 0) { block = 233; continue; }
+          block = 219; continue;
         }
         case 219: {
           a0 = -101;
-          local_bx = 220; continue;
+          block = 220; continue;
         }
         case 220: {
           // The offsets -101 and 1899 differ by 2000, a multiple of 400. The tests on 4, 100 and
           // 400 therefore agree, and all describe the year before the stored one. The negative
           // offset for non-negative values keeps the sum from overflowing.
-          if ((3 & (a0 + v0)) != 0) { local_bx = 228; continue; }
-          local_bx = 221; continue;
+          if ((3 & (a0 + v0)) != 0) { block = 228; continue; }
+          block = 221; continue;
         }
         case 221: {
           a1 = 1899;
-          if (v0 < 0) { local_bx = 223; continue; }
-          local_bx = 222; continue;
+          if (v0 < 0) { block = 223; continue; }
+          block = 222; continue;
         }
         case 222: {
           a1 = -101;
-          local_bx = 223; continue;
+          block = 223; continue;
         }
         case 223: {
           e = a1 + v0;
           hi = e % 100;
           lo = e / 100;
-          local_bx = 225; continue;
+          block = 225; continue;
         }
         case 224: {
           return 0;
         }
         case 225: {
-          if (hi == 0) { local_bx = 228; continue; }
-          local_bx = 226; continue;
+          if (hi == 0) { block = 228; continue; }
+          block = 226; continue;
         }
         case 226: {
           v0 = 1;
-          local_bx = 227; continue;
+          block = 227; continue;
         }
         case 227: {
           // The last week is 53, or 52 when v1 minus the leap flag is 5 or more. The leap flag
           // raises the threshold by one day.
           a3 = 53 - (v1 - v0 < 5 ? 0 : 1);
           a0 = s0 << 2;
-          local_bx = 101; continue;
+          block = 101; continue;
         }
         case 228: {
-          if (v0 < 0) { local_bx = 234; continue; }
-          local_bx = 229; continue;
+          if (v0 < 0) { block = 234; continue; }
+          block = 229; continue;
         }
         case 229: {
           a0 = -101;
-          local_bx = 230; continue;
+          block = 230; continue;
         }
         case 230: {
           e = a0 + v0;
           hi = e % 400;
           lo = e / 400;
-          local_bx = 232; continue;
+          block = 232; continue;
         }
         case 231: {
           return 0;
         }
         case 232: {
           v0 = hi == 0 ? 1 : 0;
-          local_bx = 227; continue;
+          block = 227; continue;
         }
         case 233: {
           a0 = 1899;
-          local_bx = 220; continue;
+          block = 220; continue;
         }
         case 234: {
           a0 = 1899;
-          local_bx = 230; continue;
+          block = 230; continue;
         }
         case 235: {
           // Subtracting 6 from the width leaves zero when exactly six characters are wanted, in
           // which case no padding text is generated.
           a3 = -6 + a3;
           a0 = 40 + sp;
-          if (a3 != 0) { local_bx = 236; continue; }
+          if (a3 != 0) { block = 236; continue; }
           return 45799;
         }
         case 236: {
           v1 = 40 + sp;
-          local_bx = 159; continue;
+          block = 159; continue;
         }
         case 237: {
           // An empty list (first word zero) returns 0 without entering the scan loop.
-          if (ReadWord((a0)) == 0) { local_bx = 241; continue; }
-          local_bx = 238; continue;
+          if (ReadWord((a0)) == 0) { block = 241; continue; }
+          block = 238; continue;
         }
         case 238: {
           v0 = 4 + a0;
-          local_bx = 239; continue;
+          block = 239; continue;
         }
         case 239: {
           do {
             v1 = ReadWord((v0));
             v0 = 4 + v0;
           } while (v1 != 0);
-          local_bx = 240; continue;
+          block = 240; continue;
         }
         case 240: {
           v0 = (-4 + v0 - a0) >> 2;
@@ -1384,7 +1384,7 @@ public partial class MipsVM
           s2 = a2;
           s7 = a3;
           s4 = a1;
-          local_bx = 243; continue;
+          block = 243; continue;
         }
         case 243: {
           // Reads the current character and advances the cursor before the call, so s4 always
@@ -1400,8 +1400,8 @@ public partial class MipsVM
           v0 = 45;
           // While the call at 42902 returns nonzero for the character, the loop reads the next
           // one, so any run of such leading characters is consumed.
-          if (e != 0) { local_bx = 243; continue; }
-          local_bx = 245; continue;
+          if (e != 0) { block = 243; continue; }
+          block = 245; continue;
         }
         case 245: {
           e = v0;
@@ -1409,27 +1409,27 @@ public partial class MipsVM
           // Characters 45 and 43 ('-' and '+') leave through separate blocks, so the sign is
           // handled before any digit is examined.
           if (s3 == e) return 46111;
-          local_bx = 246; continue;
+          block = 246; continue;
         }
         case 246: {
           if (s3 == v0) return 46112;
-          local_bx = 247; continue;
+          block = 247; continue;
         }
         case 247: {
           WriteWord((24 + sp), 0);
-          local_bx = 248; continue;
+          block = 248; continue;
         }
         case 248: {
           v0 = 48;
           // Base 0 and base 16 both go to 46088 with v0 = 48 ('0'), where a leading zero can
           // decide or confirm the base. Other bases skip that check.
           if (s7 == 0) return 46088;
-          local_bx = 249; continue;
+          block = 249; continue;
         }
         case 249: {
           v0 = 48;
           if (s7 == 16) return 46088;
-          local_bx = 250; continue;
+          block = 250; continue;
         }
         case 250: {
           // Overflow limits for unsigned accumulation: lo = UINT_MAX / base and hi = UINT_MAX %
@@ -1437,8 +1437,8 @@ public partial class MipsVM
           // here, so the zero-divisor branch is never taken from this block.
           hi = (int)(uint.MaxValue % ((uint)s7));
           lo = (int)(uint.MaxValue / ((uint)s7));
-          if (s7 != 0) { local_bx = 252; continue; }
-          local_bx = 251; continue;
+          if (s7 != 0) { block = 252; continue; }
+          block = 251; continue;
         }
         case 251: {
           return 0;
@@ -1449,7 +1449,7 @@ public partial class MipsVM
           WriteWord((16 + sp), s7);
           WriteWord((20 + sp), hi);
           s8 = lo;
-          local_bx = 253; continue;
+          block = 253; continue;
         }
         case 253: {
           // s6 is the running value and s5 the digits-seen flag. Both start at zero for each
@@ -1461,7 +1461,7 @@ public partial class MipsVM
         case 254: {
           // An accumulator equal to the quotient limit goes to 46108, where the digit itself is
           // checked against the remainder limit. Below the limit the multiply cannot overflow.
-          if (s6 != s8) { local_bx = 255; continue; }
+          if (s6 != s8) { block = 255; continue; }
           return 46108;
         }
         case 255: {

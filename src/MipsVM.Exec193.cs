@@ -8,8 +8,7 @@ public partial class MipsVM {
 	/// </summary>
 	private int Exec193(int bx) {
 		int e;
-		var f = bx;
-		switch (f) {
+		switch (bx) {
 			case 0:
 				a2 = (127 & v1);
 				if (a1 == 0) {

@@ -5,17 +5,17 @@ using Microsoft.Xna.Framework.Graphics;
 public partial class MipsVM {
     /// <summary>
     /// Runs the translated blocks starting at block bx and keeps going inside this method while a
-    /// block names its successor through num. It returns as soon as a block has to leave: either
+    /// block names its successor through block. It returns as soon as a block has to leave: either
     /// the number of the next block to run, which may lie outside this method, or the block found
     /// through case_table for the address in ra. Every register and memory change made before the
     /// return stays in place, so the caller resumes from exactly this machine state.
     /// </summary>
     private int Exec70(int bx) {
         int k;
-        int num = bx;
+        int block = bx;
         while (true)
         {
-            switch (num)
+            switch (block)
             {
                 case 0: // 0x0000
                     // Prologue for a 136-byte frame. ra, s8 and s7 down to s0 go into the top ten
@@ -27,10 +27,10 @@ public partial class MipsVM {
                     v1 = ReadWord(28 + s8);
                     if (v1 == 0)
                     {
-                        num = 3;
+                        block = 3;
                         continue;
                     }
-                    num = 1;
+                    block = 1;
                     continue;
                 case 1: // 0x0001
                     // This is a landing pad: it is entered with s8 sixteen bytes above the frame
@@ -60,7 +60,7 @@ public partial class MipsVM {
                     // and 16 of the frame being left, and sp moves up by 24. Control goes to the
                     // block that case_table maps the restored ra to, so ra must be read before s8
                     // is overwritten.
-                    num = 4;
+                    block = 4;
                     // This wrapper builds its own 24-byte frame and then enters block 35 directly
                     // in this method with ra set. When block 35 returns through case_table, that
                     // ra decides where execution continues. Both frames are popped separately.
@@ -280,7 +280,7 @@ public partial class MipsVM {
                 case 28: // 0x001C
                     WriteWord(92 + s8, ReadWord(84 + s8));
                     // The normal path skips the landing pad and joins the shared tail at block 33.
-                    num = 33;
+                    block = 33;
                     continue;
                 case 29: // 0x001D
                     s8 = -16 + s8;
@@ -297,10 +297,10 @@ public partial class MipsVM {
                         // Block 252 is inside this method, so control goes there directly instead
                         // of being returned. ra already holds the address where execution resumes
                         // afterwards.
-                        num = 32;
+                        block = 32;
                         continue;
                     }
-                    num = 30;
+                    block = 30;
                     // This landing pad has no state branch. It moves the value at slot 32 to slot
                     // 84 and always runs the 18576 cleanup before handing on.
                     continue;
@@ -312,7 +312,7 @@ public partial class MipsVM {
                     {
                         // a0 points at the two-word local at 16 + s8. Block 229 later reads both
                         // words, from slots 16 and 20, as arguments.
-                        num = 26;
+                        block = 26;
                         // This allocation is 16 bytes, unlike the 8 used by the other sections.
                         continue;
                     }
@@ -325,7 +325,7 @@ public partial class MipsVM {
                     // This is the same pattern as block 227, but block 17908 takes only two
                     // arguments.
                     WriteWord(92 + s8, v0);
-                    num = 33;
+                    block = 33;
                     continue;
                 case 33: // 0x0021
                     a0 = 16 + s8;
@@ -373,7 +373,7 @@ public partial class MipsVM {
                 // a0.
                 case 36: // 0x0024
                     v0 = 0;
-                    num = 38;
+                    block = 38;
                     continue;
                 case 37: // 0x0025
                     a0 = ReadWord(24 + s8);
@@ -393,7 +393,7 @@ public partial class MipsVM {
                     WriteWord(24 + s8, a0);
                     a0 = ReadWord(24 + s8);
                     ra = 4224852;
-                    num = 35;
+                    block = 35;
                     continue;
                 case 40: // 0x0028
                     a0 = ReadWord(24 + s8);
@@ -459,7 +459,7 @@ public partial class MipsVM {
                     return 28174;
                 case 51: // 0x0033
                     WriteWord(92 + s8, ReadWord(84 + s8));
-                    num = 56;
+                    block = 56;
                     continue;
                 case 52: // 0x0034
                     s8 = -16 + s8;
@@ -467,15 +467,15 @@ public partial class MipsVM {
                     v1 = ReadWord(28 + s8);
                     if (v1 == 0)
                     {
-                        num = 55;
+                        block = 55;
                         continue;
                     }
-                    num = 53;
+                    block = 53;
                     continue;
                 case 53: // 0x0035
                     if (v1 == 1)
                     {
-                        num = 49;
+                        block = 49;
                         continue;
                     }
                     return 0;
@@ -483,7 +483,7 @@ public partial class MipsVM {
                     return 0;
                 case 55: // 0x0037
                     WriteWord(92 + s8, v0);
-                    num = 56;
+                    block = 56;
                     continue;
                 case 56: // 0x0038
                     a0 = 16 + s8;
@@ -507,7 +507,7 @@ public partial class MipsVM {
                     return 18412;
                 case 59: // 0x003B
                     v0 = 0;
-                    num = 61;
+                    block = 61;
                     continue;
                 case 60: // 0x003C
                     a0 = ReadWord(24 + s8);
@@ -527,7 +527,7 @@ public partial class MipsVM {
                     WriteWord(24 + s8, a0);
                     a0 = ReadWord(24 + s8);
                     ra = 4225484;
-                    num = 58;
+                    block = 58;
                     continue;
                 case 63: // 0x003F
                     a0 = ReadWord(24 + s8);
@@ -593,7 +593,7 @@ public partial class MipsVM {
                     return 28174;
                 case 74: // 0x004A
                     WriteWord(92 + s8, ReadWord(84 + s8));
-                    num = 79;
+                    block = 79;
                     continue;
                 case 75: // 0x004B
                     s8 = -16 + s8;
@@ -601,15 +601,15 @@ public partial class MipsVM {
                     v1 = ReadWord(28 + s8);
                     if (v1 == 0)
                     {
-                        num = 78;
+                        block = 78;
                         continue;
                     }
-                    num = 76;
+                    block = 76;
                     continue;
                 case 76: // 0x004C
                     if (v1 == 1)
                     {
-                        num = 72;
+                        block = 72;
                         continue;
                     }
                     return 0;
@@ -617,7 +617,7 @@ public partial class MipsVM {
                     return 0;
                 case 78: // 0x004E
                     WriteWord(92 + s8, v0);
-                    num = 79;
+                    block = 79;
                     continue;
                 case 79: // 0x004F
                     a0 = 16 + s8;
@@ -641,7 +641,7 @@ public partial class MipsVM {
                     return 18412;
                 case 82: // 0x0052
                     v0 = 0;
-                    num = 84;
+                    block = 84;
                     continue;
                 case 83: // 0x0053
                     a0 = ReadWord(24 + s8);
@@ -661,7 +661,7 @@ public partial class MipsVM {
                     WriteWord(24 + s8, a0);
                     a0 = ReadWord(24 + s8);
                     ra = 4226116;
-                    num = 81;
+                    block = 81;
                     continue;
                 case 86: // 0x0056
                     a0 = ReadWord(24 + s8);
@@ -750,7 +750,7 @@ public partial class MipsVM {
                     return 28174;
                 case 98: // 0x0062
                     WriteWord(92 + s8, ReadWord(84 + s8));
-                    num = 103;
+                    block = 103;
                     continue;
                 case 99: // 0x0063
                     s8 = -16 + s8;
@@ -758,15 +758,15 @@ public partial class MipsVM {
                     v1 = ReadWord(28 + s8);
                     if (v1 == 0)
                     {
-                        num = 102;
+                        block = 102;
                         continue;
                     }
-                    num = 100;
+                    block = 100;
                     continue;
                 case 100: // 0x0064
                     if (v1 == 1)
                     {
-                        num = 96;
+                        block = 96;
                         continue;
                     }
                     return 0;
@@ -774,7 +774,7 @@ public partial class MipsVM {
                     return 0;
                 case 102: // 0x0066
                     WriteWord(92 + s8, v0);
-                    num = 103;
+                    block = 103;
                     continue;
                 case 103: // 0x0067
                     a0 = 16 + s8;
@@ -798,7 +798,7 @@ public partial class MipsVM {
                     return 18412;
                 case 106: // 0x006A
                     v0 = 0;
-                    num = 108;
+                    block = 108;
                     continue;
                 case 107: // 0x006B
                     a0 = ReadWord(24 + s8);
@@ -818,7 +818,7 @@ public partial class MipsVM {
                     WriteWord(24 + s8, a0);
                     a0 = ReadWord(24 + s8);
                     ra = 4226748;
-                    num = 105;
+                    block = 105;
                     continue;
                 case 110: // 0x006E
                     a0 = ReadWord(24 + s8);
@@ -907,7 +907,7 @@ public partial class MipsVM {
                     return 28174;
                 case 122: // 0x007A
                     WriteWord(92 + s8, ReadWord(84 + s8));
-                    num = 127;
+                    block = 127;
                     continue;
                 case 123: // 0x007B
                     s8 = -16 + s8;
@@ -915,15 +915,15 @@ public partial class MipsVM {
                     v1 = ReadWord(28 + s8);
                     if (v1 == 0)
                     {
-                        num = 126;
+                        block = 126;
                         continue;
                     }
-                    num = 124;
+                    block = 124;
                     continue;
                 case 124: // 0x007C
                     if (v1 == 1)
                     {
-                        num = 120;
+                        block = 120;
                         continue;
                     }
                     return 0;
@@ -931,7 +931,7 @@ public partial class MipsVM {
                     return 0;
                 case 126: // 0x007E
                     WriteWord(92 + s8, v0);
-                    num = 127;
+                    block = 127;
                     continue;
                 case 127: // 0x007F
                     a0 = 16 + s8;
@@ -1020,7 +1020,7 @@ public partial class MipsVM {
                     return 28174;
                 case 139: // 0x008B
                     WriteWord(92 + s8, ReadWord(84 + s8));
-                    num = 144;
+                    block = 144;
                     continue;
                 case 140: // 0x008C
                     s8 = -16 + s8;
@@ -1028,15 +1028,15 @@ public partial class MipsVM {
                     v1 = ReadWord(28 + s8);
                     if (v1 == 0)
                     {
-                        num = 143;
+                        block = 143;
                         continue;
                     }
-                    num = 141;
+                    block = 141;
                     continue;
                 case 141: // 0x008D
                     if (v1 == 1)
                     {
-                        num = 137;
+                        block = 137;
                         continue;
                     }
                     return 0;
@@ -1044,7 +1044,7 @@ public partial class MipsVM {
                     return 0;
                 case 143: // 0x008F
                     WriteWord(92 + s8, v0);
-                    num = 144;
+                    block = 144;
                     continue;
                 case 144: // 0x0090
                     a0 = 16 + s8;
@@ -1068,7 +1068,7 @@ public partial class MipsVM {
                     return 18450;
                 case 147: // 0x0093
                     v0 = 0;
-                    num = 149;
+                    block = 149;
                     continue;
                 case 148: // 0x0094
                     a0 = ReadWord(24 + s8);
@@ -1088,7 +1088,7 @@ public partial class MipsVM {
                     WriteWord(24 + s8, a0);
                     a0 = ReadWord(24 + s8);
                     ra = 4227832;
-                    num = 146;
+                    block = 146;
                     continue;
                 case 151: // 0x0097
                     a0 = ReadWord(24 + s8);
@@ -1154,7 +1154,7 @@ public partial class MipsVM {
                     return 28174;
                 case 162: // 0x00A2
                     WriteWord(92 + s8, ReadWord(84 + s8));
-                    num = 167;
+                    block = 167;
                     continue;
                 case 163: // 0x00A3
                     s8 = -16 + s8;
@@ -1162,15 +1162,15 @@ public partial class MipsVM {
                     v1 = ReadWord(28 + s8);
                     if (v1 == 0)
                     {
-                        num = 166;
+                        block = 166;
                         continue;
                     }
-                    num = 164;
+                    block = 164;
                     continue;
                 case 164: // 0x00A4
                     if (v1 == 1)
                     {
-                        num = 160;
+                        block = 160;
                         continue;
                     }
                     return 0;
@@ -1178,7 +1178,7 @@ public partial class MipsVM {
                     return 0;
                 case 166: // 0x00A6
                     WriteWord(92 + s8, v0);
-                    num = 167;
+                    block = 167;
                     continue;
                 case 167: // 0x00A7
                     a0 = 16 + s8;
@@ -1202,7 +1202,7 @@ public partial class MipsVM {
                     return 18450;
                 case 170: // 0x00AA
                     v0 = 0;
-                    num = 172;
+                    block = 172;
                     continue;
                 case 171: // 0x00AB
                     a0 = ReadWord(24 + s8);
@@ -1222,7 +1222,7 @@ public partial class MipsVM {
                     WriteWord(24 + s8, a0);
                     a0 = ReadWord(24 + s8);
                     ra = 4228464;
-                    num = 169;
+                    block = 169;
                     continue;
                 case 174: // 0x00AE
                     a0 = ReadWord(24 + s8);
@@ -1288,7 +1288,7 @@ public partial class MipsVM {
                     return 28174;
                 case 185: // 0x00B9
                     WriteWord(92 + s8, ReadWord(84 + s8));
-                    num = 190;
+                    block = 190;
                     continue;
                 case 186: // 0x00BA
                     s8 = -16 + s8;
@@ -1296,15 +1296,15 @@ public partial class MipsVM {
                     v1 = ReadWord(28 + s8);
                     if (v1 == 0)
                     {
-                        num = 189;
+                        block = 189;
                         continue;
                     }
-                    num = 187;
+                    block = 187;
                     continue;
                 case 187: // 0x00BB
                     if (v1 == 1)
                     {
-                        num = 183;
+                        block = 183;
                         continue;
                     }
                     return 0;
@@ -1312,7 +1312,7 @@ public partial class MipsVM {
                     return 0;
                 case 189: // 0x00BD
                     WriteWord(92 + s8, v0);
-                    num = 190;
+                    block = 190;
                     continue;
                 case 190: // 0x00BE
                     a0 = 16 + s8;
@@ -1336,7 +1336,7 @@ public partial class MipsVM {
                     return 18450;
                 case 193: // 0x00C1
                     v0 = 0;
-                    num = 195;
+                    block = 195;
                     continue;
                 case 194: // 0x00C2
                     a0 = ReadWord(24 + s8);
@@ -1356,7 +1356,7 @@ public partial class MipsVM {
                     WriteWord(24 + s8, a0);
                     a0 = ReadWord(24 + s8);
                     ra = 4229096;
-                    num = 192;
+                    block = 192;
                     continue;
                 case 197: // 0x00C5
                     a0 = ReadWord(24 + s8);
@@ -1422,7 +1422,7 @@ public partial class MipsVM {
                     return 28174;
                 case 208: // 0x00D0
                     WriteWord(92 + s8, ReadWord(84 + s8));
-                    num = 213;
+                    block = 213;
                     continue;
                 case 209: // 0x00D1
                     s8 = -16 + s8;
@@ -1430,15 +1430,15 @@ public partial class MipsVM {
                     v1 = ReadWord(28 + s8);
                     if (v1 == 0)
                     {
-                        num = 212;
+                        block = 212;
                         continue;
                     }
-                    num = 210;
+                    block = 210;
                     continue;
                 case 210: // 0x00D2
                     if (v1 == 1)
                     {
-                        num = 206;
+                        block = 206;
                         continue;
                     }
                     return 0;
@@ -1446,7 +1446,7 @@ public partial class MipsVM {
                     return 0;
                 case 212: // 0x00D4
                     WriteWord(92 + s8, v0);
-                    num = 213;
+                    block = 213;
                     continue;
                 case 213: // 0x00D5
                     a0 = 16 + s8;
@@ -1502,7 +1502,7 @@ public partial class MipsVM {
                     a0 = ReadWord(80 + s8);
                     a1 = ReadWord(76 + s8);
                     ra = 4229804;
-                    num = 252;
+                    block = 252;
                     continue;
                 case 220: // 0x00DC
                     WriteWord(28 + s8, 0);
@@ -1689,7 +1689,7 @@ public partial class MipsVM {
                     return 35917;
                 case 243: // 0x00F3
                     v0 = 0;
-                    num = 245;
+                    block = 245;
                     continue;
                 case 244: // 0x00F4
                     a0 = ReadWord(24 + s8);
@@ -1709,7 +1709,7 @@ public partial class MipsVM {
                     WriteWord(24 + s8, a0);
                     a0 = ReadWord(24 + s8);
                     ra = 4230732;
-                    num = 242;
+                    block = 242;
                     continue;
                 case 247: // 0x00F7
                     a0 = ReadWord(24 + s8);
@@ -1726,7 +1726,7 @@ public partial class MipsVM {
                     WriteWord(s0, 0);
                     a0 = s0;
                     ra = 4230824;
-                    num = 240;
+                    block = 240;
                     continue;
                 case 250: // 0x00FA
                     a0 = s0;

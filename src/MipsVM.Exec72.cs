@@ -60,10 +60,10 @@ public partial class MipsVM
                         // would be left in place.
                         v1 = 5047880;
                         WriteWord(v0, 5047880);
-                        int wc = s8;
-                        ra = ReadWord(0x14 + wc);
-                        s8 = ReadWord(0x10 + wc);
-                        sp = 0x18 + wc;
+                        int fb = s8;
+                        ra = ReadWord(0x14 + fb);
+                        s8 = ReadWord(0x10 + fb);
+                        sp = 0x18 + fb;
                         return case_table[ra];
                     }
 
@@ -88,10 +88,10 @@ public partial class MipsVM
                     {
                         v1 = 5047856;
                         WriteWord(v0, 5047856);
-                        int wc = s8;
-                        ra = ReadWord(0x14 + wc);
-                        s8 = ReadWord(0x10 + wc);
-                        sp = 0x18 + wc;
+                        int fb = s8;
+                        ra = ReadWord(0x14 + fb);
+                        s8 = ReadWord(0x10 + fb);
+                        sp = 0x18 + fb;
                         return case_table[ra];
                     }
 
@@ -116,10 +116,10 @@ public partial class MipsVM
                     {
                         v1 = 5047832;
                         WriteWord(v0, 5047832);
-                        int wc = s8;
-                        ra = ReadWord(0x14 + wc);
-                        s8 = ReadWord(0x10 + wc);
-                        sp = 0x18 + wc;
+                        int fb = s8;
+                        ra = ReadWord(0x14 + fb);
+                        s8 = ReadWord(0x10 + fb);
+                        sp = 0x18 + fb;
                         return case_table[ra];
                     }
 
@@ -144,10 +144,10 @@ public partial class MipsVM
                     {
                         v1 = 5047808;
                         WriteWord(v0, 5047808);
-                        int wc = s8;
-                        ra = ReadWord(0x14 + wc);
-                        s8 = ReadWord(0x10 + wc);
-                        sp = 0x18 + wc;
+                        int fb = s8;
+                        ra = ReadWord(0x14 + fb);
+                        s8 = ReadWord(0x10 + fb);
+                        sp = 0x18 + fb;
                         return case_table[ra];
                     }
 
@@ -169,9 +169,9 @@ public partial class MipsVM
                     // Stores a fixed vtable address into the object's first word before the member
                     // at offset 4 is set up with the second argument.
                     WriteWord(ReadWord(0x70 + s8), 5048312);
-                    int t0 = 4 + ReadWord(0x70 + s8);
+                    int temp = 4 + ReadWord(0x70 + s8);
                     WriteWord(0x14 + s8, 1);
-                    a0 = t0;
+                    a0 = temp;
                     a1 = ReadWord(0x74 + s8);
                     ra = 4240308;
                     return 28094;
@@ -193,9 +193,9 @@ public partial class MipsVM
                 }
             case 15:
                 {
-                    int t0 = ReadWord(0x44 + s8);
+                    int temp = ReadWord(0x44 + s8);
                     WriteWord(0x14 + s8, -1);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4240376;
                     return 49371;
 
@@ -232,9 +232,9 @@ public partial class MipsVM
             case 19:
                 {
                     WriteWord(ReadWord(0x78 + s8), 5048312);
-                    int t0 = 4 + ReadWord(0x78 + s8);
+                    int temp = 4 + ReadWord(0x78 + s8);
                     WriteWord(0x14 + s8, 1);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4240616;
                     return 28174;
 
@@ -258,9 +258,9 @@ public partial class MipsVM
                     // Saves two words from the adjusted frame at 0x44 and 0x48. CheckUnwindA tests
                     // the second of them against -1 once the call at 35917 returns.
                     s8 = -16 + s8;
-                    int t0 = ReadWord(0x1c + s8);
+                    int temp = ReadWord(0x1c + s8);
                     WriteWord(0x44 + s8, ReadWord(0x18 + s8));
-                    WriteWord(0x48 + s8, t0);
+                    WriteWord(0x48 + s8, temp);
                     a0 = ReadWord(0x78 + s8);
                     ra = 4240716;
                     return 35917;
@@ -357,10 +357,10 @@ public partial class MipsVM
                     // before the frame is popped.
                     WriteWord(0x28 + s8, 4751424);
                     WriteWord(0x2c + s8, 5080488);
-                    int t0 = 0x30 + s8;
-                    WriteWord(t0, 0x10 + s8);
-                    WriteWord(4 + t0, 4241156);
-                    WriteWord(8 + t0, sp);
+                    int temp = 0x30 + s8;
+                    WriteWord(temp, 0x10 + s8);
+                    WriteWord(4 + temp, 4241156);
+                    WriteWord(8 + temp, sp);
                     a0 = 0x10 + s8;
                     ra = 4241044;
                     return 49342;
@@ -368,13 +368,13 @@ public partial class MipsVM
                 }
             case 34:
                 {
-                    int t0 = 4 + ReadWord(0x70 + s8);
+                    int temp = 4 + ReadWord(0x70 + s8);
                     v1 = 1;
                     // The word at 0x14+s8 is set to 1 before this call, and to -1 or 0 before
                     // other calls. Each value belongs to the call that follows it and must be
                     // written before that call.
                     WriteWord(0x14 + s8, 1);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4241076;
                     return 28736;
 
@@ -439,10 +439,10 @@ public partial class MipsVM
                     {
                         v1 = 5047784;
                         WriteWord(v0, 5047784);
-                        int wc = s8;
-                        ra = ReadWord(0x14 + wc);
-                        s8 = ReadWord(0x10 + wc);
-                        sp = 0x18 + wc;
+                        int fb = s8;
+                        ra = ReadWord(0x14 + fb);
+                        s8 = ReadWord(0x10 + fb);
+                        sp = 0x18 + fb;
                         return case_table[ra];
                     }
 
@@ -467,10 +467,10 @@ public partial class MipsVM
                     {
                         v1 = 5047760;
                         WriteWord(v0, 5047760);
-                        int wc = s8;
-                        ra = ReadWord(0x14 + wc);
-                        s8 = ReadWord(0x10 + wc);
-                        sp = 0x18 + wc;
+                        int fb = s8;
+                        ra = ReadWord(0x14 + fb);
+                        s8 = ReadWord(0x10 + fb);
+                        sp = 0x18 + fb;
                         return case_table[ra];
                     }
 
@@ -495,10 +495,10 @@ public partial class MipsVM
                     {
                         v1 = 5047736;
                         WriteWord(v0, 5047736);
-                        int wc = s8;
-                        ra = ReadWord(0x14 + wc);
-                        s8 = ReadWord(0x10 + wc);
-                        sp = 0x18 + wc;
+                        int fb = s8;
+                        ra = ReadWord(0x14 + fb);
+                        s8 = ReadWord(0x10 + fb);
+                        sp = 0x18 + fb;
                         return case_table[ra];
                     }
 
@@ -663,10 +663,10 @@ public partial class MipsVM
                     WriteWord(0x88 + s8, a2);
                     WriteWord(0x30 + s8, 4751424);
                     WriteWord(0x34 + s8, 5080504);
-                    int t0 = 0x38 + s8;
-                    WriteWord(t0, 0x10 + s8);
-                    WriteWord(4 + t0, 4242588);
-                    WriteWord(8 + t0, sp);
+                    int temp = 0x38 + s8;
+                    WriteWord(temp, 0x10 + s8);
+                    WriteWord(4 + temp, 4242588);
+                    WriteWord(8 + temp, sp);
                     a0 = 0x18 + s8;
                     ra = 4242408;
                     return 49342;
@@ -747,9 +747,9 @@ public partial class MipsVM
                 }
             case 78:
                 {
-                    int t0 = ReadWord(0x54 + s8);
+                    int temp = ReadWord(0x54 + s8);
                     WriteWord(0x1c + s8, -1);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4242644;
                     return 49371;
 
@@ -784,10 +784,10 @@ public partial class MipsVM
                     WriteWord(0x88 + s8, a2);
                     WriteWord(0x30 + s8, 4751424);
                     WriteWord(0x34 + s8, 5080510);
-                    int t0 = 0x38 + s8;
-                    WriteWord(t0, 0x10 + s8);
-                    WriteWord(4 + t0, 4242996);
-                    WriteWord(8 + t0, sp);
+                    int temp = 0x38 + s8;
+                    WriteWord(temp, 0x10 + s8);
+                    WriteWord(4 + temp, 4242996);
+                    WriteWord(8 + temp, sp);
                     a0 = 0x18 + s8;
                     ra = 4242816;
                     return 49342;
@@ -863,9 +863,9 @@ public partial class MipsVM
                 }
             case 88:
                 {
-                    int t0 = ReadWord(0x54 + s8);
+                    int temp = ReadWord(0x54 + s8);
                     WriteWord(0x1c + s8, -1);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4243052;
                     return 49371;
 
@@ -880,10 +880,10 @@ public partial class MipsVM
                     {
                         v1 = 5048544;
                         WriteWord(v0, 5048544);
-                        int wc = s8;
-                        ra = ReadWord(0x14 + wc);
-                        s8 = ReadWord(0x10 + wc);
-                        sp = 0x18 + wc;
+                        int fb = s8;
+                        ra = ReadWord(0x14 + fb);
+                        s8 = ReadWord(0x10 + fb);
+                        sp = 0x18 + fb;
                         return case_table[ra];
                     }
 
@@ -898,10 +898,10 @@ public partial class MipsVM
                     {
                         v1 = 5048504;
                         WriteWord(v0, 5048504);
-                        int wc = s8;
-                        ra = ReadWord(0x14 + wc);
-                        s8 = ReadWord(0x10 + wc);
-                        sp = 0x18 + wc;
+                        int fb = s8;
+                        ra = ReadWord(0x14 + fb);
+                        s8 = ReadWord(0x10 + fb);
+                        sp = 0x18 + fb;
                         return case_table[ra];
                     }
 
@@ -1508,19 +1508,19 @@ public partial class MipsVM
                     {
                         v1 = 5049176;
                         WriteWord(v0, 5049176);
-                        int wc = s8;
-                        ra = ReadWord(0x14 + wc);
-                        s8 = ReadWord(0x10 + wc);
-                        sp = 0x18 + wc;
+                        int fb = s8;
+                        ra = ReadWord(0x14 + fb);
+                        s8 = ReadWord(0x10 + fb);
+                        sp = 0x18 + fb;
                         return case_table[ra];
                     }
 
                 }
             case 175:
                 {
-                    int t0 = ReadWord(0x70 + s8);
+                    int temp = ReadWord(0x70 + s8);
                     WriteWord(0x14 + s8, -1);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4245888;
                     return 37178;
 
@@ -1531,9 +1531,9 @@ public partial class MipsVM
                     // second and third arguments.
                     WriteWord(ReadWord(0x70 + s8), 5049176);
                     int t1 = 36 + ReadWord(0x70 + s8);
-                    int t0 = ReadWord(0x74 + s8);
+                    int temp = ReadWord(0x74 + s8);
                     a0 = t1;
-                    a1 = t0;
+                    a1 = temp;
                     a2 = ReadWord(0x78 + s8);
                     ra = 4245936;
                     return 34841;
@@ -1572,18 +1572,18 @@ public partial class MipsVM
                     // word at 0x14 set to 0.
                     s8 = -16 + s8;
                     WriteWord(0x44 + s8, ReadWord(0x18 + s8));
-                    int t0 = ReadWord(0x70 + s8);
+                    int temp = ReadWord(0x70 + s8);
                     WriteWord(0x14 + s8, 0);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4246112;
                     return 37191;
 
                 }
             case 183:
                 {
-                    int t0 = ReadWord(0x44 + s8);
+                    int temp = ReadWord(0x44 + s8);
                     WriteWord(0x14 + s8, -1);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4246136;
                     return 49371;
 
@@ -1639,10 +1639,10 @@ public partial class MipsVM
                     WriteWord(0x7c + s8, a3);
                     WriteWord(0x28 + s8, 4751424);
                     WriteWord(0x2c + s8, 5080522);
-                    int t0 = 0x30 + s8;
-                    WriteWord(t0, 0x10 + s8);
-                    WriteWord(4 + t0, 4246560);
-                    WriteWord(8 + t0, sp);
+                    int temp = 0x30 + s8;
+                    WriteWord(temp, 0x10 + s8);
+                    WriteWord(4 + temp, 4246560);
+                    WriteWord(8 + temp, sp);
                     a0 = 0x10 + s8;
                     ra = 4246344;
                     return 49342;
@@ -1650,9 +1650,9 @@ public partial class MipsVM
                 }
             case 188:
                 {
-                    int t0 = ReadWord(0x70 + s8);
+                    int temp = ReadWord(0x70 + s8);
                     WriteWord(0x14 + s8, -1);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4246368;
                     return 37178;
 
@@ -1660,10 +1660,10 @@ public partial class MipsVM
             case 189:
                 {
                     WriteWord(ReadWord(0x70 + s8), 5049176);
-                    int t0 = 36 + ReadWord(0x70 + s8);
+                    int temp = 36 + ReadWord(0x70 + s8);
                     v1 = 1;
                     WriteWord(0x14 + s8, 1);
-                    a0 = t0;
+                    a0 = temp;
                     a1 = ReadWord(0x74 + s8);
                     a2 = ReadWord(0x78 + s8);
                     ra = 4246424;
@@ -1699,18 +1699,18 @@ public partial class MipsVM
                 {
                     s8 = -16 + s8;
                     WriteWord(0x44 + s8, ReadWord(0x18 + s8));
-                    int t0 = ReadWord(0x70 + s8);
+                    int temp = ReadWord(0x70 + s8);
                     WriteWord(0x14 + s8, 0);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4246596;
                     return 37191;
 
                 }
             case 196:
                 {
-                    int t0 = ReadWord(0x44 + s8);
+                    int temp = ReadWord(0x44 + s8);
                     WriteWord(0x14 + s8, -1);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4246620;
                     return 49371;
 
@@ -1884,19 +1884,19 @@ public partial class MipsVM
                     {
                         v1 = 5049112;
                         WriteWord(v0, 5049112);
-                        int wc = s8;
-                        ra = ReadWord(0x14 + wc);
-                        s8 = ReadWord(0x10 + wc);
-                        sp = 0x18 + wc;
+                        int fb = s8;
+                        ra = ReadWord(0x14 + fb);
+                        s8 = ReadWord(0x10 + fb);
+                        sp = 0x18 + fb;
                         return case_table[ra];
                     }
 
                 }
             case 226:
                 {
-                    int t0 = ReadWord(0x70 + s8);
+                    int temp = ReadWord(0x70 + s8);
                     WriteWord(0x14 + s8, -1);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4247728;
                     return 38293;
 
@@ -1905,9 +1905,9 @@ public partial class MipsVM
                 {
                     WriteWord(ReadWord(0x70 + s8), 5049112);
                     int t1 = 36 + ReadWord(0x70 + s8);
-                    int t0 = ReadWord(0x74 + s8);
+                    int temp = ReadWord(0x74 + s8);
                     a0 = t1;
-                    a1 = t0;
+                    a1 = temp;
                     a2 = ReadWord(0x78 + s8);
                     ra = 4247776;
                     return 34841;
@@ -1944,18 +1944,18 @@ public partial class MipsVM
                 {
                     s8 = -16 + s8;
                     WriteWord(0x44 + s8, ReadWord(0x18 + s8));
-                    int t0 = ReadWord(0x70 + s8);
+                    int temp = ReadWord(0x70 + s8);
                     WriteWord(0x14 + s8, 0);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4247952;
                     return 38306;
 
                 }
             case 234:
                 {
-                    int t0 = ReadWord(0x44 + s8);
+                    int temp = ReadWord(0x44 + s8);
                     WriteWord(0x14 + s8, -1);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4247976;
                     return 49371;
 
@@ -2009,10 +2009,10 @@ public partial class MipsVM
                     WriteWord(0x7c + s8, a3);
                     WriteWord(0x28 + s8, 4751424);
                     WriteWord(0x2c + s8, 5080534);
-                    int t0 = 0x30 + s8;
-                    WriteWord(t0, 0x10 + s8);
-                    WriteWord(4 + t0, 4248400);
-                    WriteWord(8 + t0, sp);
+                    int temp = 0x30 + s8;
+                    WriteWord(temp, 0x10 + s8);
+                    WriteWord(4 + temp, 4248400);
+                    WriteWord(8 + temp, sp);
                     a0 = 0x10 + s8;
                     ra = 4248184;
                     return 49342;
@@ -2020,9 +2020,9 @@ public partial class MipsVM
                 }
             case 239:
                 {
-                    int t0 = ReadWord(0x70 + s8);
+                    int temp = ReadWord(0x70 + s8);
                     WriteWord(0x14 + s8, -1);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4248208;
                     return 38293;
 
@@ -2030,10 +2030,10 @@ public partial class MipsVM
             case 240:
                 {
                     WriteWord(ReadWord(0x70 + s8), 5049112);
-                    int t0 = 36 + ReadWord(0x70 + s8);
+                    int temp = 36 + ReadWord(0x70 + s8);
                     v1 = 1;
                     WriteWord(0x14 + s8, 1);
-                    a0 = t0;
+                    a0 = temp;
                     a1 = ReadWord(0x74 + s8);
                     a2 = ReadWord(0x78 + s8);
                     ra = 4248264;
@@ -2069,18 +2069,18 @@ public partial class MipsVM
                 {
                     s8 = -16 + s8;
                     WriteWord(0x44 + s8, ReadWord(0x18 + s8));
-                    int t0 = ReadWord(0x70 + s8);
+                    int temp = ReadWord(0x70 + s8);
                     WriteWord(0x14 + s8, 0);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4248436;
                     return 38306;
 
                 }
             case 247:
                 {
-                    int t0 = ReadWord(0x44 + s8);
+                    int temp = ReadWord(0x44 + s8);
                     WriteWord(0x14 + s8, -1);
-                    a0 = t0;
+                    a0 = temp;
                     ra = 4248460;
                     return 49371;
 

@@ -8,12 +8,12 @@ public partial class MipsVM {
     /// </summary>
     private int Exec76(int bx) {
         int e, f, g;
-        // h is the current block. Block numbers are only reachable labels, so the order of the
+        // block is the current block. Block numbers are only reachable labels, so the order of the
         // cases does not matter.
-        int h = bx;
-        // Blocks that continue straight into another block set h and loop.
+        int block = bx;
+        // Blocks that continue straight into another block set block and loop.
         while (true) {
-        switch (h) {
+        switch (block) {
         case 0:
           // Every write of -1, 0, 1, 2 or 3 to the word at 36+s8 records which call is in
           // progress. Block 3 reads it back to choose where to continue.
@@ -47,25 +47,25 @@ public partial class MipsVM {
           v1 = ReadWord(36 + s8);
           a1 = 1;
           if (v1 != 1) {
-            h = 4;
+            block = 4;
             continue;
           }
           // Marker 1 hands control to a fixed block outside this method.
           return 19455;
         case 4:
           a1 = 2;
-          h = v1 == 2 ? 1 : 5;
+          block = v1 == 2 ? 1 : 5;
           continue;
         case 5:
           // A marker of 0 continues here. Any other value that is not 1 or 2 has no resume point.
-          h = v1 == 0 ? 7 : 6;
+          block = v1 == 0 ? 7 : 6;
           continue;
         case 6:
           return 0;
         case 7:
           v1 = 1;
           // a0 holds the second word read above. Only the value 1 takes the path through block 8.
-          h = a0 != 1 ? 11 : 8;
+          block = a0 != 1 ? 11 : 8;
           continue;
         case 8:
           a0 = v0;
@@ -116,18 +116,18 @@ public partial class MipsVM {
           ra = 4273912;
           // This is a call into block 205 inside this method. a0 is the byte result slot, a1 is
           // the object, and a2 is the flag byte.
-          h = 205;
+          block = 205;
           continue;
         case 16:
           a0 = 28 + s8;
           // Block 246 loads the unsigned byte at a0 into v0. v0 is then the byte block 205 stored:
           // 1 or 0.
           ra = 4273928;
-          h = 246;
+          block = 246;
           continue;
         case 17:
           // A result byte of zero skips all reading and returns the object pointer.
-          h = v0 == 0 ? 30 : 18;
+          block = v0 == 0 ? 30 : 18;
           continue;
         case 18:
           WriteWord(32 + s8, 0);
@@ -145,7 +145,7 @@ public partial class MipsVM {
           WriteWord(16 + s8, v0);
           // A zero word from the call means there is nothing to pass on. That case goes straight
           // to setting v0 to 1.
-          h = ReadWord(16 + s8) == 0 ? 24 : 21;
+          block = ReadWord(16 + s8) == 0 ? 24 : 21;
           continue;
         case 21:
           a0 = ReadWord(16 + s8);
@@ -161,19 +161,19 @@ public partial class MipsVM {
           return 19026;
         case 23:
           // The compare result selects the 0/1 value in v0. A nonzero result from it sets v0 to 1.
-          h = v0 == 0 ? 25 : 24;
+          block = v0 == 0 ? 25 : 24;
           continue;
         case 24:
           v0 = 1;
-          h = 26;
+          block = 26;
           continue;
         case 25:
           v0 = 0;
-          h = 26;
+          block = 26;
           continue;
         case 26:
           // A nonzero v0 calls the routine at block 27 with the word at 32+s8 and the value 1.
-          h = v0 == 0 ? 28 : 27;
+          block = v0 == 0 ? 28 : 27;
           continue;
         case 27:
           a0 = 32 + s8;
@@ -184,7 +184,7 @@ public partial class MipsVM {
         case 47:
           // Case 47 shares this test. A zero word at 32+s8 means there is nothing to report back
           // to the object.
-          h = ReadWord(32 + s8) == 0 ? 30 : 29;
+          block = ReadWord(32 + s8) == 0 ? 30 : 29;
           continue;
         case 29:
           v1 = ReadWord(144 + s8) + ReadWord(-12 + ReadWord(ReadWord(144 + s8)));
@@ -252,21 +252,21 @@ public partial class MipsVM {
           a0 = ReadWord(52 + s8);
           v1 = ReadWord(44 + s8);
           a1 = 1;
-          h = v1 == 1 ? 32 : 37;
+          block = v1 == 1 ? 32 : 37;
           continue;
         case 37:
           a1 = 2;
-          h = v1 == 2 ? 34 : 38;
+          block = v1 == 2 ? 34 : 38;
           continue;
         case 38:
-          h = v1 == 0 ? 40 : 39;
+          block = v1 == 0 ? 40 : 39;
           continue;
         case 39:
           // A marker outside 0, 1 and 2 ends with block number 0.
           return 0;
         case 40:
           v1 = 1;
-          h = a0 != 1 ? 44 : 41;
+          block = a0 != 1 ? 44 : 41;
           continue;
         case 41:
           a0 = v0;
@@ -307,15 +307,15 @@ public partial class MipsVM {
           a1 = ReadWord(144 + s8);
           a2 = 1;
           ra = 4274788;
-          h = 205;
+          block = 205;
           continue;
         case 49:
           a0 = 28 + s8;
           ra = 4274804;
-          h = 246;
+          block = 246;
           continue;
         case 50:
-          h = v0 == 0 ? 63 : 51;
+          block = v0 == 0 ? 63 : 51;
           continue;
         case 51:
           WriteWord(32 + s8, 0);
@@ -332,7 +332,7 @@ public partial class MipsVM {
         case 53:
           WriteWord(16 + s8, v0);
           // A zero word skips the call and goes to setting v0 to 1.
-          h = ReadWord(16 + s8) == 0 ? 57 : 54;
+          block = ReadWord(16 + s8) == 0 ? 57 : 54;
           continue;
         case 54:
           a0 = ReadWord(16 + s8);
@@ -345,18 +345,18 @@ public partial class MipsVM {
           ra = 4274944;
           return 19026;
         case 56:
-          h = v0 == 0 ? 58 : 57;
+          block = v0 == 0 ? 58 : 57;
           continue;
         case 57:
           v0 = 1;
-          h = 59;
+          block = 59;
           continue;
         case 58:
           v0 = 0;
-          h = 59;
+          block = 59;
           continue;
         case 59:
-          h = v0 == 0 ? 61 : 60;
+          block = v0 == 0 ? 61 : 60;
           continue;
         case 60:
           a0 = 32 + s8;
@@ -365,7 +365,7 @@ public partial class MipsVM {
           return 18697;
         case 61:
         case 80:
-          h = ReadWord(32 + s8) == 0 ? 63 : 62;
+          block = ReadWord(32 + s8) == 0 ? 63 : 62;
           continue;
         case 62:
           v1 = ReadWord(144 + s8) + ReadWord(-12 + ReadWord(ReadWord(144 + s8)));
@@ -422,20 +422,20 @@ public partial class MipsVM {
           a0 = ReadWord(52 + s8);
           v1 = ReadWord(44 + s8);
           a1 = 1;
-          h = v1 == 1 ? 65 : 70;
+          block = v1 == 1 ? 65 : 70;
           continue;
         case 70:
           a1 = 2;
-          h = v1 == 2 ? 67 : 71;
+          block = v1 == 2 ? 67 : 71;
           continue;
         case 71:
-          h = v1 == 0 ? 73 : 72;
+          block = v1 == 0 ? 73 : 72;
           continue;
         case 72:
           return 0;
         case 73:
           v1 = 1;
-          h = a0 != 1 ? 77 : 74;
+          block = a0 != 1 ? 77 : 74;
           continue;
         case 74:
           a0 = v0;
@@ -475,15 +475,15 @@ public partial class MipsVM {
           a1 = ReadWord(144 + s8);
           a2 = 1;
           ra = 4275652;
-          h = 205;
+          block = 205;
           continue;
         case 82:
           a0 = 28 + s8;
           ra = 4275668;
-          h = 246;
+          block = 246;
           continue;
         case 83:
-          h = v0 == 0 ? 93 : 84;
+          block = v0 == 0 ? 93 : 84;
           continue;
         case 84:
           WriteWord(32 + s8, 0);
@@ -496,7 +496,7 @@ public partial class MipsVM {
         case 85:
           WriteWord(20 + s8, v0);
           // A zero word from the call leaves the result at -1.
-          h = ReadWord(20 + s8) == 0 ? 89 : 86;
+          block = ReadWord(20 + s8) == 0 ? 89 : 86;
           continue;
         case 86:
           a0 = ReadWord(20 + s8);
@@ -505,7 +505,7 @@ public partial class MipsVM {
         case 87:
           // The call at block 86 returns -1 for one outcome. Only a value other than -1 sets the
           // result to 0, and -1 goes to block 88 with the value 1.
-          h = v0 != -1 ? 90 : 88;
+          block = v0 != -1 ? 90 : 88;
           continue;
         case 88:
           a0 = 32 + s8;
@@ -514,14 +514,14 @@ public partial class MipsVM {
           return 18697;
         case 90:
           // Block 90 runs before the shared test at block 89. The cases are listed out of numeric
-          // order, but h decides which one runs.
+          // order, but block decides which one runs.
           WriteWord(16 + s8, 0);
-          h = 89;
+          block = 89;
           continue;
         case 89:
         case 91:
         case 110:
-          h = ReadWord(32 + s8) == 0 ? 93 : 92;
+          block = ReadWord(32 + s8) == 0 ? 93 : 92;
           continue;
         case 92:
           v1 = ReadWord(144 + s8) + ReadWord(-12 + ReadWord(ReadWord(144 + s8)));
@@ -580,20 +580,20 @@ public partial class MipsVM {
           a0 = ReadWord(52 + s8);
           v1 = ReadWord(44 + s8);
           a1 = 1;
-          h = v1 == 1 ? 95 : 100;
+          block = v1 == 1 ? 95 : 100;
           continue;
         case 100:
           a1 = 2;
-          h = v1 == 2 ? 97 : 101;
+          block = v1 == 2 ? 97 : 101;
           continue;
         case 101:
-          h = v1 == 0 ? 103 : 102;
+          block = v1 == 0 ? 103 : 102;
           continue;
         case 102:
           return 0;
         case 103:
           v1 = 1;
-          h = a0 != 1 ? 107 : 104;
+          block = a0 != 1 ? 107 : 104;
           continue;
         case 104:
           a0 = v0;
@@ -642,7 +642,7 @@ public partial class MipsVM {
         case 113:
           // Only the low byte of the returned v0 is compared. A value of 1 skips ahead to the
           // cleanup at block 132.
-          h = (v0 & 255) == 1 ? 132 : 114;
+          block = (v0 & 255) == 1 ? 132 : 114;
           continue;
         case 114:
           v1 = ReadWord(172 + s8);
@@ -673,7 +673,7 @@ public partial class MipsVM {
           a2 = ReadWord(168 + s8);
           WriteWord(8 + a2, f);
           WriteWord(12 + ReadWord(168 + s8), g);
-          h = 132;
+          block = 132;
           continue;
         case 117:
           WriteWord(116 + s8, v0);
@@ -704,20 +704,20 @@ public partial class MipsVM {
           a0 = ReadWord(76 + s8);
           v1 = ReadWord(68 + s8);
           a1 = 1;
-          h = v1 == 1 ? 117 : 122;
+          block = v1 == 1 ? 117 : 122;
           continue;
         case 122:
           a1 = 2;
-          h = v1 == 2 ? 119 : 123;
+          block = v1 == 2 ? 119 : 123;
           continue;
         case 123:
-          h = v1 == 0 ? 125 : 124;
+          block = v1 == 0 ? 125 : 124;
           continue;
         case 124:
           return 0;
         case 125:
           v1 = 1;
-          h = a0 != 1 ? 129 : 126;
+          block = a0 != 1 ? 129 : 126;
           continue;
         case 126:
           a0 = v0;
@@ -786,7 +786,7 @@ public partial class MipsVM {
         case 137:
           // Only the low byte is tested. A value of 1 skips the body and goes to the reporting
           // step.
-          h = (v0 & 255) == 1 ? 144 : 138;
+          block = (v0 & 255) == 1 ? 144 : 138;
           continue;
         case 138:
           v1 = ReadWord(184 + s8);
@@ -819,7 +819,7 @@ public partial class MipsVM {
           return 21205;
         case 142:
           // A zero result from the compare at block 141 skips setting the flag.
-          h = v0 == 0 ? 144 : 143;
+          block = v0 == 0 ? 144 : 143;
           continue;
         case 143:
           a0 = 56 + s8;
@@ -829,7 +829,7 @@ public partial class MipsVM {
         case 144:
         case 163:
           // Case 163 shares this test. A zero flag word means nothing is reported.
-          h = ReadWord(56 + s8) == 0 ? 146 : 145;
+          block = ReadWord(56 + s8) == 0 ? 146 : 145;
           continue;
         case 145:
           v1 = ReadWord(184 + s8) + ReadWord(-12 + ReadWord(ReadWord(184 + s8)));
@@ -888,20 +888,20 @@ public partial class MipsVM {
           a0 = ReadWord(92 + s8);
           v1 = ReadWord(84 + s8);
           a1 = 1;
-          h = v1 == 1 ? 148 : 153;
+          block = v1 == 1 ? 148 : 153;
           continue;
         case 153:
           a1 = 2;
-          h = v1 == 2 ? 150 : 154;
+          block = v1 == 2 ? 150 : 154;
           continue;
         case 154:
-          h = v1 == 0 ? 156 : 155;
+          block = v1 == 0 ? 156 : 155;
           continue;
         case 155:
           return 0;
         case 156:
           v1 = 1;
-          h = a0 != 1 ? 160 : 157;
+          block = a0 != 1 ? 160 : 157;
           continue;
         case 157:
           a0 = v0;
@@ -944,7 +944,7 @@ public partial class MipsVM {
           ra = 4278168;
           return 18753;
         case 165:
-          h = (v0 & 255) == 1 ? 172 : 166;
+          block = (v0 & 255) == 1 ? 172 : 166;
           continue;
         case 166:
           v1 = ReadWord(176 + s8);
@@ -974,7 +974,7 @@ public partial class MipsVM {
           ra = 4278328;
           return 21205;
         case 170:
-          h = v0 == 0 ? 172 : 171;
+          block = v0 == 0 ? 172 : 171;
           continue;
         case 171:
           a0 = 48 + s8;
@@ -983,7 +983,7 @@ public partial class MipsVM {
           return 18697;
         case 172:
         case 191:
-          h = ReadWord(48 + s8) == 0 ? 174 : 173;
+          block = ReadWord(48 + s8) == 0 ? 174 : 173;
           continue;
         case 173:
           v1 = ReadWord(176 + s8) + ReadWord(-12 + ReadWord(ReadWord(176 + s8)));
@@ -1041,20 +1041,20 @@ public partial class MipsVM {
           a0 = ReadWord(84 + s8);
           v1 = ReadWord(76 + s8);
           a1 = 1;
-          h = v1 == 1 ? 176 : 181;
+          block = v1 == 1 ? 176 : 181;
           continue;
         case 181:
           a1 = 2;
-          h = v1 == 2 ? 178 : 182;
+          block = v1 == 2 ? 178 : 182;
           continue;
         case 182:
-          h = v1 == 0 ? 184 : 183;
+          block = v1 == 0 ? 184 : 183;
           continue;
         case 183:
           return 0;
         case 184:
           v1 = 1;
-          h = a0 != 1 ? 188 : 185;
+          block = a0 != 1 ? 188 : 185;
           continue;
         case 185:
           a0 = v0;
@@ -1232,7 +1232,7 @@ public partial class MipsVM {
           return 18749;
         case 206:
           // A zero from this first check skips all work and goes to the final check.
-          h = v0 == 0 ? 236 : 207;
+          block = v0 == 0 ? 236 : 207;
           continue;
         case 207:
           v1 = ReadWord(52 + s8);
@@ -1241,7 +1241,7 @@ public partial class MipsVM {
           return 18776;
         case 208:
           // A zero from the second check skips the call at block 209.
-          h = v0 == 0 ? 211 : 209;
+          block = v0 == 0 ? 211 : 209;
           continue;
         case 209:
           v1 = ReadWord(52 + s8);
@@ -1255,7 +1255,7 @@ public partial class MipsVM {
         case 211:
           // Only the low byte of the stored flag is tested. A value of 1 skips the check at blocks
           // 212 to 214.
-          h = (ReadByteU(56 + s8) & 255) == 1 ? 216 : 212;
+          block = (ReadByteU(56 + s8) & 255) == 1 ? 216 : 212;
           continue;
         case 212:
           v1 = ReadWord(52 + s8);
@@ -1269,20 +1269,20 @@ public partial class MipsVM {
           ra = 4279956;
           return 19032;
         case 214:
-          h = v0 == 0 ? 216 : 215;
+          block = v0 == 0 ? 216 : 215;
           continue;
         case 215:
           v0 = 1;
-          h = 217;
+          block = 217;
           continue;
         case 216:
           v0 = 0;
-          h = 217;
+          block = 217;
           continue;
         case 217:
           // The compare at block 214 chooses between block 215, which sets v0 to 1, and block 216,
           // which sets v0 to 0. The 0/1 result is tested here.
-          h = v0 == 0 ? 236 : 218;
+          block = v0 == 0 ? 236 : 218;
           continue;
         case 218:
           ra = 4279996;
@@ -1310,7 +1310,7 @@ public partial class MipsVM {
           WriteWord(20 + s8, v0);
           // Block 225 is the loop head. Block 223 advances the current position, and block 225
           // compares it with the limit at 28+s8.
-          h = 225;
+          block = 225;
           continue;
         case 223:
           a0 = ReadWord(16 + s8);
@@ -1318,7 +1318,7 @@ public partial class MipsVM {
           return 27564;
         case 224:
           WriteWord(32 + s8, v0);
-          h = 225;
+          block = 225;
           continue;
         case 225:
           a0 = 32 + s8;
@@ -1327,7 +1327,7 @@ public partial class MipsVM {
           return 19026;
         case 226:
           // A low byte of 1 from the compare ends the loop.
-          h = (v0 & 255) == 1 ? 231 : 227;
+          block = (v0 & 255) == 1 ? 231 : 227;
           continue;
         case 227:
           a0 = 32 + s8;
@@ -1342,20 +1342,20 @@ public partial class MipsVM {
           ra = 4280228;
           return 19041;
         case 229:
-          h = v0 == 0 ? 231 : 230;
+          block = v0 == 0 ? 231 : 230;
           continue;
         case 230:
           v0 = 1;
-          h = 232;
+          block = 232;
           continue;
         case 231:
           v0 = 0;
-          h = 232;
+          block = 232;
           continue;
         case 232:
           // Block 223 is reached only when v0 is nonzero. Otherwise the loop ends and the position
           // is compared once more.
-          h = v0 != 0 ? 223 : 233;
+          block = v0 != 0 ? 223 : 233;
           continue;
         case 233:
           a0 = 32 + s8;
@@ -1364,7 +1364,7 @@ public partial class MipsVM {
           return 19026;
         case 234:
           // Only a nonzero result from the final compare passes 2 to the state-bits routine.
-          h = v0 == 0 ? 236 : 235;
+          block = v0 == 0 ? 236 : 235;
           continue;
         case 235:
           a0 = 24 + s8;
@@ -1377,23 +1377,23 @@ public partial class MipsVM {
           ra = 4280360;
           return 18749;
         case 237:
-          h = v0 == 0 ? 240 : 238;
+          block = v0 == 0 ? 240 : 238;
           continue;
         case 238:
           // The result byte is set to 1 only when the check at block 236 is nonzero and no state
           // bits were collected at 24+s8.
-          h = ReadWord(24 + s8) != 0 ? 240 : 239;
+          block = ReadWord(24 + s8) != 0 ? 240 : 239;
           continue;
         case 239:
           v0 = 1;
-          h = 241;
+          block = 241;
           continue;
         case 240:
           v0 = 0;
-          h = 241;
+          block = 241;
           continue;
         case 241:
-          h = v0 == 0 ? 243 : 242;
+          block = v0 == 0 ? 243 : 242;
           continue;
         case 242:
           v0 = ReadWord(48 + s8);
@@ -1401,7 +1401,7 @@ public partial class MipsVM {
           // The result byte at the address stored at 48+s8 is set to 1 here. Block 245 returns
           // without reporting.
           WriteByte(v0, 1);
-          h = 245;
+          block = 245;
           continue;
         case 243:
           // Otherwise 4 is passed to the routine at 18697 on the state bits, and the collected
@@ -1480,7 +1480,7 @@ public partial class MipsVM {
           WriteWord(32 + s8, v0);
           return 19712;
         default:
-          // A block number not listed here means control arrived with a bad h.
+          // A block number not listed here means control arrived with a bad block.
           throw new System.ApplicationException("Invalid block number");
         }
         }

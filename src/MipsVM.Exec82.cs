@@ -7,19 +7,19 @@ public partial class MipsVM{
     /// this switch throws.
     /// </summary>
     private int Exec82(int bx){
-        int t9;
-        int fp;
+        int temp;
+        int temp2;
         switch (bx) {
         case 0:
 WriteWord (s8 + 76, 0);
 // The object's first word points to a table. The word 12 bytes before that table is an offset
 // added to the object address, and the field read is 136 bytes past the adjusted address.
-t9 = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
+temp = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
 v1 = 1;
 // The word at s8+84 is a state marker that the handler block (case 12) switches on. It must be set
 // before each call that may leave through that handler.
 WriteWord (s8 + 84, 1);
-a0 = t9;
+a0 = temp;
 // ra must be the address whose case_table entry is the block that follows (case 1). The callee's
 // epilogue resumes through it even when the call is a local goto.
 ra = 4320560;
@@ -36,13 +36,13 @@ a1 = 0;
 ra = 4320604;
 goto case 229;
         case 3:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-fp = ReadWord (s8 + 52);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp2 = ReadWord (s8 + 52);
 // Five words go at sp+16..sp+32, after the four register arguments a0..a3, following the MIPS o32
 // rule that arguments past the fourth live in the caller's outgoing area.
 WriteWord (sp + 16, ReadWord (s8 + 48));
-WriteWord (sp + 20, fp);
-WriteWord (sp + 24, t9);
+WriteWord (sp + 20, temp2);
+WriteWord (sp + 24, temp);
 // The callee receives the address of the s8+76 slot, not its value. Case 4 reads the slot
 // afterwards.
 WriteWord (sp + 28, s8 + 76);
@@ -60,12 +60,12 @@ if (ReadWord (s8 + 76) == 0) { goto case 6; }
 goto case 5;
         case 5:
 v1 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-t9 = ReadWord (s8 + 76);
+temp = ReadWord (s8 + 76);
 // -1 is set before this call, so the handler's checks for 0, 1, 2 and 3 all miss and case 15
 // returns 0.
 WriteWord (s8 + 84, -1);
 a0 = v1;
-a1 = t9;
+a1 = temp;
 ra = 4320788;
 return 18885;
         case 6:
@@ -79,21 +79,21 @@ ra = 4320816;
 return 49343;
         case 7:
 v0 = ReadWord (s8 + 132);
-t9 = s8;
-// ra is read through t9 before s8 is overwritten, because s8 is itself restored from the frame.
-ra = ReadWord (t9 + 180);
-s8 = ReadWord (t9 + 176);
-s7 = ReadWord (t9 + 172);
-s6 = ReadWord (t9 + 168);
-s5 = ReadWord (t9 + 164);
-s4 = ReadWord (t9 + 160);
-s3 = ReadWord (t9 + 156);
-s2 = ReadWord (t9 + 152);
-s1 = ReadWord (t9 + 148);
-s0 = ReadWord (t9 + 144);
+temp = s8;
+// ra is read through temp before s8 is overwritten, because s8 is itself restored from the frame.
+ra = ReadWord (temp + 180);
+s8 = ReadWord (temp + 176);
+s7 = ReadWord (temp + 172);
+s6 = ReadWord (temp + 168);
+s5 = ReadWord (temp + 164);
+s4 = ReadWord (temp + 160);
+s3 = ReadWord (temp + 156);
+s2 = ReadWord (temp + 152);
+s1 = ReadWord (temp + 148);
+s0 = ReadWord (temp + 144);
 // 184 undoes the prologue's sp adjustment. The incoming arguments at +184 and +188 belong to the
 // caller's frame.
-sp = t9 + 184;
+sp = temp + 184;
 // Epilogue: case_table maps the saved return address back to a block number, so every ra stored
 // before a call must have an entry there.
 return case_table[ra];
@@ -102,9 +102,9 @@ WriteWord (s8 + 136, v0);
 ra = 4320888;
 return 35177;
         case 9:
-t9 = ReadWord (s8 + 136);
+temp = ReadWord (s8 + 136);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4320912;
 return 49371;
         case 10:
@@ -113,9 +113,9 @@ WriteWord (s8 + 84, 0);
 ra = 4320928;
 return 35177;
         case 11:
-t9 = ReadWord (s8 + 140);
+temp = ReadWord (s8 + 140);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4320952;
 return 49371;
         case 12:
@@ -152,9 +152,9 @@ ra = 4321036;
 return 35162;
         case 18:
 WriteWord (s8 + 44, v0);
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 2);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4321100;
 return 18889;
@@ -166,9 +166,9 @@ a0 = v0;
 ra = 4321120;
 return 35162;
         case 21:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 3);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4321180;
 return 18889;
@@ -198,13 +198,13 @@ WriteWord (s8 + 188, a1);
 // block 49342. It holds the handler's s8 value, a resume address and sp.
 WriteWord (s8 + 104, 4751424);
 WriteWord (s8 + 108, 5081904);
-t9 = s8 + 112;
-WriteWord (t9, s8 + 40);
+temp = s8 + 112;
+WriteWord (temp, s8 + 40);
 // This resume address must map in case_table to this function's handler block (case 12). Each copy
 // of the function stores its own address here.
-WriteWord (t9 + 4, 4321840);
+WriteWord (temp + 4, 4321840);
 // The stored sp lets the handler resume with this frame's stack pointer.
-WriteWord (t9 + 8, sp);
+WriteWord (temp + 8, sp);
 a0 = s8 + 80;
 ra = 4321328;
 return 49342;
@@ -229,10 +229,10 @@ goto case 28;
 // s8+76 starts at 0 so that, if the call below leaves it unset, the release step in case 4 (and
 // its copies) is skipped.
 WriteWord (s8 + 76, 0);
-t9 = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
+temp = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
 v1 = 1;
 WriteWord (s8 + 84, 1);
-a0 = t9;
+a0 = temp;
 ra = 4321448;
 goto case 216;
         case 29:
@@ -247,11 +247,11 @@ a1 = 0;
 ra = 4321492;
 goto case 229;
         case 31:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-fp = ReadWord (s8 + 52);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp2 = ReadWord (s8 + 52);
 WriteWord (sp + 16, ReadWord (s8 + 48));
-WriteWord (sp + 20, fp);
-WriteWord (sp + 24, t9);
+WriteWord (sp + 20, temp2);
+WriteWord (sp + 24, temp);
 WriteWord (sp + 28, s8 + 76);
 WriteWord (sp + 32, ReadWord (s8 + 188));
 a0 = s8 + 64;
@@ -266,10 +266,10 @@ if (ReadWord (s8 + 76) == 0) { goto case 34; }
 goto case 33;
         case 33:
 v1 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-t9 = ReadWord (s8 + 76);
+temp = ReadWord (s8 + 76);
 WriteWord (s8 + 84, -1);
 a0 = v1;
-a1 = t9;
+a1 = temp;
 ra = 4321676;
 return 18885;
         case 34:
@@ -279,27 +279,27 @@ ra = 4321704;
 return 49343;
         case 35:
 v0 = ReadWord (s8 + 132);
-t9 = s8;
-ra = ReadWord (t9 + 180);
-s8 = ReadWord (t9 + 176);
-s7 = ReadWord (t9 + 172);
-s6 = ReadWord (t9 + 168);
-s5 = ReadWord (t9 + 164);
-s4 = ReadWord (t9 + 160);
-s3 = ReadWord (t9 + 156);
-s2 = ReadWord (t9 + 152);
-s1 = ReadWord (t9 + 148);
-s0 = ReadWord (t9 + 144);
-sp = t9 + 184;
+temp = s8;
+ra = ReadWord (temp + 180);
+s8 = ReadWord (temp + 176);
+s7 = ReadWord (temp + 172);
+s6 = ReadWord (temp + 168);
+s5 = ReadWord (temp + 164);
+s4 = ReadWord (temp + 160);
+s3 = ReadWord (temp + 156);
+s2 = ReadWord (temp + 152);
+s1 = ReadWord (temp + 148);
+s0 = ReadWord (temp + 144);
+sp = temp + 184;
 return case_table[ra];
         case 36:
 WriteWord (s8 + 136, v0);
 ra = 4321776;
 return 35177;
         case 37:
-t9 = ReadWord (s8 + 136);
+temp = ReadWord (s8 + 136);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4321800;
 return 49371;
         case 38:
@@ -308,9 +308,9 @@ WriteWord (s8 + 84, 0);
 ra = 4321816;
 return 35177;
         case 39:
-t9 = ReadWord (s8 + 140);
+temp = ReadWord (s8 + 140);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4321840;
 return 49371;
         case 40:
@@ -340,9 +340,9 @@ ra = 4321924;
 return 35162;
         case 46:
 WriteWord (s8 + 44, v0);
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 2);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4321988;
 return 18889;
@@ -354,9 +354,9 @@ a0 = v0;
 ra = 4322008;
 return 35162;
         case 49:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 3);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4322068;
 return 18889;
@@ -381,10 +381,10 @@ WriteWord (s8 + 184, a0);
 WriteWord (s8 + 188, a1);
 WriteWord (s8 + 104, 4751424);
 WriteWord (s8 + 108, 5081928);
-t9 = s8 + 112;
-WriteWord (t9, s8 + 40);
-WriteWord (t9 + 4, 4322728);
-WriteWord (t9 + 8, sp);
+temp = s8 + 112;
+WriteWord (temp, s8 + 40);
+WriteWord (temp + 4, 4322728);
+WriteWord (temp + 8, sp);
 a0 = s8 + 80;
 ra = 4322216;
 return 49342;
@@ -404,10 +404,10 @@ if (v0 == 0) { goto case 62; }
 goto case 56;
         case 56:
 WriteWord (s8 + 76, 0);
-t9 = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
+temp = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
 v1 = 1;
 WriteWord (s8 + 84, 1);
-a0 = t9;
+a0 = temp;
 ra = 4322336;
 goto case 216;
         case 57:
@@ -422,11 +422,11 @@ a1 = 0;
 ra = 4322380;
 goto case 229;
         case 59:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-fp = ReadWord (s8 + 52);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp2 = ReadWord (s8 + 52);
 WriteWord (sp + 16, ReadWord (s8 + 48));
-WriteWord (sp + 20, fp);
-WriteWord (sp + 24, t9);
+WriteWord (sp + 20, temp2);
+WriteWord (sp + 24, temp);
 WriteWord (sp + 28, s8 + 76);
 WriteWord (sp + 32, ReadWord (s8 + 188));
 a0 = s8 + 64;
@@ -441,10 +441,10 @@ if (ReadWord (s8 + 76) == 0) { goto case 62; }
 goto case 61;
         case 61:
 v1 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-t9 = ReadWord (s8 + 76);
+temp = ReadWord (s8 + 76);
 WriteWord (s8 + 84, -1);
 a0 = v1;
-a1 = t9;
+a1 = temp;
 ra = 4322564;
 return 18885;
         case 62:
@@ -454,27 +454,27 @@ ra = 4322592;
 return 49343;
         case 63:
 v0 = ReadWord (s8 + 132);
-t9 = s8;
-ra = ReadWord (t9 + 180);
-s8 = ReadWord (t9 + 176);
-s7 = ReadWord (t9 + 172);
-s6 = ReadWord (t9 + 168);
-s5 = ReadWord (t9 + 164);
-s4 = ReadWord (t9 + 160);
-s3 = ReadWord (t9 + 156);
-s2 = ReadWord (t9 + 152);
-s1 = ReadWord (t9 + 148);
-s0 = ReadWord (t9 + 144);
-sp = t9 + 184;
+temp = s8;
+ra = ReadWord (temp + 180);
+s8 = ReadWord (temp + 176);
+s7 = ReadWord (temp + 172);
+s6 = ReadWord (temp + 168);
+s5 = ReadWord (temp + 164);
+s4 = ReadWord (temp + 160);
+s3 = ReadWord (temp + 156);
+s2 = ReadWord (temp + 152);
+s1 = ReadWord (temp + 148);
+s0 = ReadWord (temp + 144);
+sp = temp + 184;
 return case_table[ra];
         case 64:
 WriteWord (s8 + 136, v0);
 ra = 4322664;
 return 35177;
         case 65:
-t9 = ReadWord (s8 + 136);
+temp = ReadWord (s8 + 136);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4322688;
 return 49371;
         case 66:
@@ -483,9 +483,9 @@ WriteWord (s8 + 84, 0);
 ra = 4322704;
 return 35177;
         case 67:
-t9 = ReadWord (s8 + 140);
+temp = ReadWord (s8 + 140);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4322728;
 return 49371;
         case 68:
@@ -515,9 +515,9 @@ ra = 4322812;
 return 35162;
         case 74:
 WriteWord (s8 + 44, v0);
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 2);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4322876;
 return 18889;
@@ -529,9 +529,9 @@ a0 = v0;
 ra = 4322896;
 return 35162;
         case 77:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 3);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4322956;
 return 18889;
@@ -556,10 +556,10 @@ WriteWord (s8 + 184, a0);
 WriteWord (s8 + 188, a1);
 WriteWord (s8 + 104, 4751424);
 WriteWord (s8 + 108, 5081952);
-t9 = s8 + 112;
-WriteWord (t9, s8 + 40);
-WriteWord (t9 + 4, 4323616);
-WriteWord (t9 + 8, sp);
+temp = s8 + 112;
+WriteWord (temp, s8 + 40);
+WriteWord (temp + 4, 4323616);
+WriteWord (temp + 8, sp);
 a0 = s8 + 80;
 ra = 4323104;
 return 49342;
@@ -579,10 +579,10 @@ if (v0 == 0) { goto case 90; }
 goto case 84;
         case 84:
 WriteWord (s8 + 76, 0);
-t9 = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
+temp = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
 v1 = 1;
 WriteWord (s8 + 84, 1);
-a0 = t9;
+a0 = temp;
 ra = 4323224;
 goto case 216;
         case 85:
@@ -597,11 +597,11 @@ a1 = 0;
 ra = 4323268;
 goto case 229;
         case 87:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-fp = ReadWord (s8 + 52);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp2 = ReadWord (s8 + 52);
 WriteWord (sp + 16, ReadWord (s8 + 48));
-WriteWord (sp + 20, fp);
-WriteWord (sp + 24, t9);
+WriteWord (sp + 20, temp2);
+WriteWord (sp + 24, temp);
 WriteWord (sp + 28, s8 + 76);
 WriteWord (sp + 32, ReadWord (s8 + 188));
 a0 = s8 + 64;
@@ -616,10 +616,10 @@ if (ReadWord (s8 + 76) == 0) { goto case 90; }
 goto case 89;
         case 89:
 v1 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-t9 = ReadWord (s8 + 76);
+temp = ReadWord (s8 + 76);
 WriteWord (s8 + 84, -1);
 a0 = v1;
-a1 = t9;
+a1 = temp;
 ra = 4323452;
 return 18885;
         case 90:
@@ -629,27 +629,27 @@ ra = 4323480;
 return 49343;
         case 91:
 v0 = ReadWord (s8 + 132);
-t9 = s8;
-ra = ReadWord (t9 + 180);
-s8 = ReadWord (t9 + 176);
-s7 = ReadWord (t9 + 172);
-s6 = ReadWord (t9 + 168);
-s5 = ReadWord (t9 + 164);
-s4 = ReadWord (t9 + 160);
-s3 = ReadWord (t9 + 156);
-s2 = ReadWord (t9 + 152);
-s1 = ReadWord (t9 + 148);
-s0 = ReadWord (t9 + 144);
-sp = t9 + 184;
+temp = s8;
+ra = ReadWord (temp + 180);
+s8 = ReadWord (temp + 176);
+s7 = ReadWord (temp + 172);
+s6 = ReadWord (temp + 168);
+s5 = ReadWord (temp + 164);
+s4 = ReadWord (temp + 160);
+s3 = ReadWord (temp + 156);
+s2 = ReadWord (temp + 152);
+s1 = ReadWord (temp + 148);
+s0 = ReadWord (temp + 144);
+sp = temp + 184;
 return case_table[ra];
         case 92:
 WriteWord (s8 + 136, v0);
 ra = 4323552;
 return 35177;
         case 93:
-t9 = ReadWord (s8 + 136);
+temp = ReadWord (s8 + 136);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4323576;
 return 49371;
         case 94:
@@ -658,9 +658,9 @@ WriteWord (s8 + 84, 0);
 ra = 4323592;
 return 35177;
         case 95:
-t9 = ReadWord (s8 + 140);
+temp = ReadWord (s8 + 140);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4323616;
 return 49371;
         case 96:
@@ -690,9 +690,9 @@ ra = 4323700;
 return 35162;
         case 102:
 WriteWord (s8 + 44, v0);
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 2);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4323764;
 return 18889;
@@ -704,9 +704,9 @@ a0 = v0;
 ra = 4323784;
 return 35162;
         case 105:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 3);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4323844;
 return 18889;
@@ -731,10 +731,10 @@ WriteWord (s8 + 184, a0);
 WriteWord (s8 + 188, a1);
 WriteWord (s8 + 104, 4751424);
 WriteWord (s8 + 108, 5081976);
-t9 = s8 + 112;
-WriteWord (t9, s8 + 40);
-WriteWord (t9 + 4, 4324504);
-WriteWord (t9 + 8, sp);
+temp = s8 + 112;
+WriteWord (temp, s8 + 40);
+WriteWord (temp + 4, 4324504);
+WriteWord (temp + 8, sp);
 a0 = s8 + 80;
 ra = 4323992;
 return 49342;
@@ -754,10 +754,10 @@ if (v0 == 0) { goto case 118; }
 goto case 112;
         case 112:
 WriteWord (s8 + 76, 0);
-t9 = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
+temp = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
 v1 = 1;
 WriteWord (s8 + 84, 1);
-a0 = t9;
+a0 = temp;
 ra = 4324112;
 goto case 216;
         case 113:
@@ -772,11 +772,11 @@ a1 = 0;
 ra = 4324156;
 goto case 229;
         case 115:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-fp = ReadWord (s8 + 52);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp2 = ReadWord (s8 + 52);
 WriteWord (sp + 16, ReadWord (s8 + 48));
-WriteWord (sp + 20, fp);
-WriteWord (sp + 24, t9);
+WriteWord (sp + 20, temp2);
+WriteWord (sp + 24, temp);
 WriteWord (sp + 28, s8 + 76);
 WriteWord (sp + 32, ReadWord (s8 + 188));
 a0 = s8 + 64;
@@ -791,10 +791,10 @@ if (ReadWord (s8 + 76) == 0) { goto case 118; }
 goto case 117;
         case 117:
 v1 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-t9 = ReadWord (s8 + 76);
+temp = ReadWord (s8 + 76);
 WriteWord (s8 + 84, -1);
 a0 = v1;
-a1 = t9;
+a1 = temp;
 ra = 4324340;
 return 18885;
         case 118:
@@ -804,27 +804,27 @@ ra = 4324368;
 return 49343;
         case 119:
 v0 = ReadWord (s8 + 132);
-t9 = s8;
-ra = ReadWord (t9 + 180);
-s8 = ReadWord (t9 + 176);
-s7 = ReadWord (t9 + 172);
-s6 = ReadWord (t9 + 168);
-s5 = ReadWord (t9 + 164);
-s4 = ReadWord (t9 + 160);
-s3 = ReadWord (t9 + 156);
-s2 = ReadWord (t9 + 152);
-s1 = ReadWord (t9 + 148);
-s0 = ReadWord (t9 + 144);
-sp = t9 + 184;
+temp = s8;
+ra = ReadWord (temp + 180);
+s8 = ReadWord (temp + 176);
+s7 = ReadWord (temp + 172);
+s6 = ReadWord (temp + 168);
+s5 = ReadWord (temp + 164);
+s4 = ReadWord (temp + 160);
+s3 = ReadWord (temp + 156);
+s2 = ReadWord (temp + 152);
+s1 = ReadWord (temp + 148);
+s0 = ReadWord (temp + 144);
+sp = temp + 184;
 return case_table[ra];
         case 120:
 WriteWord (s8 + 136, v0);
 ra = 4324440;
 return 35177;
         case 121:
-t9 = ReadWord (s8 + 136);
+temp = ReadWord (s8 + 136);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4324464;
 return 49371;
         case 122:
@@ -833,9 +833,9 @@ WriteWord (s8 + 84, 0);
 ra = 4324480;
 return 35177;
         case 123:
-t9 = ReadWord (s8 + 140);
+temp = ReadWord (s8 + 140);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4324504;
 return 49371;
         case 124:
@@ -865,9 +865,9 @@ ra = 4324588;
 return 35162;
         case 130:
 WriteWord (s8 + 44, v0);
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 2);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4324652;
 return 18889;
@@ -879,9 +879,9 @@ a0 = v0;
 ra = 4324672;
 return 35162;
         case 133:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 3);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4324732;
 return 18889;
@@ -906,10 +906,10 @@ WriteWord (s8 + 184, a0);
 WriteWord (s8 + 188, a1);
 WriteWord (s8 + 104, 4751424);
 WriteWord (s8 + 108, 5082000);
-t9 = s8 + 112;
-WriteWord (t9, s8 + 40);
-WriteWord (t9 + 4, 4325392);
-WriteWord (t9 + 8, sp);
+temp = s8 + 112;
+WriteWord (temp, s8 + 40);
+WriteWord (temp + 4, 4325392);
+WriteWord (temp + 8, sp);
 a0 = s8 + 80;
 ra = 4324880;
 return 49342;
@@ -929,10 +929,10 @@ if (v0 == 0) { goto case 146; }
 goto case 140;
         case 140:
 WriteWord (s8 + 76, 0);
-t9 = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
+temp = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
 v1 = 1;
 WriteWord (s8 + 84, 1);
-a0 = t9;
+a0 = temp;
 ra = 4325000;
 goto case 216;
         case 141:
@@ -947,11 +947,11 @@ a1 = 0;
 ra = 4325044;
 goto case 229;
         case 143:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-fp = ReadWord (s8 + 52);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp2 = ReadWord (s8 + 52);
 WriteWord (sp + 16, ReadWord (s8 + 48));
-WriteWord (sp + 20, fp);
-WriteWord (sp + 24, t9);
+WriteWord (sp + 20, temp2);
+WriteWord (sp + 24, temp);
 WriteWord (sp + 28, s8 + 76);
 WriteWord (sp + 32, ReadWord (s8 + 188));
 a0 = s8 + 64;
@@ -966,10 +966,10 @@ if (ReadWord (s8 + 76) == 0) { goto case 146; }
 goto case 145;
         case 145:
 v1 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-t9 = ReadWord (s8 + 76);
+temp = ReadWord (s8 + 76);
 WriteWord (s8 + 84, -1);
 a0 = v1;
-a1 = t9;
+a1 = temp;
 ra = 4325228;
 return 18885;
         case 146:
@@ -979,27 +979,27 @@ ra = 4325256;
 return 49343;
         case 147:
 v0 = ReadWord (s8 + 132);
-t9 = s8;
-ra = ReadWord (t9 + 180);
-s8 = ReadWord (t9 + 176);
-s7 = ReadWord (t9 + 172);
-s6 = ReadWord (t9 + 168);
-s5 = ReadWord (t9 + 164);
-s4 = ReadWord (t9 + 160);
-s3 = ReadWord (t9 + 156);
-s2 = ReadWord (t9 + 152);
-s1 = ReadWord (t9 + 148);
-s0 = ReadWord (t9 + 144);
-sp = t9 + 184;
+temp = s8;
+ra = ReadWord (temp + 180);
+s8 = ReadWord (temp + 176);
+s7 = ReadWord (temp + 172);
+s6 = ReadWord (temp + 168);
+s5 = ReadWord (temp + 164);
+s4 = ReadWord (temp + 160);
+s3 = ReadWord (temp + 156);
+s2 = ReadWord (temp + 152);
+s1 = ReadWord (temp + 148);
+s0 = ReadWord (temp + 144);
+sp = temp + 184;
 return case_table[ra];
         case 148:
 WriteWord (s8 + 136, v0);
 ra = 4325328;
 return 35177;
         case 149:
-t9 = ReadWord (s8 + 136);
+temp = ReadWord (s8 + 136);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4325352;
 return 49371;
         case 150:
@@ -1008,9 +1008,9 @@ WriteWord (s8 + 84, 0);
 ra = 4325368;
 return 35177;
         case 151:
-t9 = ReadWord (s8 + 140);
+temp = ReadWord (s8 + 140);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4325392;
 return 49371;
         case 152:
@@ -1040,9 +1040,9 @@ ra = 4325476;
 return 35162;
         case 158:
 WriteWord (s8 + 44, v0);
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 2);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4325540;
 return 18889;
@@ -1054,9 +1054,9 @@ a0 = v0;
 ra = 4325560;
 return 35162;
         case 161:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 3);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4325620;
 return 18889;
@@ -1081,10 +1081,10 @@ WriteWord (s8 + 184, a0);
 WriteWord (s8 + 188, a1);
 WriteWord (s8 + 104, 4751424);
 WriteWord (s8 + 108, 5082024);
-t9 = s8 + 112;
-WriteWord (t9, s8 + 40);
-WriteWord (t9 + 4, 4326280);
-WriteWord (t9 + 8, sp);
+temp = s8 + 112;
+WriteWord (temp, s8 + 40);
+WriteWord (temp + 4, 4326280);
+WriteWord (temp + 8, sp);
 a0 = s8 + 80;
 ra = 4325768;
 return 49342;
@@ -1104,10 +1104,10 @@ if (v0 == 0) { goto case 174; }
 goto case 168;
         case 168:
 WriteWord (s8 + 76, 0);
-t9 = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
+temp = ReadWord (ReadWord (s8 + 184) + 136 + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12));
 v1 = 1;
 WriteWord (s8 + 84, 1);
-a0 = t9;
+a0 = temp;
 ra = 4325888;
 goto case 216;
         case 169:
@@ -1122,11 +1122,11 @@ a1 = 0;
 ra = 4325932;
 goto case 229;
         case 171:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-fp = ReadWord (s8 + 52);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp2 = ReadWord (s8 + 52);
 WriteWord (sp + 16, ReadWord (s8 + 48));
-WriteWord (sp + 20, fp);
-WriteWord (sp + 24, t9);
+WriteWord (sp + 20, temp2);
+WriteWord (sp + 24, temp);
 WriteWord (sp + 28, s8 + 76);
 WriteWord (sp + 32, ReadWord (s8 + 188));
 a0 = s8 + 64;
@@ -1141,10 +1141,10 @@ if (ReadWord (s8 + 76) == 0) { goto case 174; }
 goto case 173;
         case 173:
 v1 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
-t9 = ReadWord (s8 + 76);
+temp = ReadWord (s8 + 76);
 WriteWord (s8 + 84, -1);
 a0 = v1;
-a1 = t9;
+a1 = temp;
 ra = 4326116;
 return 18885;
         case 174:
@@ -1154,27 +1154,27 @@ ra = 4326144;
 return 49343;
         case 175:
 v0 = ReadWord (s8 + 132);
-t9 = s8;
-ra = ReadWord (t9 + 180);
-s8 = ReadWord (t9 + 176);
-s7 = ReadWord (t9 + 172);
-s6 = ReadWord (t9 + 168);
-s5 = ReadWord (t9 + 164);
-s4 = ReadWord (t9 + 160);
-s3 = ReadWord (t9 + 156);
-s2 = ReadWord (t9 + 152);
-s1 = ReadWord (t9 + 148);
-s0 = ReadWord (t9 + 144);
-sp = t9 + 184;
+temp = s8;
+ra = ReadWord (temp + 180);
+s8 = ReadWord (temp + 176);
+s7 = ReadWord (temp + 172);
+s6 = ReadWord (temp + 168);
+s5 = ReadWord (temp + 164);
+s4 = ReadWord (temp + 160);
+s3 = ReadWord (temp + 156);
+s2 = ReadWord (temp + 152);
+s1 = ReadWord (temp + 148);
+s0 = ReadWord (temp + 144);
+sp = temp + 184;
 return case_table[ra];
         case 176:
 WriteWord (s8 + 136, v0);
 ra = 4326216;
 return 35177;
         case 177:
-t9 = ReadWord (s8 + 136);
+temp = ReadWord (s8 + 136);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4326240;
 return 49371;
         case 178:
@@ -1183,9 +1183,9 @@ WriteWord (s8 + 84, 0);
 ra = 4326256;
 return 35177;
         case 179:
-t9 = ReadWord (s8 + 140);
+temp = ReadWord (s8 + 140);
 WriteWord (s8 + 84, -1);
-a0 = t9;
+a0 = temp;
 ra = 4326280;
 return 49371;
         case 180:
@@ -1215,9 +1215,9 @@ ra = 4326364;
 return 35162;
         case 186:
 WriteWord (s8 + 44, v0);
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 2);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4326428;
 return 18889;
@@ -1229,9 +1229,9 @@ a0 = v0;
 ra = 4326448;
 return 35162;
         case 189:
-t9 = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
+temp = ReadWord (s8 + 184) + ReadWord (ReadWord (ReadWord (s8 + 184)) - 12);
 WriteWord (s8 + 84, 3);
-a0 = t9;
+a0 = temp;
 a1 = 1;
 ra = 4326508;
 return 18889;
@@ -1254,19 +1254,19 @@ ra = 4326576;
 return 17932;
         case 194:
 v0 = ReadWord (s8 + 24);
-t9 = s8;
-ra = ReadWord (t9 + 20);
-s8 = ReadWord (t9 + 16);
-sp = t9 + 24;
+temp = s8;
+ra = ReadWord (temp + 20);
+s8 = ReadWord (temp + 16);
+sp = temp + 24;
 return case_table[ra];
         case 195:
 // Leaf routine with no net effect on registers other than sp and s8. It stores a0 in a slot and
 // returns. The value is never read back here.
-t9 = sp - 8;
-WriteWord (t9 + 4, s8);
-WriteWord (t9 + 8, a0);
-s8 = ReadWord (t9 + 4);
-sp = t9 + 8;
+temp = sp - 8;
+WriteWord (temp + 4, s8);
+WriteWord (temp + 8, a0);
+s8 = ReadWord (temp + 4);
+sp = temp + 8;
 return case_table[ra];
         case 196:
 // Frame of 112 bytes with its own handler record at +40..+56, registered through block 49342 with
@@ -1287,10 +1287,10 @@ WriteWord (s8 + 112, a0);
 WriteWord (s8 + 116, a1);
 WriteWord (s8 + 40, 4751424);
 WriteWord (s8 + 44, 5082048);
-t9 = s8 + 48;
-WriteWord (t9, s8 + 16);
-WriteWord (t9 + 4, 4326952);
-WriteWord (t9 + 8, sp);
+temp = s8 + 48;
+WriteWord (temp, s8 + 16);
+WriteWord (temp + 4, 4326952);
+WriteWord (temp + 8, sp);
 a0 = s8 + 16;
 ra = 4326764;
 return 49342;
@@ -1300,12 +1300,12 @@ a0 = v0;
 ra = 4326784;
 goto case 195;
         case 198:
-t9 = ReadWord (s8 + 116) + ReadWord (ReadWord (ReadWord (s8 + 116)) - 12);
+temp = ReadWord (s8 + 116) + ReadWord (ReadWord (ReadWord (s8 + 116)) - 12);
 v1 = 1;
 // The marker at s8+20 plays the same role as s8+84 in the larger frames, and the handler in case
 // 202 overwrites it with -1.
 WriteWord (s8 + 20, 1);
-a0 = t9;
+a0 = temp;
 ra = 4326840;
 return 18778;
         case 199:
@@ -1321,18 +1321,18 @@ a0 = s8 + 16;
 ra = 4326896;
 return 49343;
         case 201:
-t9 = s8;
-ra = ReadWord (t9 + 108);
-s8 = ReadWord (t9 + 104);
-s7 = ReadWord (t9 + 100);
-s6 = ReadWord (t9 + 96);
-s5 = ReadWord (t9 + 92);
-s4 = ReadWord (t9 + 88);
-s3 = ReadWord (t9 + 84);
-s2 = ReadWord (t9 + 80);
-s1 = ReadWord (t9 + 76);
-s0 = ReadWord (t9 + 72);
-sp = t9 + 112;
+temp = s8;
+ra = ReadWord (temp + 108);
+s8 = ReadWord (temp + 104);
+s7 = ReadWord (temp + 100);
+s6 = ReadWord (temp + 96);
+s5 = ReadWord (temp + 92);
+s4 = ReadWord (temp + 88);
+s3 = ReadWord (temp + 84);
+s2 = ReadWord (temp + 80);
+s1 = ReadWord (temp + 76);
+s0 = ReadWord (temp + 72);
+sp = temp + 112;
 return case_table[ra];
         case 202:
 s8 = s8 - 16;
@@ -1373,15 +1373,15 @@ return 19027;
 v1 = v0;
 v0 = ReadWord (s8 + 24);
 WriteWord (v0 + 4, v1);
-t9 = s8;
-ra = ReadWord (t9 + 20);
-s8 = ReadWord (t9 + 16);
-sp = t9 + 24;
+temp = s8;
+ra = ReadWord (temp + 20);
+s8 = ReadWord (temp + 16);
+sp = temp + 24;
 return case_table[ra];
         case 208:
-t9 = sp - 8;
-WriteWord (t9 + 4, s8);
-s8 = t9;
+temp = sp - 8;
+WriteWord (temp + 4, s8);
+s8 = temp;
 WriteWord (s8 + 8, a0);
 WriteWord (s8 + 12, a1);
 v1 = ReadWord (ReadWord (s8 + 12));
@@ -1398,29 +1398,29 @@ goto case 211;
 v0 = ReadWord (s8 + 8);
 goto case 211;
         case 211:
-t9 = s8;
-s8 = ReadWord (t9 + 4);
-sp = t9 + 8;
+temp = s8;
+s8 = ReadWord (temp + 4);
+sp = temp + 8;
 return case_table[ra];
         case 212:
-t9 = sp - 8;
-WriteWord (t9 + 4, s8);
-WriteWord (t9 + 8, a0);
-// a2 and a3 are spilled into the caller's argument slots, which sit 16 and 20 bytes above t9. They
+temp = sp - 8;
+WriteWord (temp + 4, s8);
+WriteWord (temp + 8, a0);
+// a2 and a3 are spilled into the caller's argument slots, which sit 16 and 20 bytes above temp. They
 // then become words +0 and +4 of the object at a0.
-WriteWord (t9 + 20, a3);
-WriteWord (t9 + 16, a2);
-a0 = ReadWord (t9 + 8);
-v1 = ReadWord (t9 + 20);
-fp = ReadWord (t9 + 16);
+WriteWord (temp + 20, a3);
+WriteWord (temp + 16, a2);
+a0 = ReadWord (temp + 8);
+v1 = ReadWord (temp + 20);
+temp2 = ReadWord (temp + 16);
 WriteWord (a0 + 4, v1);
-WriteWord (a0, fp);
-v0 = ReadWord (t9 + 8);
+WriteWord (a0, temp2);
+v0 = ReadWord (temp + 8);
 // Words +8 and +12 are zeroed, and a0 is returned in v0.
 WriteWord (v0 + 8, 0);
 WriteWord (v0 + 12, 0);
-s8 = ReadWord (t9 + 4);
-sp = t9 + 8;
+s8 = ReadWord (temp + 4);
+sp = temp + 8;
 return case_table[ra];
         case 213:
 sp = sp - 40;
@@ -1449,14 +1449,14 @@ goto case 234;
 // each equal. For example, (5,0) against (5,1) gives 0. The 255 mask keeps the result a byte-sized
 // boolean.
 v0 = 255 & ((((s2 ^ v0) | (s3 ^ v1)) == 0) ? 1 : 0);
-t9 = s8;
-ra = ReadWord (t9 + 36);
-s8 = ReadWord (t9 + 32);
-s3 = ReadWord (t9 + 28);
-s2 = ReadWord (t9 + 24);
-s1 = ReadWord (t9 + 20);
-s0 = ReadWord (t9 + 16);
-sp = t9 + 40;
+temp = s8;
+ra = ReadWord (temp + 36);
+s8 = ReadWord (temp + 32);
+s3 = ReadWord (temp + 28);
+s2 = ReadWord (temp + 24);
+s1 = ReadWord (temp + 20);
+s0 = ReadWord (temp + 16);
+sp = temp + 40;
 return case_table[ra];
         case 216:
 sp = sp - 24;
@@ -1472,17 +1472,17 @@ ra = 4327484;
 return 17932;
         case 218:
 v0 = ReadWord (s8 + 24);
-t9 = s8;
-ra = ReadWord (t9 + 20);
-s8 = ReadWord (t9 + 16);
-sp = t9 + 24;
+temp = s8;
+ra = ReadWord (temp + 20);
+s8 = ReadWord (temp + 16);
+sp = temp + 24;
 return case_table[ra];
         case 219:
-t9 = sp - 8;
-WriteWord (t9 + 4, s8);
-WriteWord (t9 + 8, a0);
-s8 = ReadWord (t9 + 4);
-sp = t9 + 8;
+temp = sp - 8;
+WriteWord (temp + 4, s8);
+WriteWord (temp + 8, a0);
+s8 = ReadWord (temp + 4);
+sp = temp + 8;
 return case_table[ra];
         case 220:
 sp = sp - 112;
@@ -1503,10 +1503,10 @@ WriteWord (s8 + 116, a1);
 // go to blocks 18924 and 19031 instead of 18778 and 19027.
 WriteWord (s8 + 40, 4751424);
 WriteWord (s8 + 44, 5082064);
-t9 = s8 + 48;
-WriteWord (t9, s8 + 16);
-WriteWord (t9 + 4, 4327860);
-WriteWord (t9 + 8, sp);
+temp = s8 + 48;
+WriteWord (temp, s8 + 16);
+WriteWord (temp + 4, 4327860);
+WriteWord (temp + 8, sp);
 a0 = s8 + 16;
 ra = 4327672;
 return 49342;
@@ -1516,10 +1516,10 @@ a0 = v0;
 ra = 4327692;
 goto case 219;
         case 222:
-t9 = ReadWord (s8 + 116) + ReadWord (ReadWord (ReadWord (s8 + 116)) - 12);
+temp = ReadWord (s8 + 116) + ReadWord (ReadWord (ReadWord (s8 + 116)) - 12);
 v1 = 1;
 WriteWord (s8 + 20, 1);
-a0 = t9;
+a0 = temp;
 ra = 4327748;
 return 18924;
         case 223:
@@ -1533,18 +1533,18 @@ a0 = s8 + 16;
 ra = 4327804;
 return 49343;
         case 225:
-t9 = s8;
-ra = ReadWord (t9 + 108);
-s8 = ReadWord (t9 + 104);
-s7 = ReadWord (t9 + 100);
-s6 = ReadWord (t9 + 96);
-s5 = ReadWord (t9 + 92);
-s4 = ReadWord (t9 + 88);
-s3 = ReadWord (t9 + 84);
-s2 = ReadWord (t9 + 80);
-s1 = ReadWord (t9 + 76);
-s0 = ReadWord (t9 + 72);
-sp = t9 + 112;
+temp = s8;
+ra = ReadWord (temp + 108);
+s8 = ReadWord (temp + 104);
+s7 = ReadWord (temp + 100);
+s6 = ReadWord (temp + 96);
+s5 = ReadWord (temp + 92);
+s4 = ReadWord (temp + 88);
+s3 = ReadWord (temp + 84);
+s2 = ReadWord (temp + 80);
+s1 = ReadWord (temp + 76);
+s0 = ReadWord (temp + 72);
+sp = temp + 112;
 return case_table[ra];
         case 226:
 s8 = s8 - 16;
@@ -1581,10 +1581,10 @@ return 19031;
 v1 = v0;
 v0 = ReadWord (s8 + 24);
 WriteWord (v0 + 4, v1);
-t9 = s8;
-ra = ReadWord (t9 + 20);
-s8 = ReadWord (t9 + 16);
-sp = t9 + 24;
+temp = s8;
+ra = ReadWord (temp + 20);
+s8 = ReadWord (temp + 16);
+sp = temp + 24;
 return case_table[ra];
         case 232:
 sp = sp - 24;
@@ -1606,21 +1606,21 @@ a2 = ReadWord (s8 + 32);
 ra = 4328120;
 return case_table[v0];
         case 233:
-t9 = s8;
-ra = ReadWord (t9 + 20);
-s8 = ReadWord (t9 + 16);
-sp = t9 + 24;
+temp = s8;
+ra = ReadWord (temp + 20);
+s8 = ReadWord (temp + 16);
+sp = temp + 24;
 return case_table[ra];
         case 234:
-t9 = sp - 8;
-WriteWord (t9 + 4, s8);
-WriteWord (t9 + 8, a0);
-fp = ReadWord (t9 + 8);
-v1 = ReadWord (fp + 4);
+temp = sp - 8;
+WriteWord (temp + 4, s8);
+WriteWord (temp + 8, a0);
+temp2 = ReadWord (temp + 8);
+v1 = ReadWord (temp2 + 4);
 // Loads the two words at a0 as a pair: v0 from +0 and v1 from +4. Case 213 compares them.
-v0 = ReadWord (fp);
-s8 = ReadWord (t9 + 4);
-sp = t9 + 8;
+v0 = ReadWord (temp2);
+s8 = ReadWord (temp + 4);
+sp = temp + 8;
 return case_table[ra];
         case 235:
 sp = sp - 24;
@@ -1637,10 +1637,10 @@ a2 = ReadWord (s8 + 28);
 ra = 4328256;
 return 43117;
         case 236:
-t9 = s8;
-ra = ReadWord (t9 + 20);
-s8 = ReadWord (t9 + 16);
-sp = t9 + 24;
+temp = s8;
+ra = ReadWord (temp + 20);
+s8 = ReadWord (temp + 16);
+sp = temp + 24;
 return case_table[ra];
         case 237:
 sp = sp - 24;
@@ -1656,10 +1656,10 @@ a2 = ReadWord (s8 + 32);
 ra = 4328328;
 return 43153;
         case 238:
-t9 = s8;
-ra = ReadWord (t9 + 20);
-s8 = ReadWord (t9 + 16);
-sp = t9 + 24;
+temp = s8;
+ra = ReadWord (temp + 20);
+s8 = ReadWord (temp + 16);
+sp = temp + 24;
 return case_table[ra];
         case 239:
 sp = sp - 24;
@@ -1677,10 +1677,10 @@ a2 = ReadWord (s8 + 28);
 ra = 4328412;
 return 46173;
         case 240:
-t9 = s8;
-ra = ReadWord (t9 + 20);
-s8 = ReadWord (t9 + 16);
-sp = t9 + 24;
+temp = s8;
+ra = ReadWord (temp + 20);
+s8 = ReadWord (temp + 16);
+sp = temp + 24;
 return case_table[ra];
         case 241:
 sp = sp - 24;
@@ -1696,10 +1696,10 @@ a2 = ReadWord (s8 + 32);
 ra = 4328484;
 return 46192;
         case 242:
-t9 = s8;
-ra = ReadWord (t9 + 20);
-s8 = ReadWord (t9 + 16);
-sp = t9 + 24;
+temp = s8;
+ra = ReadWord (temp + 20);
+s8 = ReadWord (temp + 16);
+sp = temp + 24;
 return case_table[ra];
         case 243:
 sp = sp - 24;
@@ -1743,10 +1743,10 @@ if (v0 != 0) { goto case 244; }
 goto case 251;
         case 251:
 v0 = ReadWord (s8 + 32);
-t9 = s8;
-ra = ReadWord (t9 + 20);
-s8 = ReadWord (t9 + 16);
-sp = t9 + 24;
+temp = s8;
+ra = ReadWord (temp + 20);
+s8 = ReadWord (temp + 16);
+sp = temp + 24;
 return case_table[ra];
         case 252:
 // Frame of 176 bytes. The fourth argument is stored as a single byte at +188, and the handler
@@ -1769,10 +1769,10 @@ WriteWord (s8 + 184, a2);
 WriteByte (s8 + 188, a3);
 WriteWord (s8 + 88, 4751424);
 WriteWord (s8 + 92, 5082080);
-t9 = s8 + 96;
-WriteWord (t9, s8 + 16);
-WriteWord (t9 + 4, 4330180);
-WriteWord (t9 + 8, sp);
+temp = s8 + 96;
+WriteWord (temp, s8 + 16);
+WriteWord (temp + 4, 4330180);
+WriteWord (temp + 8, sp);
 a0 = s8 + 64;
 ra = 4328872;
 return 49342;
