@@ -1530,9 +1530,9 @@ public partial class MipsVM
                     // The vtable word is stored before the member at offset 36 is built from the
                     // second and third arguments.
                     WriteWord(ReadWord(0x70 + s8), 5049176);
-                    int t1 = 36 + ReadWord(0x70 + s8);
+                    int temp2 = 36 + ReadWord(0x70 + s8);
                     int temp = ReadWord(0x74 + s8);
-                    a0 = t1;
+                    a0 = temp2;
                     a1 = temp;
                     a2 = ReadWord(0x78 + s8);
                     ra = 4245936;
@@ -1904,9 +1904,9 @@ public partial class MipsVM
             case 227:
                 {
                     WriteWord(ReadWord(0x70 + s8), 5049112);
-                    int t1 = 36 + ReadWord(0x70 + s8);
+                    int temp2 = 36 + ReadWord(0x70 + s8);
                     int temp = ReadWord(0x74 + s8);
-                    a0 = t1;
+                    a0 = temp2;
                     a1 = temp;
                     a2 = ReadWord(0x78 + s8);
                     ra = 4247776;
