@@ -1909,8 +1909,8 @@ public partial class MipsVM {
             case 109:
                 a0 = 32 + s8;
                 ra = 4700932;
-                // Leaves through block 18578 with the frame's record address, s8+32, in a0. ra is
-                // not set here.
+                // Builds the local at s8+32 through block 18578; the code at ra, block 0 of
+                // Exec132, uses it and releases it through block 18582.
                 return 18578;
             }
         }
