@@ -433,8 +433,7 @@ private int Exec154(int bx) {
 		return 35522;
 	case 43:
 		// Marker 0 goes to case 46, which undoes the part at offset 0 and then the one at offset
-		// 12. Marker 1 goes to case 48, which keeps v0 and undoes only offset 12 (case 49 passes
-		// through).
+		// 12. Marker 1 goes to case 48, which keeps v0 and undoes only offset 12 (in case 49).
 		s8 = -16 + s8;
 		v0 = ReadWord(24 + s8);
 		v1 = ReadWord(20 + s8);
@@ -464,13 +463,13 @@ private int Exec154(int bx) {
 	case 48:
 		WriteWord(68 + s8, v0);
 		return Exec154(49);
+	case 49:
 	case 50:
 		e = 12 + ReadWord(120 + s8);
 		WriteWord(20 + s8, 0);
 		a0 = e;
 		ra = 4871668;
 		return 18769;
-	case 49:
 	case 51:
 		e = ReadWord(68 + s8);
 		WriteWord(20 + s8, -1);
@@ -1147,13 +1146,13 @@ private int Exec154(int bx) {
 	case 146:
 		WriteWord(68 + s8, v0);
 		return Exec154(147);
+	case 147:
 	case 148:
 		e = 12 + ReadWord(120 + s8);
 		WriteWord(20 + s8, 0);
 		a0 = e;
 		ra = 4875272;
 		return 18915;
-	case 147:
 	case 149:
 		e = ReadWord(68 + s8);
 		WriteWord(20 + s8, -1);
