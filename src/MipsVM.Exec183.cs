@@ -1388,8 +1388,9 @@ public partial class MipsVM
 		return 0xabc5;
 	block_144:
 		s2 = 0x1 + s2;
-		// Each stored pointer is the position just past the terminator of the string measured. For
-		// example, "ab\0c\0" with count 2 stores base + 3 and base + 5.
+		// Each stored pointer is the position just past the terminator of the string measured, so
+		// the first string, the name that block_168 copies ahead of the lines, gets no pointer. For
+		// example, "ab\0c\0d\0" with count 2 stores base + 3 and base + 5.
 		s0 = 0x1 + s0 + v0;
 		v0 = s2 < s1 ? 0x1 : 0x0;
 		WriteWord(s3, s0);
